@@ -1,0 +1,193 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using MonoMod;
+using MonoMod.RuntimeDetour;
+namespace On.Rewired.Data {
+    /// <summary>
+    /// Each event here wraps one member of the game type; subscribing installs a runtime detour and
+    /// unsubscribing takes it off, so a handler that never unsubscribes stays in place for the rest
+    /// of the process.
+    /// </summary>
+    public static class UserDataStore {
+        /// <summary>Contains the information needed to call method.</summary>
+        /// <param name="self">The instance on which the method is called.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Initialize(global::Rewired.Data.UserDataStore self);
+        /// <summary>Represents a method that can be injected by RuntimeDetour into the call of the instance method 'Rewired.Data.UserDataStore.Initialize'.</summary>
+        /// <param name="orig">The original method (can be used to resume the normal flow of the code).</param>
+        /// <param name="self">The instance on which the method is called.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Initialize(orig_Initialize orig, global::Rewired.Data.UserDataStore self);
+        public static event hook_Initialize Initialize {
+            add {
+                // HookEndpointManager keys hooks by the MethodBase together with the delegate, so
+                // a handler added here can only be removed by passing the same delegate instance
+                // back through remove.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize>(
+                    typeof(global::Rewired.Data.UserDataStore).GetMethod("Initialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null)
+                    , value);
+            }
+            remove {
+                // Removal repeats the exact reflection lookup used in add; if the two lookups
+                // drift apart, remove targets another method and the earlier hook stays attached.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize>(
+                    typeof(global::Rewired.Data.UserDataStore).GetMethod("Initialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null)
+                    , value);
+            }
+        }
+
+        /// <summary>Contains the information needed to call method.</summary>
+        /// <param name="self">The instance on which the method is called.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Rewired.Data.UserDataStore self);
+        /// <summary>Represents a method that can be injected by RuntimeDetour into the call of the constructor of 'Rewired.Data.UserDataStore'.</summary>
+        /// <param name="orig">The original method (can be used to resume the normal flow of the code).</param>
+        /// <param name="self">The instance on which the method is called.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Rewired.Data.UserDataStore self);
+        /// <summary>
+        /// The hook runs in place of the constructor body, so a handler that skips orig leaves the
+        /// store's fields in their default state before any later Initialize call.
+        /// </summary>
+        public static event hook_ctor ctor {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                    typeof(global::Rewired.Data.UserDataStore).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null)
+                    , value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                    typeof(global::Rewired.Data.UserDataStore).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0] { }, null)
+                    , value);
+            }
+        }
+
+    }
+}
+
+namespace On.Rewired {
+    /// <summary>
+    /// The members hooked here are the runtime-supplied Invoke, BeginInvoke, EndInvoke and
+    /// constructor of a delegate type, and they are matched by name and signature like any other
+    /// method.
+    /// </summary>
+    public static class ActiveControllerChangedDelegate {
+        /// <summary>Represents the original instance method 'Rewired.ActiveControllerChangedDelegate.BeginInvoke'.</summary>
+        /// <returns>The IAsyncResult that was generated by the call.</returns>
+        /// <param name="self">The instance on which the method is called.</param>
+        /// <param name="controller">The original argument controller.</param>
+        /// <param name="callback">The original argument callback.</param>
+        /// <param name="object">The original argument object.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.IAsyncResult orig_BeginInvoke(global::Rewired.ActiveControllerChangedDelegate self, global::Rewired.Controller controller, System.AsyncCallback callback, object @object);
+        /// <summary>Represents a method that can be injected by RuntimeDetour into the call of the instance method 'Rewired.ActiveControllerChangedDelegate.BeginInvoke'.</summary>
+        /// <returns>The IAsyncResult that was generated by the call.</returns>
+        /// <param name="orig">The original method (can be used to resume the normal flow of the code).</param>
+        /// <param name="self">The instance on which the method is called.</param>
+        /// <param name="controller">The original argument controller.</param>
+        /// <param name="callback">The original argument callback.</param>
+        /// <param name="object">The original argument object.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Rewired.ActiveControllerChangedDelegate self, global::Rewired.Controller controller, System.AsyncCallback callback, object @object);
+        /// <summary>
+        /// A handler must return the IAsyncResult from orig, or one of its own, because that same
+        /// object is what EndInvoke is later given.
+        /// </summary>
+        public static event hook_BeginInvoke BeginInvoke {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(
+                    typeof(global::Rewired.ActiveControllerChangedDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(global::Rewired.Controller), typeof(System.AsyncCallback), typeof(System.Object) }, null)
+                    , value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(
+                    typeof(global::Rewired.ActiveControllerChangedDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3] { typeof(global::Rewired.Controller), typeof(System.AsyncCallback), typeof(System.Object) }, null)
+                    , value);
+            }
+        }
+        /// <summary>Contains the information needed to call method.</summary>
+        /// <param name="self">The instance on which the method is called.</param>
+        /// <param name="object">The original argument object.</param>
+        /// <param name="method">The original argument method.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::Rewired.ActiveControllerChangedDelegate self, object @object, nint method);
+        /// <summary>Represents a method that can be injected by RuntimeDetour into the call of the constructor of 'Rewired.ActiveControllerChangedDelegate'.</summary>
+        /// <param name="orig">The original method (can be used to resume the normal flow of the code).</param>
+        /// <param name="self">The instance on which the method is called.</param>
+        /// <param name="object">The original argument object.</param>
+        /// <param name="method">The original argument method.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Rewired.ActiveControllerChangedDelegate self, object @object, nint method);
+        public static event hook_ctor ctor {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                    typeof(global::Rewired.ActiveControllerChangedDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(System.Object), typeof(System.IntPtr) }, null)
+                    , value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                    typeof(global::Rewired.ActiveControllerChangedDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(System.Object), typeof(System.IntPtr) }, null)
+                    , value);
+            }
+        }
+        /// <summary>Contains the information needed to call method.</summary>
+        /// <param name="self">The instance on which the method is called.</param>
+        /// <param name="result">The original argument result.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_EndInvoke(global::Rewired.ActiveControllerChangedDelegate self, System.IAsyncResult result);
+        /// <summary>Represents a method that can be injected by RuntimeDetour into the call of the instance method 'Rewired.ActiveControllerChangedDelegate.EndInvoke'.</summary>
+        /// <param name="orig">The original method (can be used to resume the normal flow of the code).</param>
+        /// <param name="self">The instance on which the method is called.</param>
+        /// <param name="result">The original argument result.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Rewired.ActiveControllerChangedDelegate self, System.IAsyncResult result);
+        /// <summary>
+        /// EndInvoke has to receive the IAsyncResult that came from BeginInvoke on the same
+        /// delegate; a hook that swaps the result breaks this pairing.
+        /// </summary>
+        public static event hook_EndInvoke EndInvoke {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(
+                    typeof(global::Rewired.ActiveControllerChangedDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(System.IAsyncResult) }, null)
+                    , value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(
+                    typeof(global::Rewired.ActiveControllerChangedDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(System.IAsyncResult) }, null)
+                    , value);
+            }
+        }
+        /// <summary>Contains the information needed to call method.</summary>
+        /// <param name="self">The instance on which the method is called.</param>
+        /// <param name="controller">The original argument controller.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Invoke(global::Rewired.ActiveControllerChangedDelegate self, global::Rewired.Controller controller);
+        /// <summary>Represents a method that can be injected by RuntimeDetour into the call of the instance method 'Rewired.ActiveControllerChangedDelegate.Invoke'.</summary>
+        /// <param name="orig">The original method (can be used to resume the normal flow of the code).</param>
+        /// <param name="self">The instance on which the method is called.</param>
+        /// <param name="controller">The original argument controller.</param>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Invoke(orig_Invoke orig, global::Rewired.ActiveControllerChangedDelegate self, global::Rewired.Controller controller);
+        /// <summary>
+        /// Invoke is the synchronous path, called once for each change of active controller; a
+        /// handler that doesn't call orig stops the subscribed callbacks from running for that
+        /// change.
+        /// </summary>
+        public static event hook_Invoke Invoke {
+            add {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(
+                    typeof(global::Rewired.ActiveControllerChangedDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Rewired.Controller) }, null)
+                    , value);
+            }
+            remove {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(
+                    typeof(global::Rewired.ActiveControllerChangedDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Rewired.Controller) }, null)
+                    , value);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+using System.Reflection;
+
+namespace IL.Rewired.UI.ControlMapper {
+    /// <summary>
+    /// IL-level counterpart of the On InputFieldInfo class; it is keyed on the same hook_ctor type
+    /// so both kinds of hook resolve to the same constructor.
+    /// </summary>
+    public static class InputFieldInfo {
+
+        public static event ILContext.Manipulator ctor {
+            add {
+                // The constructor is looked up again on each add and remove, so the two calls
+                // always name the same MethodBase when the signature is unchanged.
+                MethodBase constructor1Il = typeof(global::Rewired.UI.ControlMapper.InputFieldInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    }, null);
+                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputFieldInfo.hook_ctor>(constructor1Il, value);
+            }
+            remove {
+                MethodBase constructor1Il = typeof(global::Rewired.UI.ControlMapper.InputFieldInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    }, null);
+                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputFieldInfo.hook_ctor>(constructor1Il, value);
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using MonoMod.Cil;
+using MonoMod.RuntimeDetour.HookGen;
+using System.Reflection;
+using Rewired.UI.ControlMapper;
+
+namespace IL.Rewired.UI.ControlMapper {
+    /// <summary>
+    /// IL manipulators for InputRow, registered against the hook delegate types of the On InputRow
+    /// class so they apply to the same methods.
+    /// </summary>
+    public static class InputRow {
+
+        public static event ILContext.Manipulator ctor {
+            add {
+                MethodBase constructor1Il = typeof(global::Rewired.UI.ControlMapper.InputRow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    }, null);
+                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputRow.hook_ctor>(constructor1Il, value);
+            }
+            remove {
+                MethodBase constructor1Il = typeof(global::Rewired.UI.ControlMapper.InputRow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    }, null);
+                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputRow.hook_ctor>(constructor1Il, value);
+            }
+        }
+
+        public static event ILContext.Manipulator Initialize {
+            add {
+                // The lookup must stay in step with the On Initialize event; if the two Type lists
+                // diverge, they target different overloads or none at all.
+                MethodBase method_InitializeIl = typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                        typeof(int), typeof(string), typeof(Action<int, global::Rewired.UI.ControlMapper.ButtonInfo>) }, null);
+                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputRow.hook_Initialize>(method_InitializeIl, value);
+            }
+            remove {
+                MethodBase method_InitializeIl = typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                        typeof(int), typeof(string), typeof(Action<int, global::Rewired.UI.ControlMapper.ButtonInfo>) }, null);
+                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputRow.hook_Initialize>(method_InitializeIl, value);
+            }
+        }
+
+        public static event ILContext.Manipulator OnButtonActivated {
+            add {
+                // ButtonInfo resolves through the using directive here, whereas other places spell
+                // out the global:: path; both name the same type.
+                MethodBase method_OnButtonActivatedIl = typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("OnButtonActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                        typeof(ButtonInfo) }, null);
+                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputRow.hook_OnButtonActivated>(method_OnButtonActivatedIl, value);
+            }
+            remove {
+                MethodBase method_OnButtonActivatedIl = typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("OnButtonActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                        typeof(ButtonInfo) }, null);
+                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputRow.hook_OnButtonActivated>(method_OnButtonActivatedIl, value);
+            }
+        }
+    }
+
+}
