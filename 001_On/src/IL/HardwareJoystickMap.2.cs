@@ -15,14 +15,14 @@ namespace IL
         /// reason every target type and hook delegate type is written from global:: to reach the
         /// library's own namespace and the matching On namespace.
         /// </summary>
-        public static class HardwareJoystickMap
+        public static partial class HardwareJoystickMap
         {
             /// <summary>
             /// Each nested static class mirrors a nested type of the target and holds one event per
             /// hooked method. The class path follows the target's nesting, as do the hook delegate
             /// types under the On namespace used in every call.
             /// </summary>
-            public static class Platform_NintendoSwitch_Base
+            public static partial class Platform_NintendoSwitch_Base
             {
                 /// <summary>
                 /// C# cannot name a member ".ctor", so constructor hooks are exposed as an event
@@ -281,11 +281,11 @@ namespace IL
                     {
                         add
                         {
-                            HookEndpointManager.Modify<global::On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.zjoJUYTFBuSZreUYijXTvSkBUGe.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.zjoJUYTFBuSZreUYijXTvSkBUGe).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32) }, null), value);
+                            HookEndpointManager.Modify<global::On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.NestedType.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.zjoJUYTFBuSZreUYijXTvSkBUGe).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32) }, null), value);
                         }
                         remove
                         {
-                            HookEndpointManager.Unmodify<global::On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.zjoJUYTFBuSZreUYijXTvSkBUGe.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.zjoJUYTFBuSZreUYijXTvSkBUGe).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32) }, null), value);
+                            HookEndpointManager.Unmodify<global::On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.NestedType.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.zjoJUYTFBuSZreUYijXTvSkBUGe).GetConstructor(System.Reflection.BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Int32) }, null), value);
                         }
                     }
                 }

@@ -1,5 +1,3 @@
-namespace On.Rewired;
-
 using System;
 using System.Reflection;
 using System.Collections.Generic;
@@ -15,6 +13,8 @@ using Rewired.ControllerExtensions;
 using Rewired.Interfaces;
 using On;
 using System.ComponentModel;
+
+namespace On.Rewired;
 
 public static partial class ReInput
 {

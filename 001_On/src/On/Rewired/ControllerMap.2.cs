@@ -8,15 +8,9 @@ namespace On.Rewired {
         /// An orig delegate takes the ControllerMap instance as its first argument because the
         /// target is an instance method. Calling orig runs the next interceptor in the chain, or
         /// the library method itself when none remain.
-        /// </summary>
-        public delegate global::Rewired.ActionElementMap orig_GetFirstElementMapWithAction_string_bool(global::Rewired.ControllerMap self, string actionName, bool skipDisabledMaps);
-        /// <summary>
         /// A hook receives orig plus the original arguments and returns what the caller will see.
         /// If it never calls orig, the library lookup is skipped entirely and the hook's return
         /// value stands in for it, null included.
-        /// </summary>
-        public delegate global::Rewired.ActionElementMap hook_GetFirstElementMapWithAction_string_bool(orig_GetFirstElementMapWithAction_string_bool orig, global::Rewired.ControllerMap self, string actionName, bool skipDisabledMaps);
-        /// <summary>
         /// Each overload gets its own event. The suffix lists the parameter types in order, because
         /// C# events cannot be overloaded by signature.
         /// </summary>
@@ -40,10 +34,6 @@ namespace On.Rewired {
         /// <summary>
         /// The IEnumerable returned here may be produced lazily by the target. A hook that wraps or
         /// filters it should not assume the sequence has already been evaluated when orig returns.
-        /// </summary>
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> orig_ElementMapsWithElementTarget_ControllerElementTarget_bool(global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, bool skipDisabledMaps);
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> hook_ElementMapsWithElementTarget_ControllerElementTarget_bool(orig_ElementMapsWithElementTarget_ControllerElementTarget_bool orig, global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, bool skipDisabledMaps);
-        /// <summary>
         /// This is the overload taking the concrete ControllerElementTarget. The event at 35 takes
         /// the interface IControllerElementTarget, and each interceptor covers only the overload it
         /// is attached to.
@@ -59,8 +49,6 @@ namespace On.Rewired {
             }
         }
 
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> orig_ElementMapsWithElementTarget_IControllerElementTarget_bool(global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, bool skipDisabledMaps);
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> hook_ElementMapsWithElementTarget_IControllerElementTarget_bool(orig_ElementMapsWithElementTarget_IControllerElementTarget_bool orig, global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, bool skipDisabledMaps);
         /// <summary>
         /// This is the interface-typed twin of the event at 24. A call site that resolves to the
         /// IControllerElementTarget overload will not pass through hooks attached only to the
@@ -78,10 +66,6 @@ namespace On.Rewired {
         /// <summary>
         /// The axisContribution argument is passed through unchanged. A hook may alter it before
         /// forwarding to orig, and the target then sees the altered value.
-        /// </summary>
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> orig_ElementMapsWithElementTarget_ControllerElementTarget_int_bool(global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, int axisContribution, bool skipDisabledMaps);
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> hook_ElementMapsWithElementTarget_ControllerElementTarget_int_bool(orig_ElementMapsWithElementTarget_ControllerElementTarget_int_bool orig, global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, int axisContribution, bool skipDisabledMaps);
-        /// <summary>
         /// The suffix "_int_bool" distinguishes this event from the "_string_bool" event at 57.
         /// Both share the first and last parameter types and differ only in the middle one.
         /// </summary>
@@ -97,10 +81,6 @@ namespace On.Rewired {
         /// <summary>
         /// The criteria string is forwarded as given, whether it is null or empty. Any handling of
         /// those cases belongs to the target method or to a hook placed in front of it.
-        /// </summary>
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> orig_ElementMapsWithElementTarget_ControllerElementTarget_string_bool(global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, string criteria, bool skipDisabledMaps);
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> hook_ElementMapsWithElementTarget_ControllerElementTarget_string_bool(orig_ElementMapsWithElementTarget_ControllerElementTarget_string_bool orig, global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, string criteria, bool skipDisabledMaps);
-        /// <summary>
         /// The suffix "_string_bool" marks the overload whose middle parameter is the criteria
         /// string.
         /// </summary>
@@ -113,8 +93,6 @@ namespace On.Rewired {
             }
         }
 
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> orig_ElementMapsWithElementTarget_IControllerElementTarget_int_bool(global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, int axisContribution, bool skipDisabledMaps);
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> hook_ElementMapsWithElementTarget_IControllerElementTarget_int_bool(orig_ElementMapsWithElementTarget_IControllerElementTarget_int_bool orig, global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, int axisContribution, bool skipDisabledMaps);
         public static event hook_ElementMapsWithElementTarget_IControllerElementTarget_int_bool ElementMapsWithElementTarget_IControllerElementTarget_int_bool {
             add {
                 HookEndpointManager.Add<hook_ElementMapsWithElementTarget_IControllerElementTarget_int_bool>(typeof(global::Rewired.ControllerMap).GetMethod("ElementMapsWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.IControllerElementTarget), typeof(int), typeof(bool)}, null), value);
@@ -124,8 +102,6 @@ namespace On.Rewired {
             }
         }
 
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> orig_ElementMapsWithElementTarget_IControllerElementTarget_string_bool(global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, string criteria, bool skipDisabledMaps);
-        public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.ActionElementMap> hook_ElementMapsWithElementTarget_IControllerElementTarget_string_bool(orig_ElementMapsWithElementTarget_IControllerElementTarget_string_bool orig, global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, string criteria, bool skipDisabledMaps);
         public static event hook_ElementMapsWithElementTarget_IControllerElementTarget_string_bool ElementMapsWithElementTarget_IControllerElementTarget_string_bool {
             add {
                 HookEndpointManager.Add<hook_ElementMapsWithElementTarget_IControllerElementTarget_string_bool>(typeof(global::Rewired.ControllerMap).GetMethod("ElementMapsWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.IControllerElementTarget), typeof(string), typeof(bool)}, null), value);
@@ -139,10 +115,6 @@ namespace On.Rewired {
         /// This and the following GetFirst events return a single ActionElementMap. A hook that
         /// finds nothing suitable can return null only if the callers of the library method already
         /// tolerate null.
-        /// </summary>
-        public delegate global::Rewired.ActionElementMap orig_GetFirstElementMapWithElementTarget_ControllerElementTarget_bool(global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, bool skipDisabledMaps);
-        public delegate global::Rewired.ActionElementMap hook_GetFirstElementMapWithElementTarget_ControllerElementTarget_bool(orig_GetFirstElementMapWithElementTarget_ControllerElementTarget_bool orig, global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, bool skipDisabledMaps);
-        /// <summary>
         /// This covers the concrete-target, two-parameter overload of
         /// GetFirstElementMapWithElementTarget. Hooks here do not see calls made to the
         /// ElementMapsWithElementTarget enumerables.
@@ -160,8 +132,6 @@ namespace On.Rewired {
         /// This is the interface-typed form of the overload at 88, and it is resolved separately at
         /// 103.
         /// </summary>
-        public delegate global::Rewired.ActionElementMap orig_GetFirstElementMapWithElementTarget_IControllerElementTarget_bool(global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, bool skipDisabledMaps);
-        public delegate global::Rewired.ActionElementMap hook_GetFirstElementMapWithElementTarget_IControllerElementTarget_bool(orig_GetFirstElementMapWithElementTarget_IControllerElementTarget_bool orig, global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, bool skipDisabledMaps);
         public static event hook_GetFirstElementMapWithElementTarget_IControllerElementTarget_bool GetFirstElementMapWithElementTarget_IControllerElementTarget_bool {
             add {
                 HookEndpointManager.Add<hook_GetFirstElementMapWithElementTarget_IControllerElementTarget_bool>(typeof(global::Rewired.ControllerMap).GetMethod("GetFirstElementMapWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.IControllerElementTarget), typeof(bool)}, null), value);
@@ -174,8 +144,6 @@ namespace On.Rewired {
         /// <summary>
         /// This is the overload taking the concrete target together with an int axisContribution.
         /// </summary>
-        public delegate global::Rewired.ActionElementMap orig_GetFirstElementMapWithElementTarget_ControllerElementTarget_int_bool(global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, int axisContribution, bool skipDisabledMaps);
-        public delegate global::Rewired.ActionElementMap hook_GetFirstElementMapWithElementTarget_ControllerElementTarget_int_bool(orig_GetFirstElementMapWithElementTarget_ControllerElementTarget_int_bool orig, global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, int axisContribution, bool skipDisabledMaps);
         public static event hook_GetFirstElementMapWithElementTarget_ControllerElementTarget_int_bool GetFirstElementMapWithElementTarget_ControllerElementTarget_int_bool {
             add {
                 HookEndpointManager.Add<hook_GetFirstElementMapWithElementTarget_ControllerElementTarget_int_bool>(typeof(global::Rewired.ControllerMap).GetMethod("GetFirstElementMapWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.ControllerElementTarget), typeof(int), typeof(bool)}, null), value);
@@ -188,8 +156,6 @@ namespace On.Rewired {
         /// <summary>
         /// This is the overload taking the concrete target together with a string criteria.
         /// </summary>
-        public delegate global::Rewired.ActionElementMap orig_GetFirstElementMapWithElementTarget_ControllerElementTarget_string_bool(global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, string criteria, bool skipDisabledMaps);
-        public delegate global::Rewired.ActionElementMap hook_GetFirstElementMapWithElementTarget_ControllerElementTarget_string_bool(orig_GetFirstElementMapWithElementTarget_ControllerElementTarget_string_bool orig, global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, string criteria, bool skipDisabledMaps);
         public static event hook_GetFirstElementMapWithElementTarget_ControllerElementTarget_string_bool GetFirstElementMapWithElementTarget_ControllerElementTarget_string_bool {
             add {
                 HookEndpointManager.Add<hook_GetFirstElementMapWithElementTarget_ControllerElementTarget_string_bool>(typeof(global::Rewired.ControllerMap).GetMethod("GetFirstElementMapWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.ControllerElementTarget), typeof(string), typeof(bool)}, null), value);
@@ -202,8 +168,6 @@ namespace On.Rewired {
         /// <summary>
         /// This is the overload taking the interface target together with an int axisContribution.
         /// </summary>
-        public delegate global::Rewired.ActionElementMap orig_GetFirstElementMapWithElementTarget_IControllerElementTarget_int_bool(global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, int axisContribution, bool skipDisabledMaps);
-        public delegate global::Rewired.ActionElementMap hook_GetFirstElementMapWithElementTarget_IControllerElementTarget_int_bool(orig_GetFirstElementMapWithElementTarget_IControllerElementTarget_int_bool orig, global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, int axisContribution, bool skipDisabledMaps);
         public static event hook_GetFirstElementMapWithElementTarget_IControllerElementTarget_int_bool GetFirstElementMapWithElementTarget_IControllerElementTarget_int_bool {
             add {
                 HookEndpointManager.Add<hook_GetFirstElementMapWithElementTarget_IControllerElementTarget_int_bool>(typeof(global::Rewired.ControllerMap).GetMethod("GetFirstElementMapWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.IControllerElementTarget), typeof(int), typeof(bool)}, null), value);
@@ -216,8 +180,6 @@ namespace On.Rewired {
         /// <summary>
         /// This is the overload taking the interface target together with a string criteria.
         /// </summary>
-        public delegate global::Rewired.ActionElementMap orig_GetFirstElementMapWithElementTarget_IControllerElementTarget_string_bool(global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, string criteria, bool skipDisabledMaps);
-        public delegate global::Rewired.ActionElementMap hook_GetFirstElementMapWithElementTarget_IControllerElementTarget_string_bool(orig_GetFirstElementMapWithElementTarget_IControllerElementTarget_string_bool orig, global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, string criteria, bool skipDisabledMaps);
         public static event hook_GetFirstElementMapWithElementTarget_IControllerElementTarget_string_bool GetFirstElementMapWithElementTarget_IControllerElementTarget_string_bool {
             add {
                 HookEndpointManager.Add<hook_GetFirstElementMapWithElementTarget_IControllerElementTarget_string_bool>(typeof(global::Rewired.ControllerMap).GetMethod("GetFirstElementMapWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.IControllerElementTarget), typeof(string), typeof(bool)}, null), value);
@@ -228,17 +190,11 @@ namespace On.Rewired {
         }
 
         /// <summary>
-        /// The List-taking variants return void and report their results through the
+        /// The List-taking variants return an int and report their results through the
         /// actionElementMaps list the caller supplies. The caller owns that list, so a hook that
         /// adds to or clears it changes exactly what the caller reads after the call.
-        /// </summary>
-        public delegate void orig_GetElementMapsWithElementTarget_ControllerElementTarget_bool_List1(global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
-        /// <summary>
         /// A hook can run code before or after orig. Entries added before the call sit ahead of
         /// whatever the target appends, while entries added after it follow them.
-        /// </summary>
-        public delegate void hook_GetElementMapsWithElementTarget_ControllerElementTarget_bool_List1(orig_GetElementMapsWithElementTarget_ControllerElementTarget_bool_List1 orig, global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
-        /// <summary>
         /// The "_List1" suffix names a generic List with one type argument. The "1" is the generic
         /// arity, not a count of elements.
         /// </summary>
@@ -257,8 +213,6 @@ namespace On.Rewired {
         /// <summary>
         /// This is the interface-typed target with an output list, resolved at 169.
         /// </summary>
-        public delegate void orig_GetElementMapsWithElementTarget_IControllerElementTarget_bool_List1(global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
-        public delegate void hook_GetElementMapsWithElementTarget_IControllerElementTarget_bool_List1(orig_GetElementMapsWithElementTarget_IControllerElementTarget_bool_List1 orig, global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
         public static event hook_GetElementMapsWithElementTarget_IControllerElementTarget_bool_List1 GetElementMapsWithElementTarget_IControllerElementTarget_bool_List1 {
             add {
                 HookEndpointManager.Add<hook_GetElementMapsWithElementTarget_IControllerElementTarget_bool_List1>(typeof(global::Rewired.ControllerMap).GetMethod("GetElementMapsWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.IControllerElementTarget), typeof(bool), typeof(global::System.Collections.Generic.List<global::Rewired.ActionElementMap>)}, null), value);
@@ -272,8 +226,6 @@ namespace On.Rewired {
         /// In these overloads the middle parameter, int or string, comes before the bool and the
         /// list, and the type array at 180 keeps that order.
         /// </summary>
-        public delegate void orig_GetElementMapsWithElementTarget_ControllerElementTarget_int_bool_List1(global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, int axisContribution, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
-        public delegate void hook_GetElementMapsWithElementTarget_ControllerElementTarget_int_bool_List1(orig_GetElementMapsWithElementTarget_ControllerElementTarget_int_bool_List1 orig, global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, int axisContribution, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
         public static event hook_GetElementMapsWithElementTarget_ControllerElementTarget_int_bool_List1 GetElementMapsWithElementTarget_ControllerElementTarget_int_bool_List1 {
             add {
                 HookEndpointManager.Add<hook_GetElementMapsWithElementTarget_ControllerElementTarget_int_bool_List1>(typeof(global::Rewired.ControllerMap).GetMethod("GetElementMapsWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.ControllerElementTarget), typeof(int), typeof(bool), typeof(global::System.Collections.Generic.List<global::Rewired.ActionElementMap>)}, null), value);
@@ -286,8 +238,6 @@ namespace On.Rewired {
         /// <summary>
         /// This is the concrete-target overload with string criteria and an output list.
         /// </summary>
-        public delegate void orig_GetElementMapsWithElementTarget_ControllerElementTarget_string_bool_List1(global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, string criteria, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
-        public delegate void hook_GetElementMapsWithElementTarget_ControllerElementTarget_string_bool_List1(orig_GetElementMapsWithElementTarget_ControllerElementTarget_string_bool_List1 orig, global::Rewired.ControllerMap self, global::Rewired.ControllerElementTarget target, string criteria, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
         public static event hook_GetElementMapsWithElementTarget_ControllerElementTarget_string_bool_List1 GetElementMapsWithElementTarget_ControllerElementTarget_string_bool_List1 {
             add {
                 HookEndpointManager.Add<hook_GetElementMapsWithElementTarget_ControllerElementTarget_string_bool_List1>(typeof(global::Rewired.ControllerMap).GetMethod("GetElementMapsWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.ControllerElementTarget), typeof(string), typeof(bool), typeof(global::System.Collections.Generic.List<global::Rewired.ActionElementMap>)}, null), value);
@@ -300,8 +250,6 @@ namespace On.Rewired {
         /// <summary>
         /// This is the interface-target overload with int axisContribution and an output list.
         /// </summary>
-        public delegate void orig_GetElementMapsWithElementTarget_IControllerElementTarget_int_bool_List1(global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, int axisContribution, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
-        public delegate void hook_GetElementMapsWithElementTarget_IControllerElementTarget_int_bool_List1(orig_GetElementMapsWithElementTarget_IControllerElementTarget_int_bool_List1 orig, global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, int axisContribution, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
         public static event hook_GetElementMapsWithElementTarget_IControllerElementTarget_int_bool_List1 GetElementMapsWithElementTarget_IControllerElementTarget_int_bool_List1 {
             add {
                 HookEndpointManager.Add<hook_GetElementMapsWithElementTarget_IControllerElementTarget_int_bool_List1>(typeof(global::Rewired.ControllerMap).GetMethod("GetElementMapsWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.IControllerElementTarget), typeof(int), typeof(bool), typeof(global::System.Collections.Generic.List<global::Rewired.ActionElementMap>)}, null), value);
@@ -314,8 +262,6 @@ namespace On.Rewired {
         /// <summary>
         /// This is the interface-target overload with string criteria and an output list.
         /// </summary>
-        public delegate void orig_GetElementMapsWithElementTarget_IControllerElementTarget_string_bool_List1(global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, string criteria, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
-        public delegate void hook_GetElementMapsWithElementTarget_IControllerElementTarget_string_bool_List1(orig_GetElementMapsWithElementTarget_IControllerElementTarget_string_bool_List1 orig, global::Rewired.ControllerMap self, global::Rewired.IControllerElementTarget target, string criteria, bool skipDisabledMaps, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> actionElementMaps);
         public static event hook_GetElementMapsWithElementTarget_IControllerElementTarget_string_bool_List1 GetElementMapsWithElementTarget_IControllerElementTarget_string_bool_List1 {
             add {
                 HookEndpointManager.Add<hook_GetElementMapsWithElementTarget_IControllerElementTarget_string_bool_List1>(typeof(global::Rewired.ControllerMap).GetMethod("GetElementMapsWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.IControllerElementTarget), typeof(string), typeof(bool), typeof(global::System.Collections.Generic.List<global::Rewired.ActionElementMap>)}, null), value);
@@ -329,10 +275,6 @@ namespace On.Rewired {
         /// The selector predicate decides which maps match, and a hook can replace or wrap it
         /// before forwarding to orig. The "Predicate1" suffix names the generic Predicate with one
         /// type argument.
-        /// </summary>
-        public delegate global::Rewired.ActionElementMap orig_GetFirstElementMapMatch_Predicate1(global::Rewired.ControllerMap self, global::System.Predicate<global::Rewired.ActionElementMap> selector);
-        public delegate global::Rewired.ActionElementMap hook_GetFirstElementMapMatch_Predicate1(orig_GetFirstElementMapMatch_Predicate1 orig, global::Rewired.ControllerMap self, global::System.Predicate<global::Rewired.ActionElementMap> selector);
-        /// <summary>
         /// This overload has no skipDisabledMaps flag. Its bool-taking sibling at 233 is a separate
         /// target, and each needs its own hooks.
         /// </summary>
@@ -351,8 +293,6 @@ namespace On.Rewired {
         /// This is the predicate search with a skipDisabledMaps flag, and it returns the first
         /// match or whatever a hook supplies in its place.
         /// </summary>
-        public delegate global::Rewired.ActionElementMap orig_GetFirstElementMapMatch_Predicate1_bool(global::Rewired.ControllerMap self, global::System.Predicate<global::Rewired.ActionElementMap> selector, bool skipDisabledMaps);
-        public delegate global::Rewired.ActionElementMap hook_GetFirstElementMapMatch_Predicate1_bool(orig_GetFirstElementMapMatch_Predicate1_bool orig, global::Rewired.ControllerMap self, global::System.Predicate<global::Rewired.ActionElementMap> selector, bool skipDisabledMaps);
         public static event hook_GetFirstElementMapMatch_Predicate1_bool GetFirstElementMapMatch_Predicate1_bool {
             add {
                 HookEndpointManager.Add<hook_GetFirstElementMapMatch_Predicate1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("GetFirstElementMapMatch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.Predicate<global::Rewired.ActionElementMap>), typeof(bool)}, null), value);
@@ -366,8 +306,6 @@ namespace On.Rewired {
         /// The results list is caller-owned output, just as in the GetElementMapsWithElementTarget
         /// variants. The selector determines which entries the target appends to it.
         /// </summary>
-        public delegate void orig_GetElementMapMatches_Predicate1_List1(global::Rewired.ControllerMap self, global::System.Predicate<global::Rewired.ActionElementMap> selector, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> results);
-        public delegate void hook_GetElementMapMatches_Predicate1_List1(orig_GetElementMapMatches_Predicate1_List1 orig, global::Rewired.ControllerMap self, global::System.Predicate<global::Rewired.ActionElementMap> selector, global::System.Collections.Generic.List<global::Rewired.ActionElementMap> results);
         public static event hook_GetElementMapMatches_Predicate1_List1 GetElementMapMatches_Predicate1_List1 {
             add {
                 // Both parameter types must match exactly: a Predicate of ActionElementMap and a

@@ -6,7 +6,7 @@ using Rewired;
 using System.Collections.Generic;
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Void Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ElementAssignmentConflictCheck))
+	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Int32 Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ElementAssignmentConflictCheck))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// Each overload of DisableElementAssignmentConflicts gets its own delegate and event,
@@ -14,7 +14,6 @@ namespace On.Rewired {
 		/// types so that every overload ends up with a distinct member name in this one partial
 		/// class.
 		/// </summary>
-		public delegate void hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck(global::Rewired.ControllerMap self, global::Rewired.ElementAssignmentConflictCheck check);
 		public static event hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck DisableElementAssignmentConflicts_ElementAssignmentConflictCheck {
 			add {
 				// GetMethod is given the exact parameter type array, so only the overload taking a
@@ -35,13 +34,12 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Void Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ControllerMap,System.Boolean))
+	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Int32 Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ControllerMap,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// The parameter order after self must match the target method (ControllerMap, then bool),
 		/// because the hook manager binds the delegate against that method's signature.
 		/// </summary>
-		public delegate void hook_DisableElementAssignmentConflicts_ControllerMap_bool(global::Rewired.ControllerMap self, global::Rewired.ControllerMap map, bool isOpposite);
 		public static event hook_DisableElementAssignmentConflicts_ControllerMap_bool DisableElementAssignmentConflicts_ControllerMap_bool {
 			add {
 				// The two types, ControllerMap and Boolean, select the two-argument overload. The
@@ -58,13 +56,12 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Void Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ActionElementMap,System.Boolean))
+	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Int32 Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ActionElementMap,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// This is the same shape as the ControllerMap/bool overload, but the first argument is an
 		/// ActionElementMap. The distinct name keeps the two events apart.
 		/// </summary>
-		public delegate void hook_DisableElementAssignmentConflicts_ActionElementMap_bool(global::Rewired.ControllerMap self, global::Rewired.ActionElementMap map, bool isOpposite);
 		public static event hook_DisableElementAssignmentConflicts_ActionElementMap_bool DisableElementAssignmentConflicts_ActionElementMap_bool {
 			add {
 				// ActionElementMap in the first slot is what separates this target from the
@@ -80,13 +77,12 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Void Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ElementAssignmentConflictCheck,System.Boolean))
+	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Int32 Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ElementAssignmentConflictCheck,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// The suffix ElementAssignmentConflictCheck_bool marks the overload that adds the bool to
 		/// the single-check form.
 		/// </summary>
-		public delegate void hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool(global::Rewired.ControllerMap self, global::Rewired.ElementAssignmentConflictCheck check, bool isOpposite);
 		public static event hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool {
 			add {
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(System.Boolean) }, null), value);
@@ -99,14 +95,13 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Void Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ControllerMap,System.Boolean,System.Collections.Generic.List`1<Rewired.ActionElementMap>,System.Boolean))
+	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Int32 Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ControllerMap,System.Boolean,System.Collections.Generic.List`1<Rewired.ActionElementMap>,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// The four-parameter overloads carry two bools, opposite and isOpposite, in fixed
 		/// positions around the list. A handler must read them by position, because both have the
 		/// same type.
 		/// </summary>
-		public delegate void hook_DisableElementAssignmentConflicts_ControllerMap_bool_List1_bool(global::Rewired.ControllerMap self, global::Rewired.ControllerMap map, bool opposite, List<global::Rewired.ActionElementMap> list, bool isOpposite);
 		public static event hook_DisableElementAssignmentConflicts_ControllerMap_bool_List1_bool DisableElementAssignmentConflicts_ControllerMap_bool_List1_bool {
 			add {
 				// The List type is the closed generic List of ActionElementMap. In the name suffix
@@ -122,13 +117,12 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Void Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ActionElementMap,System.Boolean,System.Collections.Generic.List`1<Rewired.ActionElementMap>,System.Boolean))
+	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Int32 Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ActionElementMap,System.Boolean,System.Collections.Generic.List`1<Rewired.ActionElementMap>,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// This overload has the same four-argument shape as line 75, but it starts with an
 		/// ActionElementMap.
 		/// </summary>
-		public delegate void hook_DisableElementAssignmentConflicts_ActionElementMap_bool_List1_bool(global::Rewired.ControllerMap self, global::Rewired.ActionElementMap map, bool opposite, List<global::Rewired.ActionElementMap> list, bool isOpposite);
 		public static event hook_DisableElementAssignmentConflicts_ActionElementMap_bool_List1_bool DisableElementAssignmentConflicts_ActionElementMap_bool_List1_bool {
 			add {
 				// Order matters here: ActionElementMap, Boolean, List, Boolean. Reordering the
@@ -143,12 +137,11 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Void Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ElementAssignmentConflictCheck,System.Boolean,System.Collections.Generic.List`1<Rewired.ActionElementMap>,System.Boolean))
+	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Int32 Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ElementAssignmentConflictCheck,System.Boolean,System.Collections.Generic.List`1<Rewired.ActionElementMap>,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// This is the four-argument form that starts from an ElementAssignmentConflictCheck.
 		/// </summary>
-		public delegate void hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool_List1_bool(global::Rewired.ControllerMap self, global::Rewired.ElementAssignmentConflictCheck check, bool opposite, List<global::Rewired.ActionElementMap> list, bool isOpposite);
 		public static event hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool_List1_bool DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool_List1_bool {
 			add {
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool_List1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
@@ -161,13 +154,12 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Void Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ControllerMap,System.Action`1<Rewired.ActionElementMap>))
+	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Int32 Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ControllerMap,System.Action`1<Rewired.ActionElementMap>))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// The callback parameter is an Action of ActionElementMap. Handlers receive the same
 		/// delegate instance the caller passed in.
 		/// </summary>
-		public delegate void hook_ForEachElementAssignmentConflict_ControllerMap_Action1(global::Rewired.ControllerMap self, global::Rewired.ControllerMap map, Action<global::Rewired.ActionElementMap> callback);
 		public static event hook_ForEachElementAssignmentConflict_ControllerMap_Action1 ForEachElementAssignmentConflict_ControllerMap_Action1 {
 			add {
 				// The Action generic type must be spelled closed over ActionElementMap. Without
@@ -182,13 +174,12 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Void Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ActionElementMap,System.Action`1<Rewired.ActionElementMap>))
+	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Int32 Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ActionElementMap,System.Action`1<Rewired.ActionElementMap>))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// This ForEachElementAssignmentConflict overload takes an ActionElementMap as its first
 		/// argument.
 		/// </summary>
-		public delegate void hook_ForEachElementAssignmentConflict_ActionElementMap_Action1(global::Rewired.ControllerMap self, global::Rewired.ActionElementMap map, Action<global::Rewired.ActionElementMap> callback);
 		public static event hook_ForEachElementAssignmentConflict_ActionElementMap_Action1 ForEachElementAssignmentConflict_ActionElementMap_Action1 {
 			add {
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ActionElementMap_Action1>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
@@ -201,13 +192,12 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Void Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ElementAssignmentConflictCheck,System.Action`1<Rewired.ActionElementMap>))
+	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Int32 Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ElementAssignmentConflictCheck,System.Action`1<Rewired.ActionElementMap>))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// This ForEachElementAssignmentConflict overload takes an ElementAssignmentConflictCheck
 		/// as its first argument.
 		/// </summary>
-		public delegate void hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1(global::Rewired.ControllerMap self, global::Rewired.ElementAssignmentConflictCheck check, Action<global::Rewired.ActionElementMap> callback);
 		public static event hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1 ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1 {
 			add {
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
@@ -220,13 +210,12 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Void Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ControllerMap,System.Action`1<Rewired.ActionElementMap>,System.Boolean))
+	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Int32 Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ControllerMap,System.Action`1<Rewired.ActionElementMap>,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// The trailing bool onlyForAssignedElements distinguishes these three overloads from the
 		/// two-argument forms above, so each one gets an _Action1_bool suffix.
 		/// </summary>
-		public delegate void hook_ForEachElementAssignmentConflict_ControllerMap_Action1_bool(global::Rewired.ControllerMap self, global::Rewired.ControllerMap map, Action<global::Rewired.ActionElementMap> callback, bool onlyForAssignedElements);
 		public static event hook_ForEachElementAssignmentConflict_ControllerMap_Action1_bool ForEachElementAssignmentConflict_ControllerMap_Action1_bool {
 			add {
 				// Boolean is appended as the third type so that this event binds to the
@@ -241,12 +230,11 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Void Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ActionElementMap,System.Action`1<Rewired.ActionElementMap>,System.Boolean))
+	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Int32 Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ActionElementMap,System.Action`1<Rewired.ActionElementMap>,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// This is the ActionElementMap variant that takes the onlyForAssignedElements flag.
 		/// </summary>
-		public delegate void hook_ForEachElementAssignmentConflict_ActionElementMap_Action1_bool(global::Rewired.ControllerMap self, global::Rewired.ActionElementMap map, Action<global::Rewired.ActionElementMap> callback, bool onlyForAssignedElements);
 		public static event hook_ForEachElementAssignmentConflict_ActionElementMap_Action1_bool ForEachElementAssignmentConflict_ActionElementMap_Action1_bool {
 			add {
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ActionElementMap_Action1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
@@ -259,13 +247,12 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Void Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ElementAssignmentConflictCheck,System.Action`1<Rewired.ActionElementMap>,System.Boolean))
+	// Patch delegate type for ControllerMap.ForEachElementAssignmentConflict (System.Int32 Rewired.ControllerMap::ForEachElementAssignmentConflict(Rewired.ElementAssignmentConflictCheck,System.Action`1<Rewired.ActionElementMap>,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// This is the ElementAssignmentConflictCheck variant that takes the
 		/// onlyForAssignedElements flag.
 		/// </summary>
-		public delegate void hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1_bool(global::Rewired.ControllerMap self, global::Rewired.ElementAssignmentConflictCheck check, Action<global::Rewired.ActionElementMap> callback, bool onlyForAssignedElements);
 		public static event hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1_bool ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1_bool {
 			add {
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
@@ -283,14 +270,10 @@ namespace On.Rewired {
 		/// <summary>
 		/// The orig delegate mirrors the original method: the instance comes first, and the return
 		/// type is the same string array.
-		/// </summary>
-		public delegate global::System.String[] orig_GetButtonNames(global::Rewired.ControllerMap self);
-		/// <summary>
 		/// The handler receives orig as its first argument and can call orig(self) to get the
 		/// original names, then return that array, a modified one or a new one. For example, if
 		/// orig returns two names, a handler could return three by appending an entry.
 		/// </summary>
-		public delegate global::System.String[] hook_GetButtonNames(orig_GetButtonNames orig, global::Rewired.ControllerMap self);
 		public static event hook_GetButtonNames GetButtonNames {
 			add {
 				// An empty Type array selects the parameterless GetButtonNames overload only.
@@ -309,13 +292,9 @@ namespace On.Rewired {
 		/// <summary>
 		/// The orig delegate for ToXmlString takes only the instance and returns the original
 		/// string.
-		/// </summary>
-		public delegate global::System.String orig_ToXmlString(global::Rewired.ControllerMap self);
-		/// <summary>
 		/// Whatever string the handler returns becomes the result of ToXmlString, so a handler that
 		/// alters the XML controls what callers receive.
 		/// </summary>
-		public delegate global::System.String hook_ToXmlString(orig_ToXmlString orig, global::Rewired.ControllerMap self);
 		public static event hook_ToXmlString ToXmlString {
 			add {
 				// The empty type array binds to the parameterless ToXmlString overload.
@@ -334,13 +313,9 @@ namespace On.Rewired {
 		/// <summary>
 		/// The orig delegate for ToJsonString takes only the instance and returns the original
 		/// string.
-		/// </summary>
-		public delegate global::System.String orig_ToJsonString(global::Rewired.ControllerMap self);
-		/// <summary>
 		/// As with the XML export, the handler's return value replaces the JSON string that callers
 		/// see.
 		/// </summary>
-		public delegate global::System.String hook_ToJsonString(orig_ToJsonString orig, global::Rewired.ControllerMap self);
 		public static event hook_ToJsonString ToJsonString {
 			add {
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToJsonString>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ToJsonString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -353,18 +328,14 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.ToControllerTemplateMap (Rewired.ControllerMap Rewired.ControllerMap::ToControllerTemplateMap(System.Guid))
+	// Patch delegate type for ControllerMap.ToControllerTemplateMap (Rewired.ControllerTemplateMap Rewired.ControllerMap::ToControllerTemplateMap(System.Guid))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// Two overloads of ToControllerTemplateMap exist, one taking a Guid and one taking a Type.
 		/// They are split into _Guid and _Type events.
-		/// </summary>
-		public delegate global::Rewired.ControllerMap orig_ToControllerTemplateMap_Guid(global::Rewired.ControllerMap self, System.Guid hardwareGuid);
-		/// <summary>
 		/// The handler passes hardwareGuid on to orig, unchanged or altered, and returns the
-		/// resulting ControllerMap.
+		/// resulting ControllerTemplateMap.
 		/// </summary>
-		public delegate global::Rewired.ControllerMap hook_ToControllerTemplateMap_Guid(orig_ToControllerTemplateMap_Guid orig, global::Rewired.ControllerMap self, System.Guid hardwareGuid);
 		public static event hook_ToControllerTemplateMap_Guid ToControllerTemplateMap_Guid {
 			add {
 				// typeof(System.Guid) selects the Guid overload. The Type overload is hooked
@@ -379,13 +350,11 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.ToControllerTemplateMap (Rewired.ControllerMap Rewired.ControllerMap::ToControllerTemplateMap(System.Type))
+	// Patch delegate type for ControllerMap.ToControllerTemplateMap (Rewired.ControllerTemplateMap Rewired.ControllerMap::ToControllerTemplateMap(System.Type))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// This is the Type-parameter variant. Its orig delegate passes templateType through.
 		/// </summary>
-		public delegate global::Rewired.ControllerMap orig_ToControllerTemplateMap_Type(global::Rewired.ControllerMap self, System.Type templateType);
-		public delegate global::Rewired.ControllerMap hook_ToControllerTemplateMap_Type(orig_ToControllerTemplateMap_Type orig, global::Rewired.ControllerMap self, System.Type templateType);
 		public static event hook_ToControllerTemplateMap_Type ToControllerTemplateMap_Type {
 			add {
 				// typeof(System.Type) in the array selects this overload rather than the Guid one.
@@ -399,12 +368,11 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.AddActionMapping_BeforeBake (System.Void Rewired.ControllerMap::AddActionMapping_BeforeBake(Rewired.ActionElementMap))
+	// Patch delegate type for ControllerMap.AddActionMapping_BeforeBake (System.Boolean Rewired.ControllerMap::AddActionMapping_BeforeBake(Rewired.ActionElementMap))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// The delegate has self and elementMap in the target's parameter order.
 		/// </summary>
-		public delegate void hook_AddActionMapping_BeforeBake(global::Rewired.ControllerMap self, global::Rewired.ActionElementMap elementMap);
 		public static event hook_AddActionMapping_BeforeBake AddActionMapping_BeforeBake {
 			add {
 				// NonPublic in the flags allows the lookup to find this method even when it is not
@@ -419,13 +387,12 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.GetElementMaps_Append (System.Void Rewired.ControllerMap::GetElementMaps_Append(System.Collections.Generic.List`1<Rewired.ActionElementMap>,System.Boolean))
+	// Patch delegate type for ControllerMap.GetElementMaps_Append (System.Int32 Rewired.ControllerMap::GetElementMaps_Append(System.Collections.Generic.List`1<Rewired.ActionElementMap>,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// tempListToAddTo is the caller's list, passed by reference as a List, so changes a
 		/// handler makes to it are visible to the caller.
 		/// </summary>
-		public delegate void hook_GetElementMaps_Append(global::Rewired.ControllerMap self, List<global::Rewired.ActionElementMap> tempListToAddTo, bool skipDisabledMaps);
 		public static event hook_GetElementMaps_Append GetElementMaps_Append {
 			add {
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetElementMaps_Append>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("GetElementMaps_Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
@@ -444,7 +411,6 @@ namespace On.Rewired {
 		/// The arguments elementIndex, axisContribution and elementType appear in the target's
 		/// order.
 		/// </summary>
-		public delegate global::Rewired.ActionElementMap hook_GetFirstElementMapWithMapping(global::Rewired.ControllerMap self, int elementIndex, int axisContribution, global::Rewired.ControllerElementType elementType);
 		public static event hook_GetFirstElementMapWithMapping GetFirstElementMapWithMapping {
 			add {
 				// Two Int32 entries followed by ControllerElementType select this method. The
@@ -459,12 +425,11 @@ namespace On.Rewired {
 }
 
 namespace On.Rewired {
-	// Patch delegate type for ControllerMap.GetElementMapsWithElementIdentifier (System.Void Rewired.ControllerMap::GetElementMapsWithElementIdentifier(System.Int32,System.Collections.Generic.List`1<Rewired.ActionElementMap>,System.Boolean))
+	// Patch delegate type for ControllerMap.GetElementMapsWithElementIdentifier (System.Int32 Rewired.ControllerMap::GetElementMapsWithElementIdentifier(System.Int32,System.Collections.Generic.List`1<Rewired.ActionElementMap>,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
 		/// results is the caller's list, so a handler that adds to it changes what the caller sees.
 		/// </summary>
-		public delegate void hook_GetElementMapsWithElementIdentifier(global::Rewired.ControllerMap self, int elementIdentifierId, List<global::Rewired.ActionElementMap> results, bool skipDisabledMaps);
 		public static event hook_GetElementMapsWithElementIdentifier GetElementMapsWithElementIdentifier {
 			add {
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetElementMapsWithElementIdentifier>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("GetElementMapsWithElementIdentifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
@@ -482,13 +447,9 @@ namespace On.Rewired {
 		/// <summary>
 		/// The orig delegate returns the original bool for the given identifier, axis contribution
 		/// and element type.
-		/// </summary>
-		public delegate global::System.Boolean orig_ContainsElementMapping(global::Rewired.ControllerMap self, int elementIdentifierId, int axisContribution, global::Rewired.ControllerElementType elementType);
-		/// <summary>
 		/// A handler can call orig with the same three arguments and return its result or override
 		/// it. For example, returning true makes the map report the mapping as present.
 		/// </summary>
-		public delegate global::System.Boolean hook_ContainsElementMapping(orig_ContainsElementMapping orig, global::Rewired.ControllerMap self, int elementIdentifierId, int axisContribution, global::Rewired.ControllerElementType elementType);
 		public static event hook_ContainsElementMapping ContainsElementMapping {
 			add {
 				// This uses the same three-type array as GetFirstElementMapWithMapping, but a
@@ -507,12 +468,8 @@ namespace On.Rewired {
 	public static partial class ControllerMap {
 		/// <summary>
 		/// The orig delegate returns the original int index for the mapping.
-		/// </summary>
-		public delegate global::System.Int32 orig_FirstIndexOfElementMapping(global::Rewired.ControllerMap self, int elementIdentifierId, int axisContribution, global::Rewired.ControllerElementType elementType);
-		/// <summary>
 		/// The handler's int return value replaces the index seen by callers.
 		/// </summary>
-		public delegate global::System.Int32 hook_FirstIndexOfElementMapping(orig_FirstIndexOfElementMapping orig, global::Rewired.ControllerMap self, int elementIdentifierId, int axisContribution, global::Rewired.ControllerElementType elementType);
 		public static event hook_FirstIndexOfElementMapping FirstIndexOfElementMapping {
 			add {
 				// The parameter types are the same as for ContainsElementMapping. Only the method

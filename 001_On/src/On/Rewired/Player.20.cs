@@ -135,8 +135,8 @@ namespace On.Rewired
         /// The hook returns the IList itself. Whatever list the hook returns is what the caller
         /// receives, so returning null here passes null to the caller.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IList<InputActionSourceData> orig_GetCurrentInputSources_int(global::Rewired.Player self, int actionId);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IList<InputActionSourceData> orig_GetCurrentInputSources_string(global::Rewired.Player self, string actionName);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IList<global::Rewired.InputActionSourceData> orig_GetCurrentInputSources_int(global::Rewired.Player self, int actionId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IList<global::Rewired.InputActionSourceData> orig_GetCurrentInputSources_string(global::Rewired.Player self, string actionName);
         /// <summary>
         /// The Negative family mirrors the positive button queries overload for overload. These are
         /// separate methods, so a hook on GetButtonDown does not change what GetNegativeButtonDown
@@ -200,7 +200,7 @@ namespace On.Rewired
         /// The single bool is userAssignableMapsOnly. No action id or name is involved, so one hook
         /// covers every call to this method.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate PlayerSaveData orig_GetSaveData(global::Rewired.Player self, bool userAssignableMapsOnly);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Rewired.PlayerSaveData orig_GetSaveData(global::Rewired.Player self, bool userAssignableMapsOnly);
         /// <summary>
         /// Takes a motor index rather than an action. The hook receives whatever index the caller
         /// passed, with no range check made by this signature.
@@ -211,14 +211,14 @@ namespace On.Rewired
         /// Controller, a ControllerType, or a ControllerType plus controller id. Each form is its
         /// own method and needs its own hook.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_IsCurrentInputSource_int_Controller(global::Rewired.Player self, int actionId, Controller controller);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_IsCurrentInputSource_int_Controller(global::Rewired.Player self, int actionId, global::Rewired.Controller controller);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_IsCurrentInputSource_int_ControllerType(global::Rewired.Player self, int actionId, ControllerType controllerType);
         /// <summary>
         /// Here the trailing int is a controller id, not an action id. The two ints sit at opposite
         /// ends of the parameter list and are easy to mix up.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_IsCurrentInputSource_int_ControllerType_int(global::Rewired.Player self, int actionId, ControllerType controllerType, int controllerId);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_IsCurrentInputSource_string_Controller(global::Rewired.Player self, string actionName, Controller controller);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_IsCurrentInputSource_string_Controller(global::Rewired.Player self, string actionName, global::Rewired.Controller controller);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_IsCurrentInputSource_string_ControllerType(global::Rewired.Player self, string actionName, ControllerType controllerType);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_IsCurrentInputSource_string_ControllerType_int(global::Rewired.Player self, string actionName, ControllerType controllerType, int controllerId);
         /// <summary>
@@ -231,14 +231,14 @@ namespace On.Rewired
         /// callback: none, event type, event type with action id or name, or update loop. A hook on
         /// one form sees only calls made with that exact set of arguments.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveInputEventDelegate_Action1(global::Rewired.Player self, System.Action<InputActionEventData> callback);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveInputEventDelegate_Action1_InputActionEventType(global::Rewired.Player self, System.Action<InputActionEventData> callback, InputActionEventType eventType);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveInputEventDelegate_Action1_InputActionEventType_int(global::Rewired.Player self, System.Action<InputActionEventData> callback, InputActionEventType eventType, int actionId);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveInputEventDelegate_Action1_InputActionEventType_string(global::Rewired.Player self, System.Action<InputActionEventData> callback, InputActionEventType eventType, string actionName);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveInputEventDelegate_Action1(global::Rewired.Player self, System.Action<global::Rewired.InputActionEventData> callback);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveInputEventDelegate_Action1_InputActionEventType(global::Rewired.Player self, System.Action<global::Rewired.InputActionEventData> callback, InputActionEventType eventType);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveInputEventDelegate_Action1_InputActionEventType_int(global::Rewired.Player self, System.Action<global::Rewired.InputActionEventData> callback, InputActionEventType eventType, int actionId);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveInputEventDelegate_Action1_InputActionEventType_string(global::Rewired.Player self, System.Action<global::Rewired.InputActionEventData> callback, InputActionEventType eventType, string actionName);
         /// <summary>
         /// UpdateLoopType is the only filter in this form. Calls that pass an event type use the
         /// other overloads and bypass a hook placed here.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveInputEventDelegate_Action1_UpdateLoopType(global::Rewired.Player self, System.Action<InputActionEventData> callback, UpdateLoopType updateLoop);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveInputEventDelegate_Action1_UpdateLoopType(global::Rewired.Player self, System.Action<global::Rewired.InputActionEventData> callback, UpdateLoopType updateLoop);
     }
 }

@@ -370,6 +370,8 @@ namespace On.Rewired {
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.InputCategory> orig_ActionCategoriesWithTag(global::Rewired.ReInput.MappingHelper self, string tag);
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.InputCategory> hook_ActionCategoriesWithTag(orig_ActionCategoriesWithTag orig, global::Rewired.ReInput.MappingHelper self, string tag);
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.Collections.Generic.IEnumerable<global::Rewired.InputCategory> hook_UserAssignableActionCategoriesWithTag(orig_UserAssignableActionCategoriesWithTag orig, global::Rewired.ReInput.MappingHelper self, string tag);
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -71,14 +71,14 @@ namespace On.Rewired {
                     // it look for a different signature.
                     HookEndpointManager.Add<hook_OUZNVvnjANzjVVhDIsIaBUuwDox>(typeof(global::Rewired.Player.ControllerHelper).GetMethod("OUZNVvnjANzjVVhDIsIaBUuwDox", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {
                             typeof(global::Rewired.Keyboard),
-                            typeof(tETZmlMAyeEVwlLLLxRuNtcsdl),
+                            typeof(global::Rewired.Player.ControllerHelper.tETZmlMAyeEVwlLLLxRuNtcsdl),
                             typeof(Action<bool, int, int>)
                         }, null), value);
                 }
                 remove {
                     HookEndpointManager.Remove<hook_OUZNVvnjANzjVVhDIsIaBUuwDox>(typeof(global::Rewired.Player.ControllerHelper).GetMethod("OUZNVvnjANzjVVhDIsIaBUuwDox", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {
                             typeof(global::Rewired.Keyboard),
-                            typeof(tETZmlMAyeEVwlLLLxRuNtcsdl),
+                            typeof(global::Rewired.Player.ControllerHelper.tETZmlMAyeEVwlLLLxRuNtcsdl),
                             typeof(Action<bool, int, int>)
                         }, null), value);
                 }

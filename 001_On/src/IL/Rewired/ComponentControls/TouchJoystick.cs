@@ -488,9 +488,8 @@ namespace IL.Rewired.ComponentControls
         }
 
         /// <summary>
-        /// This nested class keeps the target type's name exactly as spelled. Both the typeof
-        /// lookup and the hook_ctor delegate type depend on that spelling, so it cannot be renamed
-        /// here alone.
+        /// This nested class keeps the target type's name exactly as spelled, as the typeof lookup
+        /// does. The On part declares its hook_ctor delegate under TouchJoystick.StateMachine.
         /// </summary>
         static public class YKKJsOlAoCjFVlMgQoyzsnTweau
         {
@@ -500,11 +499,11 @@ namespace IL.Rewired.ComponentControls
                 {
                     // Unlike the other nested types, this lookup requires a constructor taking
                     // exactly one int, not a parameterless one.
-                    HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchJoystick.YKKJsOlAoCjFVlMgQoyzsnTweau.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchJoystick.YKKJsOlAoCjFVlMgQoyzsnTweau).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                    HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchJoystick.StateMachine.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchJoystick.YKKJsOlAoCjFVlMgQoyzsnTweau).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchJoystick.YKKJsOlAoCjFVlMgQoyzsnTweau.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchJoystick.YKKJsOlAoCjFVlMgQoyzsnTweau).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                    HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchJoystick.StateMachine.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchJoystick.YKKJsOlAoCjFVlMgQoyzsnTweau).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                 }
             }
         }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using MonoMod = global::MonoMod;
 
 #pragma warning disable CS0108 // hides inherited member; keyword new is missing
 // ReSharper disable All

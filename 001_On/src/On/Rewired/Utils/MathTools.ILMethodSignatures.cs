@@ -536,6 +536,9 @@ namespace On.Rewired.Utils
         public delegate bool hook_PnApmUOBMGCKJsnBaAGumbrCoOY(orig_PnApmUOBMGCKJsnBaAGumbrCoOY orig, int p1, int p2);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_PnApmUOBMGCKJsnBaAGumbrCoOY(int p1, int p2);
+
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate float hook_Pow(orig_Pow orig, float value, float p);
 
         /// <summary>

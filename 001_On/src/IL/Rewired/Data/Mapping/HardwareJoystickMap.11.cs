@@ -23,9 +23,9 @@ namespace IL.Rewired.Data.Mapping
     /// Static classes here only group events by the nesting of the hooked types. They hold no
     /// state.
     /// </summary>
-    public static class HardwareJoystickMap
+    public static partial class HardwareJoystickMap
     {
-        public static class Platform_WindowsUWP_Base
+        public static partial class Platform_WindowsUWP_Base
         {
             /// <summary>
             /// This event follows the pattern used by every event in this file. The add accessor
@@ -334,7 +334,7 @@ namespace IL.Rewired.Data.Mapping
             /// <summary>
             /// This class mirrors the nested Elements type of Platform_WindowsUWP_Base.
             /// </summary>
-            public static class Elements
+            public static partial class Elements
             {
                 public static event ILContext.Manipulator GetAxis
                 {

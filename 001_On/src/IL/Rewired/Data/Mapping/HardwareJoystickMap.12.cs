@@ -66,8 +66,8 @@ namespace IL.Rewired.Data.Mapping {
 						// The generic argument names the matching On hook delegate type, which
 						// ties this IL event to the same endpoint that the On hook uses for this
 						// constructor.
-						add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.hSxkUHEiDoqxTMNqPqHwmfBYfeQ.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.hSxkUHEiDoqxTMNqPqHwmfBYfeQ).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
-						remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.hSxkUHEiDoqxTMNqPqHwmfBYfeQ.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.hSxkUHEiDoqxTMNqPqHwmfBYfeQ).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
+						add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.StateMachineA.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.hSxkUHEiDoqxTMNqPqHwmfBYfeQ).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
+						remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.StateMachineA.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.hSxkUHEiDoqxTMNqPqHwmfBYfeQ).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
 					}
 				}
 				public static class DXQxVJQCbVtQClEAMVyMSaGvEUk {
@@ -76,8 +76,8 @@ namespace IL.Rewired.Data.Mapping {
 					/// that one is hooked.
 					/// </summary>
 					public static event ILContext.Manipulator ctor {
-						add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.DXQxVJQCbVtQClEAMVyMSaGvEUk.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.DXQxVJQCbVtQClEAMVyMSaGvEUk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
-						remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.DXQxVJQCbVtQClEAMVyMSaGvEUk.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.DXQxVJQCbVtQClEAMVyMSaGvEUk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
+						add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.StateMachineB.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.DXQxVJQCbVtQClEAMVyMSaGvEUk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
+						remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.StateMachineB.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.DXQxVJQCbVtQClEAMVyMSaGvEUk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
 					}
 				}
 			}
@@ -148,15 +148,15 @@ namespace IL.Rewired.Data.Mapping {
 			public static class lZNiHMrypEwbSPBjdInLIDTITmN {
 				public static event ILContext.Manipulator ctor {
 					// Only the constructor taking one int is hooked on this nested type.
-					add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.lZNiHMrypEwbSPBjdInLIDTITmN.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.lZNiHMrypEwbSPBjdInLIDTITmN).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
-					remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.lZNiHMrypEwbSPBjdInLIDTITmN.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.lZNiHMrypEwbSPBjdInLIDTITmN).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
+					add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.StateMachineC.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.lZNiHMrypEwbSPBjdInLIDTITmN).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
+					remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.StateMachineC.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.lZNiHMrypEwbSPBjdInLIDTITmN).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
 				}
 			}
 			public static class zTUAflhLQjLuwFGdqXrGLwKLbfsH {
 				public static event ILContext.Manipulator ctor {
 					// Only the constructor taking one int is hooked on this nested type.
-					add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.zTUAflhLQjLuwFGdqXrGLwKLbfsH.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.zTUAflhLQjLuwFGdqXrGLwKLbfsH).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
-					remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.zTUAflhLQjLuwFGdqXrGLwKLbfsH.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.zTUAflhLQjLuwFGdqXrGLwKLbfsH).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
+					add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.StateMachineD.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.zTUAflhLQjLuwFGdqXrGLwKLbfsH).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
+					remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.StateMachineD.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.zTUAflhLQjLuwFGdqXrGLwKLbfsH).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(int) }, null), value);
 				}
 			}
 		}

@@ -12,13 +12,13 @@ namespace IL.Rewired.Data.Mapping {
   /// keyed by the resolved method and by the matching hook delegate type from the On namespace, so
   /// the IL rewrite and the On hook name the same target method.
   /// </summary>
-  public static class HardwareJoystickMap {
+  public static partial class HardwareJoystickMap {
     /// <summary>
     /// The nesting follows the target type path, with Platform_Fallback_Base inside
     /// HardwareJoystickMap. Subscribers find each hook under the same dotted name as the method it
     /// rewrites.
     /// </summary>
-    public static class Platform_Fallback_Base {
+    public static partial class Platform_Fallback_Base {
       /// <summary>
       /// IL hook.
       /// Allows manipulation of the CIL instructions for: <code>Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.IterateAxes()</code></summary>
@@ -218,7 +218,7 @@ namespace IL.Rewired.Data.Mapping {
       /// names and signatures as in the outer class. Because they resolve against the Elements
       /// type, a handler added here never affects the outer methods, and the reverse holds too.
       /// </summary>
-      public static class Elements {
+      public static partial class Elements {
         /// <summary>
         /// IL hook.
         /// Allows manipulation of the CIL instructions for: <code>Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base/Elements.GetEffectiveElementIdentifierType(Rewired.ControllerElementIdentifier)</code></summary>

@@ -13,9 +13,9 @@ namespace IL.Rewired.Data.Mapping {
 	/// HardwareJoystickMap; this static class only mirrors that nesting so hooks can be found by
 	/// the same path.
 	/// </summary>
-	public static class HardwareJoystickMap {
-		public static class Platform_Custom {
-			public static class MatchingCriteria {
+	public static partial class HardwareJoystickMap {
+		public static partial class Platform_Custom {
+			public static partial class MatchingCriteria {
 				/// <summary>
 				/// Adding a manipulator rewrites the IL of ElementCountsMatch; removing the same
 				/// delegate instance undoes it. The lookup takes BridgedControllerHWInfo and a bool
@@ -123,7 +123,7 @@ namespace IL.Rewired.Data.Mapping {
 		/// Hooks for the Ouya base platform. Every lookup uses instance flags only, so static
 		/// members of the same name are never matched.
 		/// </summary>
-		public static class Platform_Ouya_Base {
+		public static partial class Platform_Ouya_Base {
 			/// <summary>
 			/// Matches takes BridgedControllerHWInfo, a plain bool, then an int and a Platform both
 			/// by ref. All four types must agree exactly, by-ref markers included, for the lookup

@@ -9,14 +9,14 @@ namespace IL.Rewired.Data.Mapping;
 /// Static mirror of the library's HardwareJoystickMap nesting, placed in the IL namespace so
 /// subscribers write IL.Rewired.Data.Mapping.HardwareJoystickMap.X.Method += manipulator.
 /// </summary>
-public static class HardwareJoystickMap
+public static partial class HardwareJoystickMap
 {
     /// <summary>
     /// Mirrors the nested type of the same name inside the library's HardwareJoystickMap; each
     /// event here stands for one method or constructor of that type, and adding a manipulator
     /// rewrites its IL through HookEndpointManager.
     /// </summary>
-    public static class Platform_RawOrDirectInput
+    public static partial class Platform_RawOrDirectInput
     {
         /// <summary>
         /// Subscribing attaches an IL manipulator to the constructor and unsubscribing detaches it;
@@ -273,7 +273,7 @@ public static class HardwareJoystickMap
     /// Mirrors Platform_DirectInput_Base, which sits beside Platform_RawOrDirectInput directly
     /// under HardwareJoystickMap rather than inside it.
     /// </summary>
-    public static class Platform_DirectInput_Base
+    public static partial class Platform_DirectInput_Base
     {
         public static event ILContext.Manipulator Matches
         {

@@ -127,8 +127,8 @@ namespace IL.Rewired.Data.Mapping {
         /// </summary>
         public static class BemDXKlQhBfmbHKdEvLYinrlqYV {
           public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.BemDXKlQhBfmbHKdEvLYinrlqYV.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.BemDXKlQhBfmbHKdEvLYinrlqYV).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, types: new Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.BemDXKlQhBfmbHKdEvLYinrlqYV.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.BemDXKlQhBfmbHKdEvLYinrlqYV).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, types: new Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.IndexedEntryA.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.BemDXKlQhBfmbHKdEvLYinrlqYV).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, types: new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.IndexedEntryA.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.BemDXKlQhBfmbHKdEvLYinrlqYV).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, types: new Type[] { typeof(int) }, null), value);
           }
         }
         /// <summary>
@@ -138,8 +138,8 @@ namespace IL.Rewired.Data.Mapping {
         /// </summary>
         public static class bDaLmyRlWXTrpsJceDvZatgmlQc {
           public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.bDaLmyRlWXTrpsJceDvZatgmlQc.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.bDaLmyRlWXTrpsJceDvZatgmlQc).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, types: new Type[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.bDaLmyRlWXTrpsJceDvZatgmlQc.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.bDaLmyRlWXTrpsJceDvZatgmlQc).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, types: new Type[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.IndexedEntryB.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.bDaLmyRlWXTrpsJceDvZatgmlQc).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, types: new Type[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.IndexedEntryB.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.bDaLmyRlWXTrpsJceDvZatgmlQc).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, types: new Type[] { typeof(int) }, null), value);
           }
         }
       }

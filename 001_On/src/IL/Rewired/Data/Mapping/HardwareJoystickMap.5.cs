@@ -14,15 +14,15 @@ namespace IL.Rewired.Data.Mapping
 	/// ILContext.Manipulator, which rewrites the IL of that target method. The generic argument
 	/// passed to Modify and Unmodify is the matching hook delegate type under the On namespace.
 	/// </summary>
-	static public class HardwareJoystickMap
+	static public partial class HardwareJoystickMap
 	{
 		/// <summary>
 		/// This class gathers the rewrite events for the types nested in Platform_DirectInput_Base.
 		/// </summary>
-		static public class Platform_DirectInput_Base
+		static public partial class Platform_DirectInput_Base
 		{
 
-			static public class Button
+			static public partial class Button
 			{
                 /// <summary>
                 /// Adding a handler registers a rewrite of the parameterless instance DeepClone,

@@ -15,9 +15,9 @@ namespace IL.Rewired.Data.Mapping {
 	/// method or constructor on it. Subscribing an ILContext.Manipulator edits that member's IL,
 	/// and unsubscribing undoes the edit.
 	/// </summary>
-	public static class HardwareJoystickMap {
-		public static class Platform_XInput_Base {
-			public static class Elements {
+	public static partial class HardwareJoystickMap {
+		public static partial class Platform_XInput_Base {
+			public static partial class Elements {
 				/// <summary>
 				/// The event name ctor stands for the constructor. The target is resolved through
 				/// GetConstructor, not GetMethod.
@@ -208,7 +208,7 @@ namespace IL.Rewired.Data.Mapping {
 				}
 			}
 		}
-		public static class Platform_OSX_Base {
+		public static partial class Platform_OSX_Base {
 			public static event ILContext.Manipulator Matches {
 				add {
 					// This event edits Platform_OSX_Base.Matches only. Because the lookup is on

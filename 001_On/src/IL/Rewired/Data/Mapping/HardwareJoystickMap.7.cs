@@ -9,14 +9,14 @@ namespace IL.Rewired.Data.Mapping
     /// same as the target's path. Each event here stands for one method or constructor, and
     /// subscribing rewrites that member's IL while the game runs.
     /// </summary>
-    public static class HardwareJoystickMap
+    public static partial class HardwareJoystickMap
     {
         /// <summary>
         /// Hooks for the macOS platform map. Every lookup uses Public | NonPublic | Instance, so
         /// static members of the target are never matched; a static target would leave GetMethod
         /// returning null.
         /// </summary>
-        public static class Platform_OSX_Base
+        public static partial class Platform_OSX_Base
         {
             public static event MonoMod.Cil.ILContext.Manipulator GetAxisData {
                 add {
@@ -342,7 +342,7 @@ namespace IL.Rewired.Data.Mapping
             /// <summary>
             /// Hooks for the element collection of the macOS map.
             /// </summary>
-            public static class Elements
+            public static partial class Elements
             {
                 /// <summary>
                 /// IterateAxes takes no parameters. A patch here changes the enumeration for every

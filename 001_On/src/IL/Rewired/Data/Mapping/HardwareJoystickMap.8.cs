@@ -433,12 +433,12 @@ namespace IL.Rewired.Data.Mapping
 				add
 				{
 					// Both arrays are passed by reference. The element types must match exactly,
-					// including the nested HardwareJoystickMap.HardwareAxisInfo.
-					HookEndpointManager.Modify<OnJoystickMap.Platform_Linux_Base.hook_GetAxisData>(LinuxMethod("GetAxisData", typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(JoystickMap.HardwareAxisInfo[]).MakeByRefType()), value);
+					// including the top-level Rewired.Data.Mapping.HardwareAxisInfo.
+					HookEndpointManager.Modify<OnJoystickMap.Platform_Linux_Base.hook_GetAxisData>(LinuxMethod("GetAxisData", typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType()), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<OnJoystickMap.Platform_Linux_Base.hook_GetAxisData>(LinuxMethod("GetAxisData", typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(JoystickMap.HardwareAxisInfo[]).MakeByRefType()), value);
+					HookEndpointManager.Unmodify<OnJoystickMap.Platform_Linux_Base.hook_GetAxisData>(LinuxMethod("GetAxisData", typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType()), value);
 				}
 			}
 

@@ -10,7 +10,7 @@ namespace IL.Rewired.Data.Mapping
     /// includes both public and non-public members, so the library's access level does not matter,
     /// but the name and parameter types must match exactly.
     /// </summary>
-    public static class HardwareJoystickMap
+    public static partial class HardwareJoystickMap
     {
         
         /// <summary>

@@ -102,29 +102,6 @@ namespace On.Rewired.Data.Mapping {
             public delegate void orig_ctor(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4 self);
         }
 
-        public static partial class Platform_PS4_Base {
-            /// <summary>
-            /// These are orig signatures only. The self parameter is typed Platform_PS4_Base, so
-            /// they match members declared on that base type.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.Collections.Generic.IEnumerable<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis> orig_IterateAxes(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.Collections.Generic.IEnumerable<global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button> orig_IterateButtons(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base self);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_IsElementIdentifierMapped(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base self, int elementIdentifierId);
-            
-            /// <summary>
-            /// This has the same out parameters as Platform_PS4.Matches. Callers must treat
-            /// variantIndex and platformMap as set only by the orig call or by a hook.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_Matches(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base self, object BridgedControllerHWInfo, bool strictMatch, out int variantIndex, out global::Rewired.Data.Mapping.HardwareJoystickMap.Platform platformMap);
-            
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base self);
-        }
-
         public static partial class Platform_NintendoSwitch_Base {
             /// <summary>
             /// This hooks the Matches declared on Platform_NintendoSwitch_Base, found with the same

@@ -429,7 +429,7 @@ namespace On.Rewired.Data.Mapping
       /// variantIndex and platformMap on every return path.
       /// </summary>
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate bool hook_Matches_BridgedControllerHWInfo_bool_bool_refInputPlatform_refInt32_refPlatform(HardwareJoystickMap.orig_Matches_BridgedControllerHWInfo_bool_bool_refInputPlatform_refInt32_refPlatform orig, global::Rewired.Data.Mapping.HardwareJoystickMap self, object bridgedControllerHWInfo, bool strictMatch, bool isDefaultMap, [global::System.Runtime.InteropServices.Out] int actualInputPlatform, out int variantIndex, out global::Rewired.Data.Mapping.HardwareJoystickMap.Platform platformMap);
+      public delegate bool hook_Matches_BridgedControllerHWInfo_bool_bool_refInputPlatform_refInt32_refPlatform(HardwareJoystickMap.orig_Matches_BridgedControllerHWInfo_bool_bool_refInputPlatform_refInt32_refPlatform orig, global::Rewired.Data.Mapping.HardwareJoystickMap self, object bridgedControllerHWInfo, bool strictMatch, bool isDefaultMap, out int actualInputPlatform, out int variantIndex, out global::Rewired.Data.Mapping.HardwareJoystickMap.Platform platformMap);
       
       /// <summary>
       /// Unlike the other delegates here, this one has no self. The first argument is the Platform
@@ -477,7 +477,7 @@ namespace On.Rewired.Data.Mapping
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate int orig_IndexOfElementIdentifier(global::Rewired.Data.Mapping.HardwareJoystickMap self, int id);
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-      public delegate bool orig_Matches_BridgedControllerHWInfo_bool_bool_refInputPlatform_refInt32_refPlatform(global::Rewired.Data.Mapping.HardwareJoystickMap self, object bridgedControllerHWInfo, bool strictMatch, bool isDefaultMap, [global::System.Runtime.InteropServices.Out] int actualInputPlatform, out int variantIndex, out global::Rewired.Data.Mapping.HardwareJoystickMap.Platform platformMap);
+      public delegate bool orig_Matches_BridgedControllerHWInfo_bool_bool_refInputPlatform_refInt32_refPlatform(global::Rewired.Data.Mapping.HardwareJoystickMap self, object bridgedControllerHWInfo, bool strictMatch, bool isDefaultMap, out int actualInputPlatform, out int variantIndex, out global::Rewired.Data.Mapping.HardwareJoystickMap.Platform platformMap);
       /// <summary>
       /// Calling orig with a different platform tests the hardware against that map instead of the
       /// one the caller chose.

@@ -9,13 +9,13 @@ namespace On.Rewired.Data.Mapping
     /// Each nested static class mirrors a Rewired type of the same path, and each event adds or
     /// removes a detour on the matching routine through HookEndpointManager.
     /// </summary>
-    public static class HardwareJoystickMap
+    public static partial class HardwareJoystickMap
     {
         /// <summary>
         /// Members of this class target Platform_DirectInput_Base itself; the nested Elements class
         /// holds the hooks for its element container.
         /// </summary>
-        public static class Platform_DirectInput_Base
+        public static partial class Platform_DirectInput_Base
         {
             public static class Elements
             {
@@ -217,10 +217,6 @@ namespace On.Rewired.Data.Mapping
             /// Both mapping arrays are out parameters; a hook that bypasses orig must assign both
             /// before returning, null included if it means none.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_GetGameElementIdentifierIdMappings(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,out int[] axisIdMappings,out int[] buttonIdMappings);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_GetGameElementIdentifierIdMappings(orig_GetGameElementIdentifierIdMappings orig,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,out int[] axisIdMappings,out int[] buttonIdMappings);
             public static event hook_GetGameElementIdentifierIdMappings GetGameElementIdentifierIdMappings
             {
                 add
@@ -239,13 +235,9 @@ namespace On.Rewired.Data.Mapping
                 }
             }
             /// <summary>
-            /// GetAxisCalibrationData takes no arguments and returns nothing, so a hook can only
-            /// act through self or by choosing whether orig runs.
+            /// GetAxisCalibrationData takes no arguments and returns the calibration data array, so
+            /// a hook can act through self, through that result, or by choosing whether orig runs.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_GetAxisCalibrationData(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_GetAxisCalibrationData(orig_GetAxisCalibrationData orig,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self);
             public static event hook_GetAxisCalibrationData GetAxisCalibrationData
             {
                 add
@@ -262,10 +254,6 @@ namespace On.Rewired.Data.Mapping
             /// replaces one should keep their lengths matched if callers index both by the same
             /// axis.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_GetAxisData(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,out global::Rewired.AxisRange[] axisSourceRanges,out global::Rewired.Data.Mapping.HardwareAxisInfo[] hardwareAxisInfo);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_GetAxisData(orig_GetAxisData orig,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,out global::Rewired.AxisRange[] axisSourceRanges,out global::Rewired.Data.Mapping.HardwareAxisInfo[] hardwareAxisInfo);
             public static event hook_GetAxisData GetAxisData
             {
                 add
@@ -285,10 +273,6 @@ namespace On.Rewired.Data.Mapping
             /// The single out array carries all button info; a hook that skips orig must still
             /// assign it.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_GetButtonData(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,out global::Rewired.Data.Mapping.HardwareButtonInfo[] hardwareButtonInfo);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_GetButtonData(orig_GetButtonData orig,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,out global::Rewired.Data.Mapping.HardwareButtonInfo[] hardwareButtonInfo);
             public static event hook_GetButtonData GetButtonData
             {
                 add
@@ -306,10 +290,6 @@ namespace On.Rewired.Data.Mapping
             /// This event targets the base class's own method, distinct from the one hooked under
             /// Elements.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Rewired.ControllerElementType orig_GetEffectiveElementIdentifierType(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,global::Rewired.ControllerElementIdentifier elementIdentifier);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Rewired.ControllerElementType hook_GetEffectiveElementIdentifierType(orig_GetEffectiveElementIdentifierType orig,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,global::Rewired.ControllerElementIdentifier elementIdentifier);
             public static event hook_GetEffectiveElementIdentifierType GetEffectiveElementIdentifierType
             {
                 add
@@ -327,10 +307,6 @@ namespace On.Rewired.Data.Mapping
             /// The bool result and the out range travel together; a hook that changes one while
             /// leaving the other as orig produced it can hand callers an inconsistent pair.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_GetEffectiveAxisRange(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,global::Rewired.ControllerElementIdentifier elementIdentifier,out global::Rewired.AxisRange axisRange);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_GetEffectiveAxisRange(orig_GetEffectiveAxisRange orig,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,global::Rewired.ControllerElementIdentifier elementIdentifier,out global::Rewired.AxisRange axisRange);
             public static event hook_GetEffectiveAxisRange GetEffectiveAxisRange
             {
                 add
@@ -350,10 +326,6 @@ namespace On.Rewired.Data.Mapping
             /// IterateAxes and IterateButtons take no arguments; a hook that never calls orig stops
             /// that iteration from taking place.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_IterateAxes(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_IterateAxes(orig_IterateAxes orig,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self);
             public static event hook_IterateAxes IterateAxes
             {
                 add
@@ -365,10 +337,6 @@ namespace On.Rewired.Data.Mapping
                    HookEndpointManager.Remove<hook_IterateAxes>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("IterateAxes",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_IterateButtons(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_IterateButtons(orig_IterateButtons orig,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self);
             public static event hook_IterateButtons IterateButtons
             {
                 add
@@ -384,10 +352,6 @@ namespace On.Rewired.Data.Mapping
             /// Cloning is hooked separately for this type and for Elements; a clone of one does not
             /// route through the other's hook unless that method is called.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object orig_DeepClone(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object hook_DeepClone(orig_DeepClone orig,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self);
             public static event hook_DeepClone DeepClone
             {
                 add
@@ -403,10 +367,6 @@ namespace On.Rewired.Data.Mapping
             /// The platform argument is typed as the Platform base class, so a hook may receive any
             /// derived platform object.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_CopyVars(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform platform);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_CopyVars(orig_CopyVars orig,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform platform);
             public static event hook_CopyVars CopyVars
             {
                 add
@@ -424,10 +384,6 @@ namespace On.Rewired.Data.Mapping
             /// Hooks the parameterless constructor of Platform_DirectInput_Base; code in a hook
             /// before orig runs sees fields that are not yet initialised.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig,global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self);
             public static event hook_ctor ctor
             {
                 add

@@ -14,13 +14,13 @@ namespace IL.Rewired.UI.ControlMapper {
   /// target up by reflection on each call, so adding and removing must name the same method and
   /// signature or the removal misses its registration.
   /// </summary>
-  public static class ControlMapper {
+  public static partial class ControlMapper {
     /// <summary>
     /// Hooks for instance methods of the nested InputGrid type. The lookups include NonPublic
     /// because the targets need not be public; dropping that flag would make GetMethod return null
     /// for private members.
     /// </summary>
-    public static class InputGrid {
+    public static partial class InputGrid {
       /// <summary>
       /// Adding registers an IL manipulator with HookEndpointManager, which rewrites the body of
       /// GetColumnHeight(int); removing unregisters the same delegate. Removing a delegate that was
@@ -108,7 +108,7 @@ namespace IL.Rewired.UI.ControlMapper {
     /// Hooks for instance methods and the constructor of the nested InputGridEntryList type, looked
     /// up with the same flags as InputGrid.
     /// </summary>
-    public static class InputGridEntryList {
+    public static partial class InputGridEntryList {
       /// <summary>
       /// Named ctor because a constructor has no method name to hook by. GetConstructor with an
       /// empty Type array selects only the parameterless instance constructor, so a manipulator

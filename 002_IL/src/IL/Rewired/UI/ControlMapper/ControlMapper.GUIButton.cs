@@ -16,7 +16,7 @@ namespace IL.Rewired.UI.ControlMapper {
         /// Subscribing an ILContext.Manipulator rewrites the IL of TR.GUIButton.SetOnClickCallback;
         /// unsubscribing the same delegate instance undoes it, so keep that reference.
         /// </summary>
-        public static class GUIButton {
+        public static partial class GUIButton {
 
             /// <summary>
             /// The Type array pins the Action&lt;ButtonInfo&gt; overload; if the signature changes,

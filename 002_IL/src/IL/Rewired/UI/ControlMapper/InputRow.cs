@@ -41,15 +41,13 @@ namespace IL.Rewired.UI.ControlMapper {
 
         public static event ILContext.Manipulator OnButtonActivated {
             add {
-                // ButtonInfo resolves through the using directive here, whereas other places spell
-                // out the global:: path; both name the same type.
                 MethodBase method_OnButtonActivatedIl = typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("OnButtonActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                        typeof(ButtonInfo) }, null);
+                        typeof(global::Rewired.UI.ControlMapper.ButtonInfo) }, null);
                 HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputRow.hook_OnButtonActivated>(method_OnButtonActivatedIl, value);
             }
             remove {
                 MethodBase method_OnButtonActivatedIl = typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("OnButtonActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                        typeof(ButtonInfo) }, null);
+                        typeof(global::Rewired.UI.ControlMapper.ButtonInfo) }, null);
                 HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputRow.hook_OnButtonActivated>(method_OnButtonActivatedIl, value);
             }
         }

@@ -250,6 +250,48 @@ namespace On.Rewired.UI.ControlMapper {
 					}
 				}
 			} // End of nested type: ActionCategoryEntry
+			public static class MapCategoryEntry { // Rewired.UI.ControlMapper.ControlMapper+InputGridEntryList+MapCategoryEntry
+		
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_ctor(object self);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_ctor(orig_ctor orig, object self);
+		
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate object orig_GetActionEntry(object self, int actionId, global::Rewired.AxisRange axisRange);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate object hook_GetActionEntry(orig_GetActionEntry orig, object self, int actionId, global::Rewired.AxisRange axisRange);
+		
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate int orig_IndexOfActionEntry(object self, int actionId, global::Rewired.AxisRange axisRange);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate int hook_IndexOfActionEntry(orig_IndexOfActionEntry orig, object self, int actionId, global::Rewired.AxisRange axisRange);
+		
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate bool orig_ContainsActionEntry(object self, int actionId, global::Rewired.AxisRange axisRange);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate bool hook_ContainsActionEntry(orig_ContainsActionEntry orig, object self, int actionId, global::Rewired.AxisRange axisRange);
+		
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_AddAction(object self, global::Rewired.InputAction action, global::Rewired.AxisRange axisRange);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_AddAction(orig_AddAction orig, object self, global::Rewired.InputAction action, global::Rewired.AxisRange axisRange);
+		
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate object orig_GetActionCategoryEntry(object self, int actionCategoryId);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate object hook_GetActionCategoryEntry(orig_GetActionCategoryEntry orig, object self, int actionCategoryId);
+		
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_AddActionCategory(object self, int actionCategoryId);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_AddActionCategory(orig_AddActionCategory orig, object self, int actionCategoryId);
+		
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void orig_SetAllActive(object self, bool state);
+				[EditorBrowsable(EditorBrowsableState.Never)]
+				public delegate void hook_SetAllActive(orig_SetAllActive orig, object self, bool state);
+			} // End of nested type: MapCategoryEntry
 		
 			/// <summary>
 			/// The delegates from here on target InputGridEntryList itself. Most take mapCategoryId

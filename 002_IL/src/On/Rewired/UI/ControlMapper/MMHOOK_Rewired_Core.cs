@@ -81,28 +81,6 @@ namespace On.Rewired.UI.ControlMapper
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_OnInputFieldInvertToggleStateChanged(orig_OnInputFieldInvertToggleStateChanged orig, global::Rewired.UI.ControlMapper.ControlMapper self, global::Rewired.UI.ControlMapper.ToggleInfo toggleInfo, bool newState);
 
-		public static partial class InputGridEntryList
-		{
-			/// <summary>
-			/// self is typed object because the InputGridEntryList type is not exposed for use in
-			/// these signatures.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(object self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_SetFixedFieldData(object self, int mapCategoryId, int actionId, global::Rewired.AxisRange axisRange, global::Rewired.ControllerType controllerType, int controllerId);
-			
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_SetLabel(object self, int mapCategoryId, int actionId, global::Rewired.AxisRange axisRange, global::Rewired.ControllerType controllerType, int index, string label);
-			
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_SetFieldsActive(object self, int mapCategoryId, bool state);
-			
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Show(object self, int mapCategoryId);
-		}
-
 		/// <summary>
 		/// The nested WindowManager type is reached through typeof on the library type, while its
 		/// delegates take self as object, so handlers must cast self themselves to use it.
