@@ -80,6 +80,25 @@ namespace Tests
         }
 
         [Fact]
+        public void Handler_taking_an_int_for_an_enum_passes_its_value_through()
+        {
+            // The hook files write int where the member takes an enum: the value crosses orig both ways.
+            On.Rewired.Joystick.hook_IsType inner = (orig, self, joystickType) => joystickType == 5;
+            On.Rewired.Joystick.hook_IsType outer = (orig, self, joystickType) => orig(self, joystickType + 5);
+            On.Rewired.Joystick.IsType += inner;
+            On.Rewired.Joystick.IsType += outer;
+            try
+            {
+                Assert.True(new Rewired.Joystick(null).IsType(0));
+            }
+            finally
+            {
+                On.Rewired.Joystick.IsType -= outer;
+                On.Rewired.Joystick.IsType -= inner;
+            }
+        }
+
+        [Fact]
         public void Manipulator_edits_the_body_and_On_handlers_wrap_the_edit()
         {
             ILContext.Manipulator returnTwo = il => il.Instrs.InsertRange(0, new[] { new CodeInstruction(OpCodes.Ldc_R4, 2.5f), new CodeInstruction(OpCodes.Ret) });
