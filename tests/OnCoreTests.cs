@@ -20,4 +20,15 @@ public class OnCoreTests
 
         Assert.Equal(0, map.GetElementMapsWithElementTarget(target, false, results));
     }
+
+    [Fact]
+    public void Vector3ClampHookHandsBackTheVector3()
+    {
+        var value = new UnityEngine.Vector3();
+        On.Rewired.Utils.MathTools.hook_Clamp_Vector3_float_float handler = (orig, v, min, max) => v;
+
+        On.Rewired.Utils.MathTools.Clamp_Vector3_float_float += handler;
+        try { Assert.Same(value, global::Rewired.Utils.MathTools.Clamp(value, 0f, 1f)); }
+        finally { On.Rewired.Utils.MathTools.Clamp_Vector3_float_float -= handler; }
+    }
 }

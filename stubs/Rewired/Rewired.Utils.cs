@@ -101,8 +101,8 @@ namespace Rewired.Utils {
         public static double Clamp(double value, double min, double max) => default;
         public static UnityEngine.Vector2 Clamp(UnityEngine.Vector2 value, UnityEngine.Vector2 min, UnityEngine.Vector2 max) => default;
         public static UnityEngine.Vector2 Clamp(UnityEngine.Vector2 value, float min, float max) => default;
-        public static UnityEngine.Vector2 Clamp(UnityEngine.Vector3 value, UnityEngine.Vector3 min, UnityEngine.Vector3 max) => default;
-        public static UnityEngine.Vector2 Clamp(UnityEngine.Vector3 value, float min, float max) => default;
+        public static UnityEngine.Vector3 Clamp(UnityEngine.Vector3 value, UnityEngine.Vector3 min, UnityEngine.Vector3 max) => default;
+        public static UnityEngine.Vector3 Clamp(UnityEngine.Vector3 value, float min, float max) => default;
         public static float Clamp01(float value) => default;
         public static float ClampAngle360(float angle) => default;
         public static float Cos(float value) => default;

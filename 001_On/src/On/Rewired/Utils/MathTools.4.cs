@@ -99,17 +99,11 @@ namespace On.Rewired.Utils {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate UnityEngine.Vector2 hook_Clamp_Vector2_float_float(orig_Clamp_Vector2_float_float orig, UnityEngine.Vector2 value, float min, float max);
 
-    /// <summary>
-    /// This delegate's parameters are Vector3 values, but its return type is Vector2.
-    /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate UnityEngine.Vector2 hook_Clamp_Vector3_Vector3_Vector3(orig_Clamp_Vector3_Vector3_Vector3 orig, UnityEngine.Vector3 value, UnityEngine.Vector3 min, UnityEngine.Vector3 max);
+    public delegate UnityEngine.Vector3 hook_Clamp_Vector3_Vector3_Vector3(orig_Clamp_Vector3_Vector3_Vector3 orig, UnityEngine.Vector3 value, UnityEngine.Vector3 min, UnityEngine.Vector3 max);
 
-    /// <summary>
-    /// This delegate takes a Vector3 value with float bounds, and its return type is Vector2.
-    /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate UnityEngine.Vector2 hook_Clamp_Vector3_float_float(orig_Clamp_Vector3_float_float orig, UnityEngine.Vector3 value, float min, float max);
+    public delegate UnityEngine.Vector3 hook_Clamp_Vector3_float_float(orig_Clamp_Vector3_float_float orig, UnityEngine.Vector3 value, float min, float max);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate byte hook_Clamp_byte_byte_byte(orig_Clamp_byte_byte_byte orig, byte value, byte min, byte max);

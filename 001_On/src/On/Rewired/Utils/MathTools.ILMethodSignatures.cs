@@ -93,10 +93,10 @@ namespace On.Rewired.Utils
         public delegate global::UnityEngine.Vector2 orig_Clamp_Vector2_float_float(global::UnityEngine.Vector2 value, float min, float max);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector2 orig_Clamp_Vector3_Vector3_Vector3(global::UnityEngine.Vector3 value, global::UnityEngine.Vector3 min, global::UnityEngine.Vector3 max);
+        public delegate global::UnityEngine.Vector3 orig_Clamp_Vector3_Vector3_Vector3(global::UnityEngine.Vector3 value, global::UnityEngine.Vector3 min, global::UnityEngine.Vector3 max);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::UnityEngine.Vector2 orig_Clamp_Vector3_float_float(global::UnityEngine.Vector3 value, float min, float max);
+        public delegate global::UnityEngine.Vector3 orig_Clamp_Vector3_float_float(global::UnityEngine.Vector3 value, float min, float max);
 
         /// <summary>
         /// The integer Clamp overloads run from byte to ulong, with one delegate for each width and
