@@ -23,14 +23,14 @@ namespace On {
                         // Every subscription resolves the method again through reflection. If no
                         // match is found, a null MethodBase is passed on, so a renamed or changed
                         // target breaks the hook here.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_OnValidated>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnValidated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_OnValidated>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnValidated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                     remove
                     {
                         // Removal has to resolve the same MethodBase and pass the same delegate
                         // instance that was added. A new lambda with the same body will not match
                         // the registered handler.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_OnValidated>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnValidated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_OnValidated>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnValidated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                 }
 
@@ -42,11 +42,11 @@ namespace On {
                 {
                     add
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_OnReset>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnReset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_OnReset>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnReset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_OnReset>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnReset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_OnReset>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnReset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                 }
 
@@ -62,14 +62,14 @@ namespace On {
                         // The parameter list in this lookup must stay in step with
                         // orig_CreateSource and hook_CreateSource. If they drift apart, the method
                         // found and the delegate shape no longer agree.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_CreateSource>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateSource", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_CreateSource>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateSource", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
                             typeof(object)
                         }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_CreateSource>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateSource", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_CreateSource>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateSource", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
                             typeof(object)
                         }, null), value);
@@ -84,11 +84,11 @@ namespace On {
                 {
                     add
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_Deinitialize>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Deinitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_Deinitialize>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Deinitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_Deinitialize>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Deinitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_Deinitialize>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Deinitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                 }
 
@@ -100,11 +100,11 @@ namespace On {
                 {
                     add
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_Subscribe>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Subscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_Subscribe>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Subscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_Subscribe>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Subscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_Subscribe>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Subscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                 }
 
@@ -112,11 +112,11 @@ namespace On {
                 {
                     add
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_Unsubscribe>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Unsubscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_Unsubscribe>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Unsubscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_Unsubscribe>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Unsubscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_Unsubscribe>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Unsubscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                 }
 
@@ -129,11 +129,11 @@ namespace On {
                 {
                     add
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_CreateDefaultElementInfos>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateDefaultElementInfos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_CreateDefaultElementInfos>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateDefaultElementInfos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_CreateDefaultElementInfos>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateDefaultElementInfos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_CreateDefaultElementInfos>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateDefaultElementInfos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                 }
 
@@ -147,11 +147,11 @@ namespace On {
                     {
                         // A constructor detour only sees instances constructed after it is
                         // registered. Objects that already exist are not touched.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.hook_ctor>(typeof(global::Rewired.Components.PlayerMouse).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.hook_ctor>(typeof(global::Rewired.Components.PlayerMouse).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                 }
 
@@ -167,11 +167,11 @@ namespace On {
                         {
                             // Targets the nested type's parameterless constructor. Any constructor
                             // with other parameters is not covered by this event.
-                            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.ScreenPositionChangedHandler.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse.ScreenPositionChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.Components.PlayerMouse.ScreenPositionChangedHandler.hook_ctor>(typeof(global::Rewired.Components.PlayerMouse.ScreenPositionChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                         }
                         remove
                         {
-                            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.ScreenPositionChangedHandler.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse.ScreenPositionChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.Components.PlayerMouse.ScreenPositionChangedHandler.hook_ctor>(typeof(global::Rewired.Components.PlayerMouse.ScreenPositionChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                         }
                     }
 

@@ -3,8 +3,8 @@ using System.Reflection;
 using MonoMod.RuntimeDetour;
 using MonoMod.Utils;
 using System.Collections.Generic;
-using BF = System.Reflection.BindingFlags;
-using MDB = MonoMod.RuntimeDetour.HookGen.HookEndpointManager;
+using BindingFlags = System.Reflection.BindingFlags;
+using HookEndpointManager = MonoMod.RuntimeDetour.HookGen.HookEndpointManager;
 using On;
 using ILContext = MonoMod.Cil.ILContext;
 using System.ComponentModel;
@@ -35,12 +35,12 @@ namespace On.Rewired {
                 // The explicit Type array selects the overload taking an AxisCalibration and a
                 // bool. If the game's signature changes, GetMethod finds nothing and the detour
                 // cannot be placed.
-                MDB.Add<hook_CopyFrom>(typeof(global::Rewired.AxisCalibration).GetMethod("CopyFrom", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibration), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_CopyFrom>(typeof(global::Rewired.AxisCalibration).GetMethod("CopyFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibration), typeof(bool) }, null), value);
             }
             remove {
                 // The lookup must match the add accessor exactly, or removal targets a different
                 // method than the one hooked.
-                MDB.Remove<hook_CopyFrom>(typeof(global::Rewired.AxisCalibration).GetMethod("CopyFrom", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibration), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_CopyFrom>(typeof(global::Rewired.AxisCalibration).GetMethod("CopyFrom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibration), typeof(bool) }, null), value);
             }
         }
 
@@ -56,10 +56,10 @@ namespace On.Rewired {
             add {
                 // A single float in the Type array keeps this from binding to the two-argument
                 // overloads of GetCalibratedValue.
-                MDB.Add<hook_GetCalibratedValue_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_GetCalibratedValue_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
             remove {
-                MDB.Remove<hook_GetCalibratedValue_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_GetCalibratedValue_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
         }
 
@@ -71,10 +71,10 @@ namespace On.Rewired {
             add {
                 // Two floats select the overload with a custom deadzone. The order of types must
                 // follow the declared parameter order.
-                MDB.Add<hook_GetCalibratedValue_float_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_GetCalibratedValue_float_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
             remove {
-                MDB.Remove<hook_GetCalibratedValue_float_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_GetCalibratedValue_float_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -86,10 +86,10 @@ namespace On.Rewired {
             add {
                 // Here the second type is AxisRange rather than float, which separates this
                 // overload from the deadzone one.
-                MDB.Add<hook_GetCalibratedValue_float_AxisRange>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(float), typeof(global::Rewired.AxisRange) }, null), value);
+                HookEndpointManager.Add<hook_GetCalibratedValue_float_AxisRange>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Rewired.AxisRange) }, null), value);
             }
             remove {
-                MDB.Remove<hook_GetCalibratedValue_float_AxisRange>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(float), typeof(global::Rewired.AxisRange) }, null), value);
+                HookEndpointManager.Remove<hook_GetCalibratedValue_float_AxisRange>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Rewired.AxisRange) }, null), value);
             }
         }
 
@@ -101,10 +101,10 @@ namespace On.Rewired {
             add {
                 // Three parameters, ordered as value, range and deadzone, pick the most specific
                 // overload.
-                MDB.Add<hook_GetCalibratedValue_float_AxisRange_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(float), typeof(global::Rewired.AxisRange), typeof(float) }, null), value);
+                HookEndpointManager.Add<hook_GetCalibratedValue_float_AxisRange_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Rewired.AxisRange), typeof(float) }, null), value);
             }
             remove {
-                MDB.Remove<hook_GetCalibratedValue_float_AxisRange_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(float), typeof(global::Rewired.AxisRange), typeof(float) }, null), value);
+                HookEndpointManager.Remove<hook_GetCalibratedValue_float_AxisRange_float>(typeof(global::Rewired.AxisCalibration).GetMethod("GetCalibratedValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Rewired.AxisRange), typeof(float) }, null), value);
             }
         }
 
@@ -115,10 +115,10 @@ namespace On.Rewired {
         public static event hook_GetData GetData {
             add {
                 // The empty Type array matches only a parameterless GetData.
-                MDB.Add<hook_GetData>(typeof(global::Rewired.AxisCalibration).GetMethod("GetData", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_GetData>(typeof(global::Rewired.AxisCalibration).GetMethod("GetData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                MDB.Remove<hook_GetData>(typeof(global::Rewired.AxisCalibration).GetMethod("GetData", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_GetData>(typeof(global::Rewired.AxisCalibration).GetMethod("GetData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -129,10 +129,10 @@ namespace On.Rewired {
         public static event hook_SetData SetData {
             add {
                 // Matches the SetData overload that takes an AxisCalibrationData.
-                MDB.Add<hook_SetData>(typeof(global::Rewired.AxisCalibration).GetMethod("SetData", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibrationData) }, null), value);
+                HookEndpointManager.Add<hook_SetData>(typeof(global::Rewired.AxisCalibration).GetMethod("SetData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibrationData) }, null), value);
             }
             remove {
-                MDB.Remove<hook_SetData>(typeof(global::Rewired.AxisCalibration).GetMethod("SetData", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibrationData) }, null), value);
+                HookEndpointManager.Remove<hook_SetData>(typeof(global::Rewired.AxisCalibration).GetMethod("SetData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibrationData) }, null), value);
             }
         }
 
@@ -143,10 +143,10 @@ namespace On.Rewired {
         public static event hook_Reset Reset {
             add {
                 // An empty Type array restricts the match to a parameterless Reset.
-                MDB.Add<hook_Reset>(typeof(global::Rewired.AxisCalibration).GetMethod("Reset", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_Reset>(typeof(global::Rewired.AxisCalibration).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                MDB.Remove<hook_Reset>(typeof(global::Rewired.AxisCalibration).GetMethod("Reset", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_Reset>(typeof(global::Rewired.AxisCalibration).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -160,10 +160,10 @@ namespace On.Rewired {
         public delegate object hook_ExportData(orig_ExportData orig, global::Rewired.AxisCalibration self);
         public static event hook_ExportData ExportData {
             add {
-                MDB.Add<hook_ExportData>(typeof(global::Rewired.AxisCalibration).GetMethod("ExportData", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_ExportData>(typeof(global::Rewired.AxisCalibration).GetMethod("ExportData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                MDB.Remove<hook_ExportData>(typeof(global::Rewired.AxisCalibration).GetMethod("ExportData", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_ExportData>(typeof(global::Rewired.AxisCalibration).GetMethod("ExportData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -179,10 +179,10 @@ namespace On.Rewired {
             add {
                 // Only the Import overload with a SerializedObject parameter is hooked. Other
                 // Import overloads stay untouched.
-                MDB.Add<hook_Import>(typeof(global::Rewired.AxisCalibration).GetMethod("Import", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(global::Rewired.Utils.Classes.Data.SerializedObject) }, null), value);
+                HookEndpointManager.Add<hook_Import>(typeof(global::Rewired.AxisCalibration).GetMethod("Import", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Utils.Classes.Data.SerializedObject) }, null), value);
             }
             remove {
-                MDB.Remove<hook_Import>(typeof(global::Rewired.AxisCalibration).GetMethod("Import", BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(global::Rewired.Utils.Classes.Data.SerializedObject) }, null), value);
+                HookEndpointManager.Remove<hook_Import>(typeof(global::Rewired.AxisCalibration).GetMethod("Import", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Utils.Classes.Data.SerializedObject) }, null), value);
             }
         }
 
@@ -199,10 +199,10 @@ namespace On.Rewired {
             add {
                 // GetConstructor with an empty Type array targets the parameterless instance
                 // constructor.
-                MDB.Add<hook_ctor>(typeof(global::Rewired.AxisCalibration).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.AxisCalibration).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                MDB.Remove<hook_ctor>(typeof(global::Rewired.AxisCalibration).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.AxisCalibration).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -218,10 +218,10 @@ namespace On.Rewired {
             add {
                 // All eleven parameter types must match the constructor in order. A dictionary
                 // with different generic arguments would not match.
-                MDB.Add<hook_ctor_bool_Dictionary2_float_float_float_float_bool_bool_AxisSensitivityType_float_AnimationCurve>(typeof(global::Rewired.AxisCalibration).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(bool), typeof(Dictionary<int, global::Rewired.Data.Mapping.AxisCalibrationInfo>), typeof(float), typeof(float), typeof(float), typeof(float), typeof(bool), typeof(bool), typeof(global::Rewired.AxisSensitivityType), typeof(float), typeof(UnityEngine.AnimationCurve) }, null), value);
+                HookEndpointManager.Add<hook_ctor_bool_Dictionary2_float_float_float_float_bool_bool_AxisSensitivityType_float_AnimationCurve>(typeof(global::Rewired.AxisCalibration).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(Dictionary<int, global::Rewired.Data.Mapping.AxisCalibrationInfo>), typeof(float), typeof(float), typeof(float), typeof(float), typeof(bool), typeof(bool), typeof(global::Rewired.AxisSensitivityType), typeof(float), typeof(UnityEngine.AnimationCurve) }, null), value);
             }
             remove {
-                MDB.Remove<hook_ctor_bool_Dictionary2_float_float_float_float_bool_bool_AxisSensitivityType_float_AnimationCurve>(typeof(global::Rewired.AxisCalibration).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(bool), typeof(Dictionary<int, global::Rewired.Data.Mapping.AxisCalibrationInfo>), typeof(float), typeof(float), typeof(float), typeof(float), typeof(bool), typeof(bool), typeof(global::Rewired.AxisSensitivityType), typeof(float), typeof(UnityEngine.AnimationCurve) }, null), value);
+                HookEndpointManager.Remove<hook_ctor_bool_Dictionary2_float_float_float_float_bool_bool_AxisSensitivityType_float_AnimationCurve>(typeof(global::Rewired.AxisCalibration).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(Dictionary<int, global::Rewired.Data.Mapping.AxisCalibrationInfo>), typeof(float), typeof(float), typeof(float), typeof(float), typeof(bool), typeof(bool), typeof(global::Rewired.AxisSensitivityType), typeof(float), typeof(UnityEngine.AnimationCurve) }, null), value);
             }
         }
 
@@ -236,10 +236,10 @@ namespace On.Rewired {
             add {
                 // The single AxisCalibrationData type distinguishes this constructor from the
                 // parameterless one and the eleven-argument one.
-                MDB.Add<hook_ctor_AxisCalibrationData>(typeof(global::Rewired.AxisCalibration).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibrationData) }, null), value);
+                HookEndpointManager.Add<hook_ctor_AxisCalibrationData>(typeof(global::Rewired.AxisCalibration).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibrationData) }, null), value);
             }
             remove {
-                MDB.Remove<hook_ctor_AxisCalibrationData>(typeof(global::Rewired.AxisCalibration).GetConstructor(BF.Public | BF.NonPublic | BF.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibrationData) }, null), value);
+                HookEndpointManager.Remove<hook_ctor_AxisCalibrationData>(typeof(global::Rewired.AxisCalibration).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisCalibrationData) }, null), value);
             }
         }
 
@@ -255,10 +255,10 @@ namespace On.Rewired {
             add {
                 // The Static binding flag is required here. With Instance, as used elsewhere in
                 // this class, the lookup would not find this method.
-                MDB.Add<hook_CreateRelative>(typeof(global::Rewired.AxisCalibration).GetMethod("CreateRelative", BF.Public | BF.NonPublic | BF.Static, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_CreateRelative>(typeof(global::Rewired.AxisCalibration).GetMethod("CreateRelative", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
             }
             remove {
-                MDB.Remove<hook_CreateRelative>(typeof(global::Rewired.AxisCalibration).GetMethod("CreateRelative", BF.Public | BF.NonPublic | BF.Static, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_CreateRelative>(typeof(global::Rewired.AxisCalibration).GetMethod("CreateRelative", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
             }
         }
     }

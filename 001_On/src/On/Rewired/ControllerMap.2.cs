@@ -34,14 +34,14 @@ namespace On.Rewired {
         /// <summary>
         /// The IEnumerable returned here may be produced lazily by the target. A hook that wraps or
         /// filters it should not assume the sequence has already been evaluated when orig returns.
-        /// This is the overload taking the concrete ControllerElementTarget. The event at 35 takes
-        /// the interface IControllerElementTarget, and each interceptor covers only the overload it
-        /// is attached to.
+        /// This is the overload taking the concrete ControllerElementTarget. The
+        /// _IControllerElementTarget_bool event takes the interface IControllerElementTarget, and
+        /// each interceptor covers only the overload it is attached to.
         /// </summary>
         public static event hook_ElementMapsWithElementTarget_ControllerElementTarget_bool ElementMapsWithElementTarget_ControllerElementTarget_bool {
             add {
                 // The type array here has two entries, target and bool. Adding typeof(int) or
-                // typeof(string) would select the overloads wired at 48 or 59 instead.
+                // typeof(string) would select the _int_bool or _string_bool overloads instead.
                 HookEndpointManager.Add<hook_ElementMapsWithElementTarget_ControllerElementTarget_bool>(typeof(global::Rewired.ControllerMap).GetMethod("ElementMapsWithElementTarget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.ControllerElementTarget), typeof(bool)}, null), value);
             }
             remove {
@@ -50,9 +50,9 @@ namespace On.Rewired {
         }
 
         /// <summary>
-        /// This is the interface-typed twin of the event at 24. A call site that resolves to the
-        /// IControllerElementTarget overload will not pass through hooks attached only to the
-        /// concrete-type event.
+        /// This is the interface-typed twin of the _ControllerElementTarget_bool event. A call site
+        /// that resolves to the IControllerElementTarget overload will not pass through hooks
+        /// attached only to the concrete-type event.
         /// </summary>
         public static event hook_ElementMapsWithElementTarget_IControllerElementTarget_bool ElementMapsWithElementTarget_IControllerElementTarget_bool {
             add {
@@ -66,7 +66,7 @@ namespace On.Rewired {
         /// <summary>
         /// The axisContribution argument is passed through unchanged. A hook may alter it before
         /// forwarding to orig, and the target then sees the altered value.
-        /// The suffix "_int_bool" distinguishes this event from the "_string_bool" event at 57.
+        /// The suffix "_int_bool" distinguishes this event from the "_string_bool" event.
         /// Both share the first and last parameter types and differ only in the middle one.
         /// </summary>
         public static event hook_ElementMapsWithElementTarget_ControllerElementTarget_int_bool ElementMapsWithElementTarget_ControllerElementTarget_int_bool {
@@ -129,8 +129,8 @@ namespace On.Rewired {
         }
 
         /// <summary>
-        /// This is the interface-typed form of the overload at 88, and it is resolved separately at
-        /// 103.
+        /// This is the interface-typed form of the _ControllerElementTarget_bool overload, and it
+        /// is resolved by its own lookup.
         /// </summary>
         public static event hook_GetFirstElementMapWithElementTarget_IControllerElementTarget_bool GetFirstElementMapWithElementTarget_IControllerElementTarget_bool {
             add {
@@ -211,7 +211,7 @@ namespace On.Rewired {
         }
 
         /// <summary>
-        /// This is the interface-typed target with an output list, resolved at 169.
+        /// This is the interface-typed target with an output list.
         /// </summary>
         public static event hook_GetElementMapsWithElementTarget_IControllerElementTarget_bool_List1 GetElementMapsWithElementTarget_IControllerElementTarget_bool_List1 {
             add {
@@ -224,7 +224,7 @@ namespace On.Rewired {
 
         /// <summary>
         /// In these overloads the middle parameter, int or string, comes before the bool and the
-        /// list, and the type array at 180 keeps that order.
+        /// list, and the type array below keeps that order.
         /// </summary>
         public static event hook_GetElementMapsWithElementTarget_ControllerElementTarget_int_bool_List1 GetElementMapsWithElementTarget_ControllerElementTarget_int_bool_List1 {
             add {
@@ -274,14 +274,14 @@ namespace On.Rewired {
         /// <summary>
         /// The selector predicate decides which maps match, and a hook can replace or wrap it
         /// before forwarding to orig. The "Predicate1" suffix names the generic Predicate with one
-        /// type argument.
-        /// This overload has no skipDisabledMaps flag. Its bool-taking sibling at 233 is a separate
-        /// target, and each needs its own hooks.
+        /// type argument. This overload has no skipDisabledMaps flag. Its bool-taking sibling,
+        /// GetFirstElementMapMatch_Predicate1_bool, is a separate target, and each needs its own
+        /// hooks.
         /// </summary>
         public static event hook_GetFirstElementMapMatch_Predicate1 GetFirstElementMapMatch_Predicate1 {
             add {
                 // The one-element type array is required so that this overload is chosen and not
-                // the two-parameter form resolved at 235.
+                // the two-parameter form.
                 HookEndpointManager.Add<hook_GetFirstElementMapMatch_Predicate1>(typeof(global::Rewired.ControllerMap).GetMethod("GetFirstElementMapMatch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.Predicate<global::Rewired.ActionElementMap>)}, null), value);
             }
             remove {

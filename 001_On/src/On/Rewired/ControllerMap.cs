@@ -19,14 +19,14 @@ namespace On.Rewired
             {
                 // The binding flags include NonPublic, so a non-public constructor still matches.
                 // Instance leaves out any static constructor.
-                HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
                 // Remove has to resolve the same MethodBase as add, and it has to receive the same
                 // delegate instance. A lambda written again at the removal site is a different
                 // delegate and will not detach the handler that was attached.
-                HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -38,11 +38,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor_ControllerMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap) }, null), value);
+                HookEndpointManager.Add<hook_ctor_ControllerMap>(typeof(global::Rewired.ControllerMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor_ControllerMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap) }, null), value);
+                HookEndpointManager.Remove<hook_ctor_ControllerMap>(typeof(global::Rewired.ControllerMap).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap) }, null), value);
             }
         }
 
@@ -57,11 +57,11 @@ namespace On.Rewired
                 // GetMethod with an explicit Type array matches the parameter list exactly. If the
                 // signature on the target type changes, the lookup finds nothing rather than
                 // falling back to another overload.
-                HookEndpointManager.Add<hook_ContainsAction_string>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Add<hook_ContainsAction_string>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ContainsAction_string>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Remove<hook_ContainsAction_string>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
 
@@ -73,11 +73,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ContainsAction_int>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_ContainsAction_int>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ContainsAction_int>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_ContainsAction_int>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsAction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -90,11 +90,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ContainsElementIdentifier>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementIdentifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_ContainsElementIdentifier>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementIdentifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ContainsElementIdentifier>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementIdentifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_ContainsElementIdentifier>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementIdentifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -106,11 +106,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ContainsKeyboardKey>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsKeyboardKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
+                HookEndpointManager.Add<hook_ContainsKeyboardKey>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsKeyboardKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ContainsKeyboardKey>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsKeyboardKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
+                HookEndpointManager.Remove<hook_ContainsKeyboardKey>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsKeyboardKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
             }
         }
 
@@ -123,11 +123,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ContainsElementMap_ActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap) }, null), value);
+                HookEndpointManager.Add<hook_ContainsElementMap_ActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ContainsElementMap_ActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap) }, null), value);
+                HookEndpointManager.Remove<hook_ContainsElementMap_ActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap) }, null), value);
             }
         }
 
@@ -139,11 +139,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ContainsElementMap_int>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_ContainsElementMap_int>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ContainsElementMap_int>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_ContainsElementMap_int>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -155,11 +155,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ReplaceOrCreateElementMap_ElementAssignment>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceOrCreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
+                HookEndpointManager.Add<hook_ReplaceOrCreateElementMap_ElementAssignment>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceOrCreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ReplaceOrCreateElementMap_ElementAssignment>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceOrCreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
+                HookEndpointManager.Remove<hook_ReplaceOrCreateElementMap_ElementAssignment>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceOrCreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
             }
         }
 
@@ -175,11 +175,11 @@ namespace On.Rewired
                 // The add and remove accessors repeat the same type array. If it is edited, both
                 // copies must stay identical, or remove will target a different method than add
                 // did.
-                HookEndpointManager.Add<hook_ReplaceOrCreateElementMap_ElementAssignment_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceOrCreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ReplaceOrCreateElementMap_ElementAssignment_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceOrCreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ReplaceOrCreateElementMap_ElementAssignment_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceOrCreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ReplaceOrCreateElementMap_ElementAssignment_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceOrCreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
         }
 
@@ -191,11 +191,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateElementMap_ElementAssignment>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
+                HookEndpointManager.Add<hook_CreateElementMap_ElementAssignment>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateElementMap_ElementAssignment>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
+                HookEndpointManager.Remove<hook_CreateElementMap_ElementAssignment>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
             }
         }
 
@@ -207,11 +207,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateElementMap_ElementAssignment_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_CreateElementMap_ElementAssignment_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateElementMap_ElementAssignment_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_CreateElementMap_ElementAssignment_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
         }
 
@@ -223,11 +223,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey) }, null), value);
+                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey) }, null), value);
+                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey) }, null), value);
             }
         }
 
@@ -239,11 +239,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
         }
 
@@ -256,11 +256,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_KeyCode_ModifierKeyFlags>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
+                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_KeyCode_ModifierKeyFlags>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
+                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
             }
         }
 
@@ -271,11 +271,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_KeyCode_ModifierKeyFlags_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_KeyCode_ModifierKeyFlags_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_KeyCode_ModifierKeyFlags_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_KeyCode_ModifierKeyFlags_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
         }
 
@@ -288,11 +288,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_int_ControllerElementType_AxisRange_bool>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange), typeof(bool) }, null), value);
+                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_int_ControllerElementType_AxisRange_bool>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_int_ControllerElementType_AxisRange_bool>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange), typeof(bool) }, null), value);
+                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_int_ControllerElementType_AxisRange_bool>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange), typeof(bool) }, null), value);
             }
         }
 
@@ -303,11 +303,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_int_ControllerElementType_AxisRange_bool_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange), typeof(bool), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_CreateElementMap_int_Pole_int_ControllerElementType_AxisRange_bool_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange), typeof(bool), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_int_ControllerElementType_AxisRange_bool_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange), typeof(bool), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_CreateElementMap_int_Pole_int_ControllerElementType_AxisRange_bool_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("CreateElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(global::Rewired.Pole), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange), typeof(bool), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
         }
 
@@ -320,11 +320,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ReplaceElementMap_ElementAssignment>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
+                HookEndpointManager.Add<hook_ReplaceElementMap_ElementAssignment>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ReplaceElementMap_ElementAssignment>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
+                HookEndpointManager.Remove<hook_ReplaceElementMap_ElementAssignment>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment) }, null), value);
             }
         }
 
@@ -336,11 +336,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ReplaceElementMap_ElementAssignment_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ReplaceElementMap_ElementAssignment_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ReplaceElementMap_ElementAssignment_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ReplaceElementMap_ElementAssignment_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignment), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
         }
 
@@ -352,11 +352,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey) }, null), value);
+                HookEndpointManager.Add<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey) }, null), value);
+                HookEndpointManager.Remove<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey) }, null), value);
             }
         }
 
@@ -368,11 +368,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey_refActionElementMap>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKey_ModifierKey_ModifierKey_refActionElementMap>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ModifierKey), typeof(global::Rewired.ActionElementMap).MakeByRefType() }, null), value);
             }
         }
 
@@ -384,11 +384,11 @@ namespace On.Rewired
         {
             add
             {
-                HookEndpointManager.Add<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKeyFlags>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
+                HookEndpointManager.Add<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKeyFlags>((MethodBase)typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
+                HookEndpointManager.Remove<hook_ReplaceElementMap_int_int_Pole_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ControllerMap).GetMethod("ReplaceElementMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Rewired.Pole), typeof(KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
             }
         }
     }

@@ -83,7 +83,7 @@ public static class ControllerTemplateActionButtonMap
     {
         add => HookEndpointManager.Add(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -93,7 +93,7 @@ public static class ControllerTemplateActionButtonMap
         );
         remove => HookEndpointManager.Remove(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -124,7 +124,7 @@ public static class ControllerTemplateActionButtonMap
     {
         add => HookEndpointManager.Add(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -134,7 +134,7 @@ public static class ControllerTemplateActionButtonMap
         );
         remove => HookEndpointManager.Remove(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -166,7 +166,7 @@ public static class ControllerTemplateActionButtonMap
     {
         add => HookEndpointManager.Add(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetMethod(
                     "Export",
                     System.Reflection.BindingFlags.Public
@@ -177,7 +177,7 @@ public static class ControllerTemplateActionButtonMap
         );
         remove => HookEndpointManager.Remove(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetMethod(
                     "Export",
                     System.Reflection.BindingFlags.Public
@@ -202,7 +202,7 @@ public static class ControllerTemplateActionButtonMap
     {
         add => HookEndpointManager.Add(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetMethod(
                     "Import",
                     System.Reflection.BindingFlags.Public
@@ -213,7 +213,7 @@ public static class ControllerTemplateActionButtonMap
         );
         remove => HookEndpointManager.Remove(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetMethod(
                     "Import",
                     System.Reflection.BindingFlags.Public
@@ -241,7 +241,7 @@ public static class ControllerTemplateActionButtonMap
     {
         add => HookEndpointManager.Add(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetMethod(
                     "Clear",
                     System.Reflection.BindingFlags.Public
@@ -252,7 +252,7 @@ public static class ControllerTemplateActionButtonMap
         );
         remove => HookEndpointManager.Remove(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetMethod(
                     "Clear",
                     System.Reflection.BindingFlags.Public
@@ -292,7 +292,7 @@ public static class ControllerTemplateActionButtonMap
     {
         add => HookEndpointManager.Add(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetMethod(
                     "CreateAEMsFromSource",
                     System.Reflection.BindingFlags.Public
@@ -306,7 +306,7 @@ public static class ControllerTemplateActionButtonMap
         );
         remove => HookEndpointManager.Remove(
             // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionButtonMap)
+            typeof(global::Rewired.ControllerTemplateActionButtonMap)
                 .GetMethod(
                     "CreateAEMsFromSource",
                     System.Reflection.BindingFlags.Public

@@ -44,7 +44,7 @@ namespace On.Rewired
                         Type.EmptyTypes, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -61,7 +61,7 @@ namespace On.Rewired
                         Type.EmptyTypes, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -93,7 +93,7 @@ namespace On.Rewired
                         new Type[1] { typeof(SerializedObject) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -106,7 +106,7 @@ namespace On.Rewired
                         new Type[1] { typeof(SerializedObject) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -140,7 +140,7 @@ namespace On.Rewired
                         new Type[1] { typeof(SerializedObject) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -153,7 +153,7 @@ namespace On.Rewired
                         new Type[1] { typeof(SerializedObject) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -190,7 +190,7 @@ namespace On.Rewired
                         new Type[1] { typeof(global::Rewired.ControllerTemplateElementType) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -202,7 +202,7 @@ namespace On.Rewired
                         new Type[1] { typeof(global::Rewired.ControllerTemplateElementType) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -244,7 +244,7 @@ namespace On.Rewired
                         }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -261,7 +261,7 @@ namespace On.Rewired
                         }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -306,7 +306,7 @@ namespace On.Rewired
                         }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -324,7 +324,7 @@ namespace On.Rewired
                         }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -358,7 +358,7 @@ namespace On.Rewired
                         new Type[1] { typeof(global::Rewired.ActionElementMap) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -370,7 +370,7 @@ namespace On.Rewired
                         new Type[1] { typeof(global::Rewired.ActionElementMap) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -406,7 +406,7 @@ namespace On.Rewired
                         Type.EmptyTypes, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -419,7 +419,7 @@ namespace On.Rewired
                         Type.EmptyTypes, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -470,7 +470,7 @@ namespace On.Rewired
                         }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -488,7 +488,7 @@ namespace On.Rewired
                         }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -526,7 +526,7 @@ namespace On.Rewired
                         new Type[1] { typeof(SerializedObject) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -539,7 +539,7 @@ namespace On.Rewired
                         new Type[1] { typeof(SerializedObject) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -583,7 +583,7 @@ namespace On.Rewired
                         }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -600,7 +600,7 @@ namespace On.Rewired
                         }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }
@@ -634,7 +634,7 @@ namespace On.Rewired
                         new Type[1] { typeof(global::Rewired.ActionElementMap) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
             remove
@@ -647,7 +647,7 @@ namespace On.Rewired
                         new Type[1] { typeof(global::Rewired.ActionElementMap) }, 
                         null
                     ), 
-                    (Delegate)value
+                    value
                 );
             }
         }

@@ -20,14 +20,14 @@ namespace On.Rewired {
 				// single ElementAssignmentConflictCheck is matched. NonPublic is included so that
 				// non-public overloads are found as well. If this array changes, the event binds
 				// to a different target or to none.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck) }, null), value);
 			}
 			remove {
 				// Remove must resolve the same MethodBase that Add used, so its flags and type
 				// array have to stay identical to those in the add accessor. If they drift apart,
 				// a handler would be detached from a different method than the one it was attached
 				// to.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck) }, null), value);
 			}
 		}
 	}
@@ -43,13 +43,13 @@ namespace On.Rewired {
 		public static event hook_DisableElementAssignmentConflicts_ControllerMap_bool DisableElementAssignmentConflicts_ControllerMap_bool {
 			add {
 				// The two types, ControllerMap and Boolean, select the two-argument overload. The
-				// one-argument overload on line 18 is a separate target with its own event.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ControllerMap_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(System.Boolean) }, null), value);
+				// one-argument overload is a separate target with its own event.
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ControllerMap_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(System.Boolean) }, null), value);
 			}
 			remove {
 				// This uses the same lookup as the add accessor, so removing a handler affects
 				// only this overload.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ControllerMap_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ControllerMap_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(System.Boolean) }, null), value);
 			}
 		}
 	}
@@ -67,10 +67,10 @@ namespace On.Rewired {
 				// ActionElementMap in the first slot is what separates this target from the
 				// ControllerMap/bool overload. Swapping the types here would attach the handler to
 				// the other method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ActionElementMap_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ActionElementMap_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ActionElementMap_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ActionElementMap_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(System.Boolean) }, null), value);
 			}
 		}
 	}
@@ -85,10 +85,10 @@ namespace On.Rewired {
 		/// </summary>
 		public static event hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(System.Boolean) }, null), value);
 			}
 		}
 	}
@@ -107,10 +107,10 @@ namespace On.Rewired {
 				// The List type is the closed generic List of ActionElementMap. In the name suffix
 				// it appears as List1, after the generic arity marker shown in the signature
 				// comment above.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ControllerMap_bool_List1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ControllerMap_bool_List1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ControllerMap_bool_List1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ControllerMap_bool_List1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 		}
 	}
@@ -120,17 +120,17 @@ namespace On.Rewired {
 	// Patch delegate type for ControllerMap.DisableElementAssignmentConflicts (System.Int32 Rewired.ControllerMap::DisableElementAssignmentConflicts(Rewired.ActionElementMap,System.Boolean,System.Collections.Generic.List`1<Rewired.ActionElementMap>,System.Boolean))
 	public static partial class ControllerMap {
 		/// <summary>
-		/// This overload has the same four-argument shape as line 75, but it starts with an
-		/// ActionElementMap.
+		/// This overload has the same four-argument shape as the ControllerMap one, but it starts
+		/// with an ActionElementMap.
 		/// </summary>
 		public static event hook_DisableElementAssignmentConflicts_ActionElementMap_bool_List1_bool DisableElementAssignmentConflicts_ActionElementMap_bool_List1_bool {
 			add {
 				// Order matters here: ActionElementMap, Boolean, List, Boolean. Reordering the
 				// array would match nothing or a different overload.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ActionElementMap_bool_List1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ActionElementMap_bool_List1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ActionElementMap_bool_List1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ActionElementMap_bool_List1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 		}
 	}
@@ -144,10 +144,10 @@ namespace On.Rewired {
 		/// </summary>
 		public static event hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool_List1_bool DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool_List1_bool {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool_List1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool_List1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool_List1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DisableElementAssignmentConflicts_ElementAssignmentConflictCheck_bool_List1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("DisableElementAssignmentConflicts", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(System.Boolean), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 		}
 	}
@@ -164,10 +164,10 @@ namespace On.Rewired {
 			add {
 				// The Action generic type must be spelled closed over ActionElementMap. Without
 				// that, GetMethod will not match the target parameter.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ControllerMap_Action1>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ControllerMap_Action1>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ControllerMap_Action1>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ControllerMap_Action1>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
 			}
 		}
 	}
@@ -182,10 +182,10 @@ namespace On.Rewired {
 		/// </summary>
 		public static event hook_ForEachElementAssignmentConflict_ActionElementMap_Action1 ForEachElementAssignmentConflict_ActionElementMap_Action1 {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ActionElementMap_Action1>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ActionElementMap_Action1>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ActionElementMap_Action1>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ActionElementMap_Action1>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
 			}
 		}
 	}
@@ -200,10 +200,10 @@ namespace On.Rewired {
 		/// </summary>
 		public static event hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1 ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1 {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(Action<global::Rewired.ActionElementMap>) }, null), value);
 			}
 		}
 	}
@@ -219,11 +219,11 @@ namespace On.Rewired {
 		public static event hook_ForEachElementAssignmentConflict_ControllerMap_Action1_bool ForEachElementAssignmentConflict_ControllerMap_Action1_bool {
 			add {
 				// Boolean is appended as the third type so that this event binds to the
-				// three-argument overload and not the one at line 123.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ControllerMap_Action1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				// three-argument overload and not the two-argument one.
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ControllerMap_Action1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ControllerMap_Action1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ControllerMap_Action1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerMap), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 		}
 	}
@@ -237,10 +237,10 @@ namespace On.Rewired {
 		/// </summary>
 		public static event hook_ForEachElementAssignmentConflict_ActionElementMap_Action1_bool ForEachElementAssignmentConflict_ActionElementMap_Action1_bool {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ActionElementMap_Action1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ActionElementMap_Action1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ActionElementMap_Action1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ActionElementMap_Action1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 		}
 	}
@@ -255,10 +255,10 @@ namespace On.Rewired {
 		/// </summary>
 		public static event hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1_bool ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1_bool {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1_bool>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForEachElementAssignmentConflict_ElementAssignmentConflictCheck_Action1_bool>(typeof(global::Rewired.ControllerMap).GetMethod("ForEachElementAssignmentConflict", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictCheck), typeof(Action<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 		}
 	}
@@ -277,10 +277,10 @@ namespace On.Rewired {
 		public static event hook_GetButtonNames GetButtonNames {
 			add {
 				// An empty Type array selects the parameterless GetButtonNames overload only.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetButtonNames>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("GetButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetButtonNames>(typeof(global::Rewired.ControllerMap).GetMethod("GetButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetButtonNames>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("GetButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetButtonNames>(typeof(global::Rewired.ControllerMap).GetMethod("GetButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}
@@ -298,10 +298,10 @@ namespace On.Rewired {
 		public static event hook_ToXmlString ToXmlString {
 			add {
 				// The empty type array binds to the parameterless ToXmlString overload.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToXmlString>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ToXmlString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToXmlString>(typeof(global::Rewired.ControllerMap).GetMethod("ToXmlString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToXmlString>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ToXmlString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToXmlString>(typeof(global::Rewired.ControllerMap).GetMethod("ToXmlString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}
@@ -318,10 +318,10 @@ namespace On.Rewired {
 		/// </summary>
 		public static event hook_ToJsonString ToJsonString {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToJsonString>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ToJsonString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToJsonString>(typeof(global::Rewired.ControllerMap).GetMethod("ToJsonString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToJsonString>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ToJsonString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToJsonString>(typeof(global::Rewired.ControllerMap).GetMethod("ToJsonString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}
@@ -340,10 +340,10 @@ namespace On.Rewired {
 			add {
 				// typeof(System.Guid) selects the Guid overload. The Type overload is hooked
 				// separately below.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToControllerTemplateMap_Guid>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ToControllerTemplateMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Guid) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToControllerTemplateMap_Guid>(typeof(global::Rewired.ControllerMap).GetMethod("ToControllerTemplateMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Guid) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToControllerTemplateMap_Guid>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ToControllerTemplateMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Guid) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToControllerTemplateMap_Guid>(typeof(global::Rewired.ControllerMap).GetMethod("ToControllerTemplateMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Guid) }, null), value);
 			}
 		}
 	}
@@ -358,10 +358,10 @@ namespace On.Rewired {
 		public static event hook_ToControllerTemplateMap_Type ToControllerTemplateMap_Type {
 			add {
 				// typeof(System.Type) in the array selects this overload rather than the Guid one.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToControllerTemplateMap_Type>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ToControllerTemplateMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Type) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToControllerTemplateMap_Type>(typeof(global::Rewired.ControllerMap).GetMethod("ToControllerTemplateMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Type) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToControllerTemplateMap_Type>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ToControllerTemplateMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Type) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToControllerTemplateMap_Type>(typeof(global::Rewired.ControllerMap).GetMethod("ToControllerTemplateMap", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Type) }, null), value);
 			}
 		}
 	}
@@ -377,10 +377,10 @@ namespace On.Rewired {
 			add {
 				// NonPublic in the flags allows the lookup to find this method even when it is not
 				// public.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddActionMapping_BeforeBake>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("AddActionMapping_BeforeBake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddActionMapping_BeforeBake>(typeof(global::Rewired.ControllerMap).GetMethod("AddActionMapping_BeforeBake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddActionMapping_BeforeBake>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("AddActionMapping_BeforeBake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddActionMapping_BeforeBake>(typeof(global::Rewired.ControllerMap).GetMethod("AddActionMapping_BeforeBake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ActionElementMap) }, null), value);
 			}
 		}
 	}
@@ -395,10 +395,10 @@ namespace On.Rewired {
 		/// </summary>
 		public static event hook_GetElementMaps_Append GetElementMaps_Append {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetElementMaps_Append>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("GetElementMaps_Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetElementMaps_Append>(typeof(global::Rewired.ControllerMap).GetMethod("GetElementMaps_Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetElementMaps_Append>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("GetElementMaps_Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetElementMaps_Append>(typeof(global::Rewired.ControllerMap).GetMethod("GetElementMaps_Append", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 		}
 	}
@@ -415,10 +415,10 @@ namespace On.Rewired {
 			add {
 				// Two Int32 entries followed by ControllerElementType select this method. The
 				// integer positions must not be swapped in the array.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetFirstElementMapWithMapping>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("GetFirstElementMapWithMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetFirstElementMapWithMapping>(typeof(global::Rewired.ControllerMap).GetMethod("GetFirstElementMapWithMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetFirstElementMapWithMapping>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("GetFirstElementMapWithMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetFirstElementMapWithMapping>(typeof(global::Rewired.ControllerMap).GetMethod("GetFirstElementMapWithMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
 			}
 		}
 	}
@@ -432,10 +432,10 @@ namespace On.Rewired {
 		/// </summary>
 		public static event hook_GetElementMapsWithElementIdentifier GetElementMapsWithElementIdentifier {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetElementMapsWithElementIdentifier>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("GetElementMapsWithElementIdentifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetElementMapsWithElementIdentifier>(typeof(global::Rewired.ControllerMap).GetMethod("GetElementMapsWithElementIdentifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetElementMapsWithElementIdentifier>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("GetElementMapsWithElementIdentifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetElementMapsWithElementIdentifier>(typeof(global::Rewired.ControllerMap).GetMethod("GetElementMapsWithElementIdentifier", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(List<global::Rewired.ActionElementMap>), typeof(System.Boolean) }, null), value);
 			}
 		}
 	}
@@ -454,10 +454,10 @@ namespace On.Rewired {
 			add {
 				// This uses the same three-type array as GetFirstElementMapWithMapping, but a
 				// different method name, so the two lookups do not collide.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ContainsElementMapping>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ContainsElementMapping>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ContainsElementMapping>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ContainsElementMapping>(typeof(global::Rewired.ControllerMap).GetMethod("ContainsElementMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
 			}
 		}
 	}
@@ -474,12 +474,12 @@ namespace On.Rewired {
 			add {
 				// The parameter types are the same as for ContainsElementMapping. Only the method
 				// name string tells the two targets apart, so it must match exactly.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FirstIndexOfElementMapping>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("FirstIndexOfElementMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FirstIndexOfElementMapping>(typeof(global::Rewired.ControllerMap).GetMethod("FirstIndexOfElementMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
 			}
 			remove {
 				// The same name and types as the add accessor are used, so removal targets the
 				// same method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FirstIndexOfElementMapping>((System.Reflection.MethodBase) typeof(global::Rewired.ControllerMap).GetMethod("FirstIndexOfElementMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FirstIndexOfElementMapping>(typeof(global::Rewired.ControllerMap).GetMethod("FirstIndexOfElementMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(global::Rewired.ControllerElementType) }, null), value);
 			}
 		}
 	}

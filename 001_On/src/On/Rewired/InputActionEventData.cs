@@ -182,8 +182,8 @@ namespace On.Rewired {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float hook_GetAxisTimeActive(orig_GetAxisTimeActive orig, ref global::Rewired.InputActionEventData self);
         /// <summary>
-        /// GetAxisTimeActive is the getter that is not Raw. Hooking the Raw version at line 104
-        /// registers nothing here.
+        /// GetAxisTimeActive is the getter that is not Raw. Hooking the Raw version,
+        /// GetAxisRawTimeActive, registers nothing here.
         /// </summary>
         public static event hook_GetAxisTimeActive GetAxisTimeActive {
             add => HookEndpointManager.Add<hook_GetAxisTimeActive>(typeof(global::Rewired.InputActionEventData).GetMethod("GetAxisTimeActive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -209,7 +209,7 @@ namespace On.Rewired {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_GetButton(orig_GetButton orig, ref global::Rewired.InputActionEventData self);
         /// <summary>
-        /// GetButton and GetNegativeButton at line 360 are separate methods. A change meant for
+        /// GetButton and GetNegativeButton are separate methods. A change meant for
         /// both directions needs a hook on each.
         /// </summary>
         public static event hook_GetButton GetButton {
@@ -289,7 +289,7 @@ namespace On.Rewired {
         public delegate bool hook_GetButtonDoublePressDown(orig_GetButtonDoublePressDown orig, ref global::Rewired.InputActionEventData self);
         /// <summary>
         /// This event hooks only the GetButtonDoublePressDown overload with no parameters. The
-        /// float overload is reached through GetButtonDoublePressDown_float at line 201.
+        /// float overload is reached through GetButtonDoublePressDown_float.
         /// </summary>
         public static event hook_GetButtonDoublePressDown GetButtonDoublePressDown {
             add => HookEndpointManager.Add<hook_GetButtonDoublePressDown>(typeof(global::Rewired.InputActionEventData).GetMethod("GetButtonDoublePressDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -307,13 +307,13 @@ namespace On.Rewired {
 
         /// <summary>
         /// The event name ends in _float, but the method it looks up is GetButtonDoublePressDown.
-        /// The suffix only keeps this event apart from the one at line 192. The Type[] is what
+        /// The suffix only keeps this event apart from GetButtonDoublePressDown. The Type[] is what
         /// picks the overload: { typeof(float) } has length 1 and binds the speed overload, while
-        /// the empty array at line 193 binds the one with no parameters.
+        /// the empty array of GetButtonDoublePressDown binds the one with no parameters.
         /// </summary>
         public static event hook_GetButtonDoublePressDown_float GetButtonDoublePressDown_float {
             // Swapping this Type[] for an empty one would make the event hook the same method as
-            // GetButtonDoublePressDown at line 192. Both events would then target one overload,
+            // GetButtonDoublePressDown. Both events would then target one overload,
             // and the speed overload would have no event.
             add => HookEndpointManager.Add<hook_GetButtonDoublePressDown_float>(typeof(global::Rewired.InputActionEventData).GetMethod("GetButtonDoublePressDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetButtonDoublePressDown_float>(typeof(global::Rewired.InputActionEventData).GetMethod("GetButtonDoublePressDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
@@ -324,15 +324,15 @@ namespace On.Rewired {
         public delegate bool hook_GetButtonDoublePressHold(orig_GetButtonDoublePressHold orig, ref global::Rewired.InputActionEventData self);
         /// <summary>
         /// Only the overload with no parameters. The float overload of GetButtonDoublePressHold is
-        /// at line 218.
+        /// hooked by GetButtonDoublePressHold_float.
         /// </summary>
         public static event hook_GetButtonDoublePressHold GetButtonDoublePressHold {
             add => HookEndpointManager.Add<hook_GetButtonDoublePressHold>(typeof(global::Rewired.InputActionEventData).GetMethod("GetButtonDoublePressHold", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Remove<hook_GetButtonDoublePressHold>(typeof(global::Rewired.InputActionEventData).GetMethod("GetButtonDoublePressHold", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
         /// <summary>
-        /// This delegate pair differs from the one at line 205 only by the trailing float speed.
-        /// The signature has to match the overload that the Type[] at line 219 selects.
+        /// This delegate pair differs from the GetButtonDoublePressHold pair only by the trailing
+        /// float speed. The signature has to match the overload that the Type[] below selects.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_GetButtonDoublePressHold_float(ref global::Rewired.InputActionEventData self, float speed);
@@ -341,7 +341,7 @@ namespace On.Rewired {
 
         public static event hook_GetButtonDoublePressHold_float GetButtonDoublePressHold_float {
             // { typeof(float) } selects the GetButtonDoublePressHold overload with one float. The
-            // overload with no parameters has its own event at line 209.
+            // overload with no parameters has its own event, GetButtonDoublePressHold.
             add => HookEndpointManager.Add<hook_GetButtonDoublePressHold_float>(typeof(global::Rewired.InputActionEventData).GetMethod("GetButtonDoublePressHold", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetButtonDoublePressHold_float>(typeof(global::Rewired.InputActionEventData).GetMethod("GetButtonDoublePressHold", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
@@ -350,7 +350,8 @@ namespace On.Rewired {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_GetButtonDoublePressUp(orig_GetButtonDoublePressUp orig, ref global::Rewired.InputActionEventData self);
         /// <summary>
-        /// Only the overload with no parameters. The float overload is at line 235.
+        /// Only the overload with no parameters. The float overload is
+        /// GetButtonDoublePressUp_float.
         /// </summary>
         public static event hook_GetButtonDoublePressUp GetButtonDoublePressUp {
             add => HookEndpointManager.Add<hook_GetButtonDoublePressUp>(typeof(global::Rewired.InputActionEventData).GetMethod("GetButtonDoublePressUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -363,7 +364,7 @@ namespace On.Rewired {
 
         public static event hook_GetButtonDoublePressUp_float GetButtonDoublePressUp_float {
             // One float entry binds the speed overload of GetButtonDoublePressUp. The overload
-            // with no parameters is hooked through the event at line 226.
+            // with no parameters is hooked through the GetButtonDoublePressUp event.
             add => HookEndpointManager.Add<hook_GetButtonDoublePressUp_float>(typeof(global::Rewired.InputActionEventData).GetMethod("GetButtonDoublePressUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             remove => HookEndpointManager.Remove<hook_GetButtonDoublePressUp_float>(typeof(global::Rewired.InputActionEventData).GetMethod("GetButtonDoublePressUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
@@ -377,8 +378,8 @@ namespace On.Rewired {
         public delegate bool hook_GetButtonTimedPress_float(orig_GetButtonTimedPress_float orig, ref global::Rewired.InputActionEventData self, float time);
 
         /// <summary>
-        /// The _float suffix matches the Type[] length of 1. Line 253 hooks the two-float overload
-        /// under the name _float_float.
+        /// The _float suffix matches the Type[] length of 1. GetButtonTimedPress_float_float hooks
+        /// the two-float overload.
         /// </summary>
         public static event hook_GetButtonTimedPress_float GetButtonTimedPress_float {
             add => HookEndpointManager.Add<hook_GetButtonTimedPress_float>(typeof(global::Rewired.InputActionEventData).GetMethod("GetButtonTimedPress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
@@ -401,7 +402,7 @@ namespace On.Rewired {
         }
         /// <summary>
         /// The orig and hook delegates carry time after self to match the single float in the
-        /// lookup at line 263.
+        /// lookup of the GetButtonTimedPressDown event.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_GetButtonTimedPressDown(ref global::Rewired.InputActionEventData self, float time);
@@ -410,7 +411,7 @@ namespace On.Rewired {
 
         /// <summary>
         /// GetButtonTimedPressDown takes one float, yet the event name has no _float suffix, unlike
-        /// GetButtonTimedPressUp_float at line 271. The lookup still passes { typeof(float) }. The
+        /// GetButtonTimedPressUp_float. The lookup still passes { typeof(float) }. The
         /// event name is what subscribers write, so renaming it breaks their code even though the
         /// target stays the same.
         /// </summary>
@@ -420,7 +421,7 @@ namespace On.Rewired {
         }
         /// <summary>
         /// This pair belongs to the one-float overload of GetButtonTimedPressUp. The two-float pair
-        /// follows at line 275.
+        /// belongs to GetButtonTimedPressUp_float_float.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_GetButtonTimedPressUp_float(ref global::Rewired.InputActionEventData self, float time);
@@ -606,7 +607,7 @@ namespace On.Rewired {
         public delegate bool hook_GetNegativeButtonDoublePressDown(orig_GetNegativeButtonDoublePressDown orig, ref global::Rewired.InputActionEventData self);
         /// <summary>
         /// This event covers only the overload with no parameters. The float overload of
-        /// GetNegativeButtonDoublePressDown is at line 425.
+        /// GetNegativeButtonDoublePressDown is GetNegativeButtonDoublePressDown_float.
         /// </summary>
         public static event hook_GetNegativeButtonDoublePressDown GetNegativeButtonDoublePressDown {
             add => HookEndpointManager.Add<hook_GetNegativeButtonDoublePressDown>(typeof(global::Rewired.InputActionEventData).GetMethod("GetNegativeButtonDoublePressDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -618,8 +619,8 @@ namespace On.Rewired {
         public delegate bool hook_GetNegativeButtonDoublePressDown_float(orig_GetNegativeButtonDoublePressDown_float orig, ref global::Rewired.InputActionEventData self, float speed);
 
         /// <summary>
-        /// The _float suffix separates this event from line 416. The one-float Type[] selects the
-        /// speed overload.
+        /// The _float suffix separates this event from GetNegativeButtonDoublePressDown. The
+        /// one-float Type[] selects the speed overload.
         /// </summary>
         public static event hook_GetNegativeButtonDoublePressDown_float GetNegativeButtonDoublePressDown_float {
             add => HookEndpointManager.Add<hook_GetNegativeButtonDoublePressDown_float>(typeof(global::Rewired.InputActionEventData).GetMethod("GetNegativeButtonDoublePressDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
@@ -630,7 +631,8 @@ namespace On.Rewired {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_GetNegativeButtonDoublePressHold(orig_GetNegativeButtonDoublePressHold orig, ref global::Rewired.InputActionEventData self);
         /// <summary>
-        /// Only the overload with no parameters. The float overload follows at line 442.
+        /// Only the overload with no parameters. The float overload is
+        /// GetNegativeButtonDoublePressHold_float.
         /// </summary>
         public static event hook_GetNegativeButtonDoublePressHold GetNegativeButtonDoublePressHold {
             add => HookEndpointManager.Add<hook_GetNegativeButtonDoublePressHold>(typeof(global::Rewired.InputActionEventData).GetMethod("GetNegativeButtonDoublePressHold", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -653,7 +655,8 @@ namespace On.Rewired {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_GetNegativeButtonDoublePressUp(orig_GetNegativeButtonDoublePressUp orig, ref global::Rewired.InputActionEventData self);
         /// <summary>
-        /// Only the overload with no parameters. The float overload is at line 459.
+        /// Only the overload with no parameters. The float overload is
+        /// GetNegativeButtonDoublePressUp_float.
         /// </summary>
         public static event hook_GetNegativeButtonDoublePressUp GetNegativeButtonDoublePressUp {
             add => HookEndpointManager.Add<hook_GetNegativeButtonDoublePressUp>(typeof(global::Rewired.InputActionEventData).GetMethod("GetNegativeButtonDoublePressUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -677,8 +680,8 @@ namespace On.Rewired {
         public delegate bool hook_GetNegativeButtonTimedPress_float(orig_GetNegativeButtonTimedPress_float orig, ref global::Rewired.InputActionEventData self, float time);
 
         /// <summary>
-        /// The one-float overload of GetNegativeButtonTimedPress. The two-float overload is at line
-        /// 477.
+        /// The one-float overload of GetNegativeButtonTimedPress. The two-float overload is
+        /// GetNegativeButtonTimedPress_float_float.
         /// </summary>
         public static event hook_GetNegativeButtonTimedPress_float GetNegativeButtonTimedPress_float {
             add => HookEndpointManager.Add<hook_GetNegativeButtonTimedPress_float>(typeof(global::Rewired.InputActionEventData).GetMethod("GetNegativeButtonTimedPress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
@@ -716,8 +719,8 @@ namespace On.Rewired {
         public delegate bool hook_GetNegativeButtonTimedPressUp_float(orig_GetNegativeButtonTimedPressUp_float orig, ref global::Rewired.InputActionEventData self, float time);
 
         /// <summary>
-        /// The one-float overload of GetNegativeButtonTimedPressUp. The two-float one is at line
-        /// 504.
+        /// The one-float overload of GetNegativeButtonTimedPressUp. The two-float one is
+        /// GetNegativeButtonTimedPressUp_float_float.
         /// </summary>
         public static event hook_GetNegativeButtonTimedPressUp_float GetNegativeButtonTimedPressUp_float {
             add => HookEndpointManager.Add<hook_GetNegativeButtonTimedPressUp_float>(typeof(global::Rewired.InputActionEventData).GetMethod("GetNegativeButtonTimedPressUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
@@ -850,15 +853,16 @@ namespace On.Rewired {
 
         /// <summary>
         /// IsCurrentInputSource has three overloads, each with its own event. The Type[] decides
-        /// which one: { ControllerType } here, { ControllerType, int } at line 602, and {
-        /// Controller } at line 611. The suffix on each event name spells out the same list.
+        /// which one: { ControllerType } here, { ControllerType, int } for the _int event, and {
+        /// Controller } for IsCurrentInputSource_Controller. The suffix on each event name spells
+        /// out the same list.
         /// </summary>
         public static event hook_IsCurrentInputSource_ControllerType IsCurrentInputSource_ControllerType {
             add => HookEndpointManager.Add<hook_IsCurrentInputSource_ControllerType>(typeof(global::Rewired.InputActionEventData).GetMethod("IsCurrentInputSource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerType) }, null), value);
             remove => HookEndpointManager.Remove<hook_IsCurrentInputSource_ControllerType>(typeof(global::Rewired.InputActionEventData).GetMethod("IsCurrentInputSource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerType) }, null), value);
         }
         /// <summary>
-        /// controllerId follows controllerType, matching the two-entry Type[] at line 603.
+        /// controllerId follows controllerType, matching the two-entry Type[] of its event.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_IsCurrentInputSource_ControllerType_int(ref global::Rewired.InputActionEventData self, global::Rewired.ControllerType controllerType, int controllerId);
@@ -867,7 +871,7 @@ namespace On.Rewired {
 
         /// <summary>
         /// The two-entry Type[] binds the overload that also takes an int controllerId. Hooking
-        /// line 593 does not cover calls made through this overload.
+        /// IsCurrentInputSource_ControllerType does not cover calls made through this overload.
         /// </summary>
         public static event hook_IsCurrentInputSource_ControllerType_int IsCurrentInputSource_ControllerType_int {
             add => HookEndpointManager.Add<hook_IsCurrentInputSource_ControllerType_int>(typeof(global::Rewired.InputActionEventData).GetMethod("IsCurrentInputSource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerType), typeof(int) }, null), value);
@@ -884,7 +888,8 @@ namespace On.Rewired {
 
         /// <summary>
         /// { typeof(global::Rewired.Controller) } binds the overload that takes a Controller
-        /// object, not a ControllerType. The enum overloads are hooked at lines 593 and 602.
+        /// object, not a ControllerType. The enum overloads are hooked by the two ControllerType
+        /// events.
         /// </summary>
         public static event hook_IsCurrentInputSource_Controller IsCurrentInputSource_Controller {
             add => HookEndpointManager.Add<hook_IsCurrentInputSource_Controller>(typeof(global::Rewired.InputActionEventData).GetMethod("IsCurrentInputSource", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Controller) }, null), value);
@@ -918,7 +923,7 @@ namespace On.Rewired {
             // found whatever its access. Static constructors are not searched. If the parameter
             // list ever stops matching, GetConstructor returns null.
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.InputActionEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(djwaPqsXTMYiUHOmYeIDWOggico), typeof(int), typeof(int), typeof(global::Rewired.UpdateLoopType) }, null), value);
-            // This must repeat the lookup at line 621 exactly, so that removal resolves the same
+            // This must repeat the add lookup exactly, so that removal resolves the same
             // constructor that add hooked.
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.InputActionEventData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(djwaPqsXTMYiUHOmYeIDWOggico), typeof(int), typeof(int), typeof(global::Rewired.UpdateLoopType) }, null), value);
         }

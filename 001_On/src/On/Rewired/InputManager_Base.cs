@@ -16,8 +16,8 @@ namespace On.Rewired {
             // Add and Remove must resolve the target with identical name, binding flags and
             // parameter types, otherwise a handler attached here could not be found again on
             // removal and would stay installed.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnGUIUpdate>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("OnGUIUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnGUIUpdate>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("OnGUIUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnGUIUpdate>(typeof(global::Rewired.InputManager_Base).GetMethod("OnGUIUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnGUIUpdate>(typeof(global::Rewired.InputManager_Base).GetMethod("OnGUIUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
         }
 
         /// <summary>
@@ -37,8 +37,8 @@ namespace On.Rewired {
             // GetConstructor with an empty type array selects only the parameterless instance
             // constructor; a hook here wraps construction of every InputManager_Base built through
             // that constructor.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.InputManager_Base).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.InputManager_Base).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -53,8 +53,8 @@ namespace On.Rewired {
         public static event hook_DoUpdate? DoUpdate {
             // Lookup matches DoUpdate only with exactly UpdateLoopType then UpdateLoopSetting, in
             // that order; a change to the target's signature makes GetMethod return null.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoUpdate>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("DoUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Rewired.UpdateLoopType), typeof(global::Rewired.Config.UpdateLoopSetting) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoUpdate>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("DoUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Rewired.UpdateLoopType), typeof(global::Rewired.Config.UpdateLoopSetting) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoUpdate>(typeof(global::Rewired.InputManager_Base).GetMethod("DoUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Rewired.UpdateLoopType), typeof(global::Rewired.Config.UpdateLoopSetting) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoUpdate>(typeof(global::Rewired.InputManager_Base).GetMethod("DoUpdate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Rewired.UpdateLoopType), typeof(global::Rewired.Config.UpdateLoopSetting) }, null), value);
         }
 
         /// <summary>
@@ -67,8 +67,8 @@ namespace On.Rewired {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Rewired.Platforms.EditorPlatform orig_GetEditorPlatform(global::Rewired.InputManager_Base self);
         public static event hook_GetEditorPlatform? GetEditorPlatform {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEditorPlatform>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("GetEditorPlatform", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEditorPlatform>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("GetEditorPlatform", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEditorPlatform>(typeof(global::Rewired.InputManager_Base).GetMethod("GetEditorPlatform", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEditorPlatform>(typeof(global::Rewired.InputManager_Base).GetMethod("GetEditorPlatform", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
         }
 
         /// <summary>
@@ -84,8 +84,8 @@ namespace On.Rewired {
             // The three byref bool types are required because the target's out parameters are
             // by-reference in reflection; plain typeof(bool) would match no overload, so GetMethod
             // returns null and the hook cannot attach.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSupportedEditModeControllerTypes>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("GetSupportedEditModeControllerTypes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSupportedEditModeControllerTypes>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("GetSupportedEditModeControllerTypes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSupportedEditModeControllerTypes>(typeof(global::Rewired.InputManager_Base).GetMethod("GetSupportedEditModeControllerTypes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSupportedEditModeControllerTypes>(typeof(global::Rewired.InputManager_Base).GetMethod("GetSupportedEditModeControllerTypes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
         }
 
         /// <summary>
@@ -98,8 +98,8 @@ namespace On.Rewired {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsEditModeSupported(global::Rewired.InputManager_Base self);
         public static event hook_IsEditModeSupported? IsEditModeSupported {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsEditModeSupported>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("IsEditModeSupported", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsEditModeSupported>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("IsEditModeSupported", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsEditModeSupported>(typeof(global::Rewired.InputManager_Base).GetMethod("IsEditModeSupported", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsEditModeSupported>(typeof(global::Rewired.InputManager_Base).GetMethod("IsEditModeSupported", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
         }
 
         /// <summary>
@@ -117,8 +117,8 @@ namespace On.Rewired {
         /// own.
         /// </summary>
         public static event hook_RecompileStart? RecompileStart {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RecompileStart>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("RecompileStart", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RecompileStart>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("RecompileStart", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RecompileStart>(typeof(global::Rewired.InputManager_Base).GetMethod("RecompileStart", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RecompileStart>(typeof(global::Rewired.InputManager_Base).GetMethod("RecompileStart", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -127,8 +127,8 @@ namespace On.Rewired {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RecompileEnd(global::Rewired.InputManager_Base self);
         public static event hook_RecompileEnd? RecompileEnd {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RecompileEnd>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("RecompileEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RecompileEnd>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("RecompileEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RecompileEnd>(typeof(global::Rewired.InputManager_Base).GetMethod("RecompileEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RecompileEnd>(typeof(global::Rewired.InputManager_Base).GetMethod("RecompileEnd", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -140,8 +140,8 @@ namespace On.Rewired {
         /// event is static and not tied to one object.
         /// </summary>
         public static event hook_OnSceneLoaded? OnSceneLoaded {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSceneLoaded>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("OnSceneLoaded", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSceneLoaded>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("OnSceneLoaded", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSceneLoaded>(typeof(global::Rewired.InputManager_Base).GetMethod("OnSceneLoaded", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSceneLoaded>(typeof(global::Rewired.InputManager_Base).GetMethod("OnSceneLoaded", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -154,8 +154,8 @@ namespace On.Rewired {
         /// place.
         /// </summary>
         public static event hook_ResetAll? ResetAll {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetAll>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("ResetAll", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetAll>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("ResetAll", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetAll>(typeof(global::Rewired.InputManager_Base).GetMethod("ResetAll", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetAll>(typeof(global::Rewired.InputManager_Base).GetMethod("ResetAll", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -167,8 +167,8 @@ namespace On.Rewired {
         /// without the other can leave the start and stop steps unbalanced.
         /// </summary>
         public static event hook_TryStartRunInEditMode? TryStartRunInEditMode {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryStartRunInEditMode>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("TryStartRunInEditMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryStartRunInEditMode>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("TryStartRunInEditMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryStartRunInEditMode>(typeof(global::Rewired.InputManager_Base).GetMethod("TryStartRunInEditMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryStartRunInEditMode>(typeof(global::Rewired.InputManager_Base).GetMethod("TryStartRunInEditMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -176,8 +176,8 @@ namespace On.Rewired {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_TryStopRunInEditMode(global::Rewired.InputManager_Base self);
         public static event hook_TryStopRunInEditMode? TryStopRunInEditMode {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryStopRunInEditMode>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("TryStopRunInEditMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryStopRunInEditMode>((global::System.Reflection.MethodBase?)typeof(global::Rewired.InputManager_Base).GetMethod("TryStopRunInEditMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryStopRunInEditMode>(typeof(global::Rewired.InputManager_Base).GetMethod("TryStopRunInEditMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryStopRunInEditMode>(typeof(global::Rewired.InputManager_Base).GetMethod("TryStopRunInEditMode", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{  }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -19,13 +19,13 @@ namespace On.Rewired {
                 // and AxisCalibration. If the library changes that signature, GetMethod returns
                 // null instead of finding a near match, so this array must stay in step with the
                 // delegate parameters above.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration>(typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration) }, null), value);
             }
             remove {
                 // Removal resolves the same MethodBase again and passes the same delegate. A
                 // handler is only detached if the caller passes the identical delegate instance it
                 // added. A new lambda with the same body does not match.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration>(typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -39,10 +39,10 @@ namespace On.Rewired {
                 // above uses BindingFlags.Instance. Swapping the flags would make GetMethod find
                 // nothing, because each lookup needs both the right flag and the exact parameter
                 // list.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration_DeadZone2DType>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.DeadZone2DType) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration_DeadZone2DType>(typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.DeadZone2DType) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration_DeadZone2DType>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.DeadZone2DType) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration_DeadZone2DType>(typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.DeadZone2DType) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -53,10 +53,10 @@ namespace On.Rewired {
             add {
                 // The empty Type array resolves the parameterless constructor. Constructors are
                 // found with GetConstructor, not GetMethod, so no name is passed.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Axis2DCalibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Axis2DCalibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }
@@ -77,10 +77,10 @@ namespace IL.Rewired {
                 // IL manipulators are keyed by the On hook delegate type for the same method.
                 // Modify and Unmodify here therefore address the same endpoint as the On event,
                 // and both kinds of change can apply to one method at once.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Axis2DCalibration.hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Axis2DCalibration.hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration>(typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Axis2DCalibration.hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Axis2DCalibration.hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration>(typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration) }, null), value);
             }
         }
         /// <summary>
@@ -89,10 +89,10 @@ namespace IL.Rewired {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration_DeadZone2DType {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Axis2DCalibration.hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration_DeadZone2DType>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.DeadZone2DType) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Axis2DCalibration.hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration_DeadZone2DType>(typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.DeadZone2DType) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Axis2DCalibration.hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration_DeadZone2DType>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.DeadZone2DType) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Axis2DCalibration.hook_GetCalibrated2DValue_float_float_AxisCalibration_AxisCalibration_DeadZone2DType>(typeof(global::Rewired.Axis2DCalibration).GetMethod("GetCalibrated2DValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.AxisCalibration), typeof(global::Rewired.DeadZone2DType) }, null), value);
             }
         }
         /// <summary>
@@ -101,10 +101,10 @@ namespace IL.Rewired {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Axis2DCalibration.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Axis2DCalibration.hook_ctor>(typeof(global::Rewired.Axis2DCalibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Axis2DCalibration.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Axis2DCalibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Axis2DCalibration.hook_ctor>(typeof(global::Rewired.Axis2DCalibration).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }
@@ -124,10 +124,10 @@ namespace On.Rewired {
                 // The seven-parameter constructor is told apart from the six-parameter one only by
                 // CompoundControllerElementType in the Type array. Leaving it out would bind the
                 // overload below instead.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_int_string_string_string_ControllerElementType_CompoundControllerElementType_bool>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.CompoundControllerElementType), typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_int_string_string_string_ControllerElementType_CompoundControllerElementType_bool>(typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.CompoundControllerElementType), typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_int_string_string_string_ControllerElementType_CompoundControllerElementType_bool>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.CompoundControllerElementType), typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_int_string_string_string_ControllerElementType_CompoundControllerElementType_bool>(typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.CompoundControllerElementType), typeof(bool) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -139,10 +139,10 @@ namespace On.Rewired {
                 // Six-parameter constructor without the compound type. It is a separate endpoint
                 // from the seven-parameter one, so hooking one does not intercept calls to the
                 // other.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_int_string_string_string_ControllerElementType_bool>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerElementType), typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_int_string_string_string_ControllerElementType_bool>(typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerElementType), typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_int_string_string_string_ControllerElementType_bool>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerElementType), typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_int_string_string_string_ControllerElementType_bool>(typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerElementType), typeof(bool) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -154,10 +154,10 @@ namespace On.Rewired {
                 // Constructor that builds from a source identifier with a changed mappable flag
                 // and element type. It is a separate endpoint from the single-argument copy
                 // constructor below.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ControllerElementIdentifier_bool_ControllerElementType>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(bool), typeof(global::Rewired.ControllerElementType) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ControllerElementIdentifier_bool_ControllerElementType>(typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(bool), typeof(global::Rewired.ControllerElementType) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ControllerElementIdentifier_bool_ControllerElementType>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(bool), typeof(global::Rewired.ControllerElementType) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ControllerElementIdentifier_bool_ControllerElementType>(typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(bool), typeof(global::Rewired.ControllerElementType) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -168,10 +168,10 @@ namespace On.Rewired {
             add {
                 // Single-argument copy constructor, matched by exactly one
                 // ControllerElementIdentifier parameter.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ControllerElementIdentifier>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ControllerElementIdentifier>(typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ControllerElementIdentifier>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ControllerElementIdentifier>(typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -180,10 +180,10 @@ namespace On.Rewired {
         public delegate void hook_ctor(orig_ctor orig, global::Rewired.ControllerElementIdentifier self);
         public static event hook_ctor ctor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerElementIdentifier).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -195,10 +195,10 @@ namespace On.Rewired {
                 // Clone takes no parameters, hence the empty Type array. The hook must return a
                 // ControllerElementIdentifier. Returning orig's result unchanged keeps the
                 // original copy behaviour.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetMethod("Clone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>(typeof(global::Rewired.ControllerElementIdentifier).GetMethod("Clone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetMethod("Clone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>(typeof(global::Rewired.ControllerElementIdentifier).GetMethod("Clone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -209,10 +209,10 @@ namespace On.Rewired {
             add {
                 // GetDisplayName has two overloads, and this Type array of a single AxisRange
                 // picks the one-argument form. The two-argument form needs its own event below.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDisplayName_AxisRange>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetMethod("GetDisplayName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.AxisRange) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDisplayName_AxisRange>(typeof(global::Rewired.ControllerElementIdentifier).GetMethod("GetDisplayName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.AxisRange) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDisplayName_AxisRange>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetMethod("GetDisplayName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.AxisRange) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDisplayName_AxisRange>(typeof(global::Rewired.ControllerElementIdentifier).GetMethod("GetDisplayName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.AxisRange) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -223,10 +223,10 @@ namespace On.Rewired {
             add {
                 // The two-argument overload adds the actual element type before AxisRange. The
                 // parameter order in the Type array must match, or the lookup fails.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDisplayName_ControllerElementType_AxisRange>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetMethod("GetDisplayName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDisplayName_ControllerElementType_AxisRange>(typeof(global::Rewired.ControllerElementIdentifier).GetMethod("GetDisplayName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDisplayName_ControllerElementType_AxisRange>((global::System.Reflection.MethodBase)typeof(global::Rewired.ControllerElementIdentifier).GetMethod("GetDisplayName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDisplayName_ControllerElementType_AxisRange>(typeof(global::Rewired.ControllerElementIdentifier).GetMethod("GetDisplayName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.ControllerElementType), typeof(global::Rewired.AxisRange) }, null), value);
             }
         }
     }

@@ -45,13 +45,13 @@ namespace On.Rewired
                 // found whatever its visibility. The Type array must list exactly one object
                 // parameter. If the signature stops matching, GetConstructor returns null, and
                 // that null is what gets handed to the endpoint manager.
-                HookEndpointManager.Add<hook_ctor_object>((MethodBase)typeof(global::Rewired.ControllerTemplate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
+                HookEndpointManager.Add<hook_ctor_object>(typeof(global::Rewired.ControllerTemplate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
             }
             remove
             {
                 // The lookup here repeats the add side exactly. A different MethodBase would not
                 // find the detour that add registered.
-                HookEndpointManager.Remove<hook_ctor_object>((MethodBase)typeof(global::Rewired.ControllerTemplate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
+                HookEndpointManager.Remove<hook_ctor_object>(typeof(global::Rewired.ControllerTemplate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
             }
         }
 
@@ -75,11 +75,11 @@ namespace On.Rewired
             {
                 // The array holds only typeof(int), and that selects the overload. Adding or
                 // reordering entries would bind to another overload or to none.
-                HookEndpointManager.Add<hook_GetElement>((MethodBase)typeof(global::Rewired.ControllerTemplate).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Add<hook_GetElement>(typeof(global::Rewired.ControllerTemplate).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetElement>((MethodBase)typeof(global::Rewired.ControllerTemplate).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Remove<hook_GetElement>(typeof(global::Rewired.ControllerTemplate).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -102,11 +102,11 @@ namespace On.Rewired
             {
                 // The Static flag is required here. With Instance instead, the lookup finds
                 // nothing, because the method is declared static.
-                HookEndpointManager.Add<hook_GetInterfaceType>((MethodBase)typeof(global::Rewired.ControllerTemplate).GetMethod("GetInterfaceType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.ControllerTemplateElementType) }, null), value);
+                HookEndpointManager.Add<hook_GetInterfaceType>(typeof(global::Rewired.ControllerTemplate).GetMethod("GetInterfaceType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.ControllerTemplateElementType) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetInterfaceType>((MethodBase)typeof(global::Rewired.ControllerTemplate).GetMethod("GetInterfaceType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.ControllerTemplateElementType) }, null), value);
+                HookEndpointManager.Remove<hook_GetInterfaceType>(typeof(global::Rewired.ControllerTemplate).GetMethod("GetInterfaceType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.ControllerTemplateElementType) }, null), value);
             }
         }
 
@@ -133,11 +133,11 @@ namespace On.Rewired
                     // The Type array order must follow the constructor's declared order:
                     // interface, int, string, enum. Swapping any two entries makes the lookup
                     // fail.
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType) }, null), value);
                 }
             }
 
@@ -163,11 +163,11 @@ namespace On.Rewired
                     // The IList type argument must be the exact closed generic type the
                     // constructor declares. A different element type or interface produces no
                     // match.
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.ArjBWpuqiqNoBeuEkRaYRPnfaJSC).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerTemplate.ArjBWpuqiqNoBeuEkRaYRPnfaJSC).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.ArjBWpuqiqNoBeuEkRaYRPnfaJSC).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerTemplate.ArjBWpuqiqNoBeuEkRaYRPnfaJSC).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
                 }
             }
 
@@ -192,11 +192,11 @@ namespace On.Rewired
                     // Eight parameter types follow the order of the constructor. The three strings
                     // are name, positiveName and negativeName, in that order, and they are told
                     // apart only by position.
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
                 }
             }
 
@@ -218,11 +218,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_GetElement>((MethodBase)typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_GetElement>(typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_GetElement>((MethodBase)typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_GetElement>(typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                 }
             }
 
@@ -246,11 +246,11 @@ namespace On.Rewired
                 {
                     // MakeByRefType is required to match a ref parameter. The plain IList type
                     // would not find the method.
-                    HookEndpointManager.Add<hook_GetElementTargets>((MethodBase)typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetMethod("GetElementTargets", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementTarget), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplateElementTarget>).MakeByRefType() }, null), value);
+                    HookEndpointManager.Add<hook_GetElementTargets>(typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetMethod("GetElementTargets", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementTarget), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplateElementTarget>).MakeByRefType() }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_GetElementTargets>((MethodBase)typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetMethod("GetElementTargets", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementTarget), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplateElementTarget>).MakeByRefType() }, null), value);
+                    HookEndpointManager.Remove<hook_GetElementTargets>(typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk).GetMethod("GetElementTargets", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementTarget), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplateElementTarget>).MakeByRefType() }, null), value);
                 }
             }
 
@@ -277,11 +277,11 @@ namespace On.Rewired
                 add
                 {
                     // Static binding plus the single-interface Type array pick this overload only.
-                    HookEndpointManager.Add<hook_UDImTQJsnOAnaMizOhXgFLKmtld>((MethodBase)typeof(global::Rewired.ControllerTemplate.rFdGiYKPpGaXZPfDeuHOobUlRIr).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.IControllerTemplate) }, null), value);
+                    HookEndpointManager.Add<hook_UDImTQJsnOAnaMizOhXgFLKmtld>(typeof(global::Rewired.ControllerTemplate.rFdGiYKPpGaXZPfDeuHOobUlRIr).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.IControllerTemplate) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_UDImTQJsnOAnaMizOhXgFLKmtld>((MethodBase)typeof(global::Rewired.ControllerTemplate.rFdGiYKPpGaXZPfDeuHOobUlRIr).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.IControllerTemplate) }, null), value);
+                    HookEndpointManager.Remove<hook_UDImTQJsnOAnaMizOhXgFLKmtld>(typeof(global::Rewired.ControllerTemplate.rFdGiYKPpGaXZPfDeuHOobUlRIr).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.IControllerTemplate) }, null), value);
                 }
             }
 
@@ -301,11 +301,11 @@ namespace On.Rewired
                 {
                     // Seven parameter types are listed, without the enum. The order must match the
                     // delegate's order after self.
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.rFdGiYKPpGaXZPfDeuHOobUlRIr).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerTemplate.rFdGiYKPpGaXZPfDeuHOobUlRIr).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.rFdGiYKPpGaXZPfDeuHOobUlRIr).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerTemplate.rFdGiYKPpGaXZPfDeuHOobUlRIr).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
                 }
             }
 
@@ -323,11 +323,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_UDImTQJsnOAnaMizOhXgFLKmtld>((MethodBase)typeof(global::Rewired.ControllerTemplate.AnPcdRTXCSAwSFQHtJNqqFUaGhoY).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.IControllerTemplate) }, null), value);
+                    HookEndpointManager.Add<hook_UDImTQJsnOAnaMizOhXgFLKmtld>(typeof(global::Rewired.ControllerTemplate.AnPcdRTXCSAwSFQHtJNqqFUaGhoY).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.IControllerTemplate) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_UDImTQJsnOAnaMizOhXgFLKmtld>((MethodBase)typeof(global::Rewired.ControllerTemplate.AnPcdRTXCSAwSFQHtJNqqFUaGhoY).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.IControllerTemplate) }, null), value);
+                    HookEndpointManager.Remove<hook_UDImTQJsnOAnaMizOhXgFLKmtld>(typeof(global::Rewired.ControllerTemplate.AnPcdRTXCSAwSFQHtJNqqFUaGhoY).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Rewired.IControllerTemplate) }, null), value);
                 }
             }
 
@@ -341,11 +341,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.AnPcdRTXCSAwSFQHtJNqqFUaGhoY).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerTemplate.AnPcdRTXCSAwSFQHtJNqqFUaGhoY).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.AnPcdRTXCSAwSFQHtJNqqFUaGhoY).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerTemplate.AnPcdRTXCSAwSFQHtJNqqFUaGhoY).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(string), typeof(string), typeof(global::cEWheBhvDmyRCYAPHnBkXtGhkD), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ>) }, null), value);
                 }
             }
 
@@ -370,11 +370,11 @@ namespace On.Rewired
                 {
                     // The array type must be exact. An IList or any other collection type in this
                     // slot finds no constructor.
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
                 }
             }
 
@@ -388,11 +388,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_GetElement>((MethodBase)typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                    HookEndpointManager.Add<hook_GetElement>(typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_GetElement>((MethodBase)typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                    HookEndpointManager.Remove<hook_GetElement>(typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetMethod("GetElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                 }
             }
 
@@ -406,11 +406,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_GetElementTargets>((MethodBase)typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetMethod("GetElementTargets", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementTarget), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplateElementTarget>).MakeByRefType() }, null), value);
+                    HookEndpointManager.Add<hook_GetElementTargets>(typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetMethod("GetElementTargets", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementTarget), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplateElementTarget>).MakeByRefType() }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_GetElementTargets>((MethodBase)typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetMethod("GetElementTargets", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementTarget), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplateElementTarget>).MakeByRefType() }, null), value);
+                    HookEndpointManager.Remove<hook_GetElementTargets>(typeof(global::Rewired.ControllerTemplate.kBOPKCpZljHJECVatgfYlKemdmQ).GetMethod("GetElementTargets", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementTarget), typeof(global::System.Collections.Generic.IList<global::Rewired.ControllerTemplateElementTarget>).MakeByRefType() }, null), value);
                 }
             }
 
@@ -428,11 +428,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.WLkfJsgzCWKlmetkBqdlLACVuQS).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerTemplate.WLkfJsgzCWKlmetkBqdlLACVuQS).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.WLkfJsgzCWKlmetkBqdlLACVuQS).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerTemplate.WLkfJsgzCWKlmetkBqdlLACVuQS).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
                 }
             }
 
@@ -450,11 +450,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.WuiiaDOQWyRXTNPaRbzILsyQBPd).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerTemplate.WuiiaDOQWyRXTNPaRbzILsyQBPd).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.WuiiaDOQWyRXTNPaRbzILsyQBPd).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerTemplate.WuiiaDOQWyRXTNPaRbzILsyQBPd).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
                 }
             }
 
@@ -472,11 +472,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.qVEpJNjjZSDSJQDimMGpZcjwEOh).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerTemplate.qVEpJNjjZSDSJQDimMGpZcjwEOh).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.qVEpJNjjZSDSJQDimMGpZcjwEOh).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerTemplate.qVEpJNjjZSDSJQDimMGpZcjwEOh).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplateElementType), typeof(global::Rewired.ControllerTemplate.EIifmqgkLNAVTVJKtKzOpQGWvGP[]) }, null), value);
                 }
             }
 
@@ -505,10 +505,10 @@ namespace On.Rewired
             	{
                     // The Type array repeats the nested type once per parameter. The count must
                     // equal the constructor's arity, here three after the name.
-                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.qmIlUBtYmuoAXzzPGQpjmhQfCpuG).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.qmIlUBtYmuoAXzzPGQpjmhQfCpuG).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             	remove
             	{
-                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.qmIlUBtYmuoAXzzPGQpjmhQfCpuG).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.qmIlUBtYmuoAXzzPGQpjmhQfCpuG).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             }
 
         }
@@ -525,10 +525,10 @@ namespace On.Rewired
             {
             	add
             	{
-                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.fUbtRzZTkPmGlUuMbEwuhzTmgWT).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.fUbtRzZTkPmGlUuMbEwuhzTmgWT).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             	remove
             	{
-                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.fUbtRzZTkPmGlUuMbEwuhzTmgWT).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.fUbtRzZTkPmGlUuMbEwuhzTmgWT).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             }
 
         }
@@ -545,10 +545,10 @@ namespace On.Rewired
             {
             	add
             	{
-                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.JKijmBauUYnSGCVVqrhzexTGCXT).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.JKijmBauUYnSGCVVqrhzexTGCXT).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             	remove
             	{
-                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.JKijmBauUYnSGCVVqrhzexTGCXT).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.JKijmBauUYnSGCVVqrhzexTGCXT).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             }
 
         }
@@ -565,10 +565,10 @@ namespace On.Rewired
             {
             	add
             	{
-                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.GtqioUzkQEpYnyAzxDXcjToHaxd).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.GtqioUzkQEpYnyAzxDXcjToHaxd).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             	remove
             	{
-                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.GtqioUzkQEpYnyAzxDXcjToHaxd).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.GtqioUzkQEpYnyAzxDXcjToHaxd).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             }
 
         }
@@ -585,10 +585,10 @@ namespace On.Rewired
             {
             	add
             	{
-                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.vpIAyCSxIwEDqgTNqvqFQLqIHTTc).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.vpIAyCSxIwEDqgTNqvqFQLqIHTTc).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             	remove
             	{
-                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.vpIAyCSxIwEDqgTNqvqFQLqIHTTc).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.vpIAyCSxIwEDqgTNqvqFQLqIHTTc).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             }
 
         }
@@ -605,10 +605,10 @@ namespace On.Rewired
             {
             	add
             	{
-                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.lcTEhlQypzHQdhMBZAJHvgzMBRqh).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.lcTEhlQypzHQdhMBZAJHvgzMBRqh).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             	remove
             	{
-                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.lcTEhlQypzHQdhMBZAJHvgzMBRqh).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.lcTEhlQypzHQdhMBZAJHvgzMBRqh).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             }
 
         }
@@ -625,10 +625,10 @@ namespace On.Rewired
             {
             	add
             	{
-                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.XtUTLooOsMshtmlmFDSInTZqFmfJ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Add<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.XtUTLooOsMshtmlmFDSInTZqFmfJ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             	remove
             	{
-                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>((MethodBase)typeof(global::Rewired.ControllerTemplate.XtUTLooOsMshtmlmFDSInTZqFmfJ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
+                    HookEndpointManager.Remove<hook_ctor_IControllerTemplate_int_string_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk_UblqDdpQlmLoVtNrZMCFRqwgqnk>(typeof(global::Rewired.ControllerTemplate.XtUTLooOsMshtmlmFDSInTZqFmfJ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerTemplate), typeof(int), typeof(string), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk), typeof(global::Rewired.ControllerTemplate.UblqDdpQlmLoVtNrZMCFRqwgqnk) }, null), value);            	}
             }
 
         }
@@ -649,11 +649,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerElementTarget), typeof(global::Rewired.Controller.Element) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerElementTarget), typeof(global::Rewired.Controller.Element) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerElementTarget), typeof(global::Rewired.Controller.Element) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.IControllerElementTarget), typeof(global::Rewired.Controller.Element) }, null), value);
                 }
             }
 
@@ -672,11 +672,11 @@ namespace On.Rewired
                 {
                     // An empty Type array selects the overload with no parameters. Null would not
                     // mean the same thing here.
-                    HookEndpointManager.Add<hook_UDImTQJsnOAnaMizOhXgFLKmtld>((MethodBase)typeof(global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
+                    HookEndpointManager.Add<hook_UDImTQJsnOAnaMizOhXgFLKmtld>(typeof(global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_UDImTQJsnOAnaMizOhXgFLKmtld>((MethodBase)typeof(global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
+                    HookEndpointManager.Remove<hook_UDImTQJsnOAnaMizOhXgFLKmtld>(typeof(global::Rewired.ControllerTemplate.lqaLjYRHwNSqDxLhJtWqRaWOjnQ).GetMethod("UDImTQJsnOAnaMizOhXgFLKmtld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
                 }
             }
 
@@ -700,11 +700,11 @@ namespace On.Rewired
                 {
                     // The lookup names the internal mapping interface type directly. It must match
                     // the declared parameter type, not a class that implements it.
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.XsmmQfmiIAtlehQRFDcgBsCinjY).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Controller), typeof(global::Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal) }, null), value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ControllerTemplate.XsmmQfmiIAtlehQRFDcgBsCinjY).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Controller), typeof(global::Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ControllerTemplate.XsmmQfmiIAtlehQRFDcgBsCinjY).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Controller), typeof(global::Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ControllerTemplate.XsmmQfmiIAtlehQRFDcgBsCinjY).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Controller), typeof(global::Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal) }, null), value);
                 }
             }
 

@@ -14,14 +14,14 @@ namespace On.Rewired
                 // The lookup asks for the constructor with an empty parameter list, so only the
                 // parameterless instance constructor is hooked. Public and NonPublic are both
                 // given, so it is found whatever its access level.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_ctor>(typeof(global::Rewired.InputMapper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
                 // Remove must resolve exactly the same MethodBase as add. HookEndpointManager
                 // matches the detour by target and delegate, so changing the lookup here alone
                 // would leave the hook attached.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_ctor>(typeof(global::Rewired.InputMapper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -34,11 +34,11 @@ namespace On.Rewired
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_RemoveEventListeners>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("RemoveEventListeners", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_RemoveEventListeners>(typeof(global::Rewired.InputMapper).GetMethod("RemoveEventListeners", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_RemoveEventListeners>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("RemoveEventListeners", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_RemoveEventListeners>(typeof(global::Rewired.InputMapper).GetMethod("RemoveEventListeners", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
 
@@ -50,11 +50,11 @@ namespace On.Rewired
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_RemoveAllEventListeners>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("RemoveAllEventListeners", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_RemoveAllEventListeners>(typeof(global::Rewired.InputMapper).GetMethod("RemoveAllEventListeners", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_RemoveAllEventListeners>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("RemoveAllEventListeners", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_RemoveAllEventListeners>(typeof(global::Rewired.InputMapper).GetMethod("RemoveAllEventListeners", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -66,11 +66,11 @@ namespace On.Rewired
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_jsqqIDxyWyMGYVmtRbperbwPpbf>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("jsqqIDxyWyMGYVmtRbperbwPpbf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_jsqqIDxyWyMGYVmtRbperbwPpbf>(typeof(global::Rewired.InputMapper).GetMethod("jsqqIDxyWyMGYVmtRbperbwPpbf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_jsqqIDxyWyMGYVmtRbperbwPpbf>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("jsqqIDxyWyMGYVmtRbperbwPpbf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_jsqqIDxyWyMGYVmtRbperbwPpbf>(typeof(global::Rewired.InputMapper).GetMethod("jsqqIDxyWyMGYVmtRbperbwPpbf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
             }
         }
 
@@ -82,11 +82,11 @@ namespace On.Rewired
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_TkTcNwVWEMFBtaoiituceJdNHrcn>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("TkTcNwVWEMFBtaoiituceJdNHrcn", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_TkTcNwVWEMFBtaoiituceJdNHrcn>(typeof(global::Rewired.InputMapper).GetMethod("TkTcNwVWEMFBtaoiituceJdNHrcn", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_TkTcNwVWEMFBtaoiituceJdNHrcn>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("TkTcNwVWEMFBtaoiituceJdNHrcn", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_TkTcNwVWEMFBtaoiituceJdNHrcn>(typeof(global::Rewired.InputMapper).GetMethod("TkTcNwVWEMFBtaoiituceJdNHrcn", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -98,11 +98,11 @@ namespace On.Rewired
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_Start>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_Start>(typeof(global::Rewired.InputMapper).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_Start>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_Start>(typeof(global::Rewired.InputMapper).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context) }, null), value);
             }
         }
 
@@ -114,11 +114,11 @@ namespace On.Rewired
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_Stop>(typeof(global::Rewired.InputMapper).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_Stop>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_Stop>(typeof(global::Rewired.InputMapper).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -130,11 +130,11 @@ namespace On.Rewired
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_Clear>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("Clear", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.hook_Clear>(typeof(global::Rewired.InputMapper).GetMethod("Clear", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_Clear>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper).GetMethod("Clear", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.hook_Clear>(typeof(global::Rewired.InputMapper).GetMethod("Clear", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -148,11 +148,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Context.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Context).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Context.hook_ctor>(typeof(global::Rewired.InputMapper.Context).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Context.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Context).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Context.hook_ctor>(typeof(global::Rewired.InputMapper.Context).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -164,11 +164,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Context.hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Context).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Context.hook_Clone>(typeof(global::Rewired.InputMapper.Context).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Context.hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Context).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Context.hook_Clone>(typeof(global::Rewired.InputMapper.Context).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -180,11 +180,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Context.hook_ttsWKAIcScieTpSwxQDrqzPBBrP>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Context).GetMethod("ttsWKAIcScieTpSwxQDrqzPBBrP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Context.hook_ttsWKAIcScieTpSwxQDrqzPBBrP>(typeof(global::Rewired.InputMapper.Context).GetMethod("ttsWKAIcScieTpSwxQDrqzPBBrP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Context.hook_ttsWKAIcScieTpSwxQDrqzPBBrP>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Context).GetMethod("ttsWKAIcScieTpSwxQDrqzPBBrP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Context.hook_ttsWKAIcScieTpSwxQDrqzPBBrP>(typeof(global::Rewired.InputMapper.Context).GetMethod("ttsWKAIcScieTpSwxQDrqzPBBrP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -199,11 +199,11 @@ namespace On.Rewired
                     // The two Context entries in the Type array are ordered source then
                     // destination. This is the same order the hook_Copy and orig_Copy delegates
                     // receive them.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Context.hook_Copy>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Context).GetMethod("Copy", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context), typeof(global::Rewired.InputMapper.Context) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Context.hook_Copy>(typeof(global::Rewired.InputMapper.Context).GetMethod("Copy", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context), typeof(global::Rewired.InputMapper.Context) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Context.hook_Copy>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Context).GetMethod("Copy", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context), typeof(global::Rewired.InputMapper.Context) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Context.hook_Copy>(typeof(global::Rewired.InputMapper.Context).GetMethod("Copy", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context), typeof(global::Rewired.InputMapper.Context) }, null), value);
                 }
             }
             /// <summary>
@@ -241,11 +241,11 @@ namespace On.Rewired
                 {
                     // The EventData constructor taking one InputMapper is the only one matched.
                     // Other constructor overloads are not affected.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.EventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.EventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.EventData.hook_ctor>(typeof(global::Rewired.InputMapper.EventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.EventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.EventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.EventData.hook_ctor>(typeof(global::Rewired.InputMapper.EventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -262,11 +262,11 @@ namespace On.Rewired
                 {
                     // This constructor takes an InputMapper and an ActionElementMap, in that
                     // order. The Type array must keep that order to resolve it.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.InputMappedEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.InputMappedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::Rewired.ActionElementMap) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.InputMappedEventData.hook_ctor>(typeof(global::Rewired.InputMapper.InputMappedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::Rewired.ActionElementMap) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.InputMappedEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.InputMappedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::Rewired.ActionElementMap) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.InputMappedEventData.hook_ctor>(typeof(global::Rewired.InputMapper.InputMappedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::Rewired.ActionElementMap) }, null), value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -283,11 +283,11 @@ namespace On.Rewired
                 {
                     // CanceledEventData and ErrorEventData both take (InputMapper, string). They
                     // are told apart only by the declaring type used in typeof.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.CanceledEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.CanceledEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(string) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.CanceledEventData.hook_ctor>(typeof(global::Rewired.InputMapper.CanceledEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(string) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.CanceledEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.CanceledEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(string) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.CanceledEventData.hook_ctor>(typeof(global::Rewired.InputMapper.CanceledEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(string) }, null), value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -302,11 +302,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.ErrorEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.ErrorEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(string) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.ErrorEventData.hook_ctor>(typeof(global::Rewired.InputMapper.ErrorEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(string) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.ErrorEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.ErrorEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(string) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.ErrorEventData.hook_ctor>(typeof(global::Rewired.InputMapper.ErrorEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(string) }, null), value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -321,11 +321,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.TimedOutEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.TimedOutEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.TimedOutEventData.hook_ctor>(typeof(global::Rewired.InputMapper.TimedOutEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.TimedOutEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.TimedOutEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.TimedOutEventData.hook_ctor>(typeof(global::Rewired.InputMapper.TimedOutEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -340,11 +340,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.StartedEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.StartedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.StartedEventData.hook_ctor>(typeof(global::Rewired.InputMapper.StartedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.StartedEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.StartedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.StartedEventData.hook_ctor>(typeof(global::Rewired.InputMapper.StartedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -359,11 +359,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.StoppedEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.StoppedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.StoppedEventData.hook_ctor>(typeof(global::Rewired.InputMapper.StoppedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.StoppedEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.StoppedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.StoppedEventData.hook_ctor>(typeof(global::Rewired.InputMapper.StoppedEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper) }, null), value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -381,11 +381,11 @@ namespace On.Rewired
                     // The five Type entries must match the constructor exactly, including the
                     // generic IList and the Action<ConflictResponse>. A different generic argument
                     // would not resolve.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.ConflictFoundEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.ConflictFoundEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::System.Action<global::Rewired.InputMapper.ConflictResponse>), typeof(global::Rewired.ElementAssignmentInfo), typeof(global::System.Collections.Generic.IList<global::Rewired.ElementAssignmentConflictInfo>), typeof(bool) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.ConflictFoundEventData.hook_ctor>(typeof(global::Rewired.InputMapper.ConflictFoundEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::System.Action<global::Rewired.InputMapper.ConflictResponse>), typeof(global::Rewired.ElementAssignmentInfo), typeof(global::System.Collections.Generic.IList<global::Rewired.ElementAssignmentConflictInfo>), typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.ConflictFoundEventData.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.ConflictFoundEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::System.Action<global::Rewired.InputMapper.ConflictResponse>), typeof(global::Rewired.ElementAssignmentInfo), typeof(global::System.Collections.Generic.IList<global::Rewired.ElementAssignmentConflictInfo>), typeof(bool) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.ConflictFoundEventData.hook_ctor>(typeof(global::Rewired.InputMapper.ConflictFoundEventData).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::System.Action<global::Rewired.InputMapper.ConflictResponse>), typeof(global::Rewired.ElementAssignmentInfo), typeof(global::System.Collections.Generic.IList<global::Rewired.ElementAssignmentConflictInfo>), typeof(bool) }, null), value);
                 }
             }
             /// <summary>
@@ -411,11 +411,11 @@ namespace On.Rewired
                     // The second constructor parameter is a Dictionary keyed by the nested
                     // EiaJWzDmXKyoKzlpnDlIJkxLkX type with SafeDelegate values. The hook_ctor
                     // delegate receives it only as object events.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::System.Collections.Generic.Dictionary<global::Rewired.InputMapper.EiaJWzDmXKyoKzlpnDlIJkxLkX, global::Rewired.Utils.SafeDelegate>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_ctor>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::System.Collections.Generic.Dictionary<global::Rewired.InputMapper.EiaJWzDmXKyoKzlpnDlIJkxLkX, global::Rewired.Utils.SafeDelegate>) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::System.Collections.Generic.Dictionary<global::Rewired.InputMapper.EiaJWzDmXKyoKzlpnDlIJkxLkX, global::Rewired.Utils.SafeDelegate>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_ctor>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper), typeof(global::System.Collections.Generic.Dictionary<global::Rewired.InputMapper.EiaJWzDmXKyoKzlpnDlIJkxLkX, global::Rewired.Utils.SafeDelegate>) }, null), value);
                 }
             }
 
@@ -429,11 +429,11 @@ namespace On.Rewired
                 {
                     // The finalizer is found under its metadata name "Finalize", as an instance
                     // method with no parameters.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_Finalize>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_Finalize>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_Finalize>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_Finalize>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -443,11 +443,11 @@ namespace On.Rewired
                 {
                     // ZOQuilHbXYKoEVkpxHkFZDlLoFJ is matched by (Context, Options) in that order.
                     // The hook delegates name them p2 and p3 because self comes first.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_ZOQuilHbXYKoEVkpxHkFZDlLoFJ>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("ZOQuilHbXYKoEVkpxHkFZDlLoFJ", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context), typeof(global::Rewired.InputMapper.Options) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_ZOQuilHbXYKoEVkpxHkFZDlLoFJ>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("ZOQuilHbXYKoEVkpxHkFZDlLoFJ", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context), typeof(global::Rewired.InputMapper.Options) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_ZOQuilHbXYKoEVkpxHkFZDlLoFJ>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("ZOQuilHbXYKoEVkpxHkFZDlLoFJ", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context), typeof(global::Rewired.InputMapper.Options) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_ZOQuilHbXYKoEVkpxHkFZDlLoFJ>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("ZOQuilHbXYKoEVkpxHkFZDlLoFJ", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Context), typeof(global::Rewired.InputMapper.Options) }, null), value);
                 }
             }
 
@@ -456,11 +456,11 @@ namespace On.Rewired
                 add
                 {
                     // XruDlDvVjSZGRdhdwHEDbZXovkr is matched by a single string parameter.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_XruDlDvVjSZGRdhdwHEDbZXovkr>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("XruDlDvVjSZGRdhdwHEDbZXovkr", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_XruDlDvVjSZGRdhdwHEDbZXovkr>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("XruDlDvVjSZGRdhdwHEDbZXovkr", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_XruDlDvVjSZGRdhdwHEDbZXovkr>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("XruDlDvVjSZGRdhdwHEDbZXovkr", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_XruDlDvVjSZGRdhdwHEDbZXovkr>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("XruDlDvVjSZGRdhdwHEDbZXovkr", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string) }, null), value);
                 }
             }
 
@@ -470,11 +470,11 @@ namespace On.Rewired
                 {
                     // xPYzZRwKzQtFoMMgWbiQcnhwvmgM is matched by a single ConflictResponse
                     // parameter.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_xPYzZRwKzQtFoMMgWbiQcnhwvmgM>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("xPYzZRwKzQtFoMMgWbiQcnhwvmgM", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.ConflictResponse) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_xPYzZRwKzQtFoMMgWbiQcnhwvmgM>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("xPYzZRwKzQtFoMMgWbiQcnhwvmgM", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.ConflictResponse) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_xPYzZRwKzQtFoMMgWbiQcnhwvmgM>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("xPYzZRwKzQtFoMMgWbiQcnhwvmgM", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.ConflictResponse) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.hook_xPYzZRwKzQtFoMMgWbiQcnhwvmgM>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu).GetMethod("xPYzZRwKzQtFoMMgWbiQcnhwvmgM", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.ConflictResponse) }, null), value);
                 }
             }
 
@@ -488,11 +488,11 @@ namespace On.Rewired
                 {
                     add
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_ctor>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_ctor>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                 }
 
@@ -502,11 +502,11 @@ namespace On.Rewired
                     {
                         // KFIfLMJhIpfzcbhqEXHpaKpGsgeZ is matched by (Player, Context) in that
                         // order.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_KFIfLMJhIpfzcbhqEXHpaKpGsgeZ>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("KFIfLMJhIpfzcbhqEXHpaKpGsgeZ", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Player), typeof(global::Rewired.InputMapper.Context) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_KFIfLMJhIpfzcbhqEXHpaKpGsgeZ>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("KFIfLMJhIpfzcbhqEXHpaKpGsgeZ", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Player), typeof(global::Rewired.InputMapper.Context) }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_KFIfLMJhIpfzcbhqEXHpaKpGsgeZ>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("KFIfLMJhIpfzcbhqEXHpaKpGsgeZ", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Player), typeof(global::Rewired.InputMapper.Context) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_KFIfLMJhIpfzcbhqEXHpaKpGsgeZ>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("KFIfLMJhIpfzcbhqEXHpaKpGsgeZ", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Player), typeof(global::Rewired.InputMapper.Context) }, null), value);
                     }
                 }
 
@@ -514,11 +514,11 @@ namespace On.Rewired
                 {
                     add
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_dcClOSKiMkeJhVbfxzETpmvURAS>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_dcClOSKiMkeJhVbfxzETpmvURAS>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_dcClOSKiMkeJhVbfxzETpmvURAS>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_dcClOSKiMkeJhVbfxzETpmvURAS>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                 }
 
@@ -532,11 +532,11 @@ namespace On.Rewired
                     add
                     {
                         // This lookup selects the overload taking only ControllerPollingInfo.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO_ControllerPollingInfo>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO_ControllerPollingInfo>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO_ControllerPollingInfo>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO_ControllerPollingInfo>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), value);
                     }
                 }
 
@@ -546,11 +546,11 @@ namespace On.Rewired
                     {
                         // This lookup selects the overload taking ControllerPollingInfo and then
                         // ModifierKeyFlags.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO_ControllerPollingInfo_ModifierKeyFlags>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerPollingInfo), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO_ControllerPollingInfo_ModifierKeyFlags>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerPollingInfo), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO_ControllerPollingInfo_ModifierKeyFlags>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerPollingInfo), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO_ControllerPollingInfo_ModifierKeyFlags>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerPollingInfo), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
                     }
                 }
 
@@ -562,11 +562,11 @@ namespace On.Rewired
                 {
                     add
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG.hook_DdigTKgEbaCtZbITSQqtACuoczO>(typeof(global::Rewired.InputMapper.bjmXAZzfoBkinLswuadRzSHmfOu.sMrWbKgOhkYXaseFNJhUROLZhSiG).GetMethod("DdigTKgEbaCtZbITSQqtACuoczO", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                     }
                 }
                 /// <summary>
@@ -638,11 +638,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Options.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Options).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Options.hook_ctor>(typeof(global::Rewired.InputMapper.Options).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Options.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Options).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Options.hook_ctor>(typeof(global::Rewired.InputMapper.Options).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -650,11 +650,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Options.hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Options).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Options.hook_Clone>(typeof(global::Rewired.InputMapper.Options).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Options.hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Options).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Options.hook_Clone>(typeof(global::Rewired.InputMapper.Options).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -664,11 +664,11 @@ namespace On.Rewired
                 {
                     // ToString is looked up with DeclaredOnly absent, so an inherited ToString
                     // would match if Options stopped declaring its own.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Options.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Options).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Options.hook_ToString>(typeof(global::Rewired.InputMapper.Options).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Options.hook_ToString>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Options).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Options.hook_ToString>(typeof(global::Rewired.InputMapper.Options).GetMethod("ToString", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -676,11 +676,11 @@ namespace On.Rewired
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Options.hook_dcClOSKiMkeJhVbfxzETpmvURAS>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Options).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Options.hook_dcClOSKiMkeJhVbfxzETpmvURAS>(typeof(global::Rewired.InputMapper.Options).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Options.hook_dcClOSKiMkeJhVbfxzETpmvURAS>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Options).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Options.hook_dcClOSKiMkeJhVbfxzETpmvURAS>(typeof(global::Rewired.InputMapper.Options).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -690,11 +690,11 @@ namespace On.Rewired
                 {
                     // Options.Copy is static, so BindingFlags.Static is used. Its parameters are
                     // source then destination, both of type Options.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Options.hook_Copy>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Options).GetMethod("Copy", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Options), typeof(global::Rewired.InputMapper.Options) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Rewired.InputMapper.Options.hook_Copy>(typeof(global::Rewired.InputMapper.Options).GetMethod("Copy", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Options), typeof(global::Rewired.InputMapper.Options) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Options.hook_Copy>((global::System.Reflection.MethodBase)typeof(global::Rewired.InputMapper.Options).GetMethod("Copy", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Options), typeof(global::Rewired.InputMapper.Options) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Rewired.InputMapper.Options.hook_Copy>(typeof(global::Rewired.InputMapper.Options).GetMethod("Copy", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.InputMapper.Options), typeof(global::Rewired.InputMapper.Options) }, null), value);
                 }
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

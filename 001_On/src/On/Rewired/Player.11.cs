@@ -27,7 +27,7 @@ namespace On.Rewired
                     // NonPublic, so the overload is found whether or not it is public in the
                     // library build, but it must be an instance method. A static method with the
                     // same signature would not match.
-                    add => HookEndpointManager.Add<hook_GetFirstAxisMapWithAction_ControllerType_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    add => HookEndpointManager.Add<hook_GetFirstAxisMapWithAction_ControllerType_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(string),
@@ -37,7 +37,7 @@ namespace On.Rewired
                     // manager cannot find the detour to undo. Keep this Type array identical to
                     // the one in add, in order and count; if the two drift apart, unsubscribing
                     // silently targets a different overload.
-                    remove => HookEndpointManager.Remove<hook_GetFirstAxisMapWithAction_ControllerType_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    remove => HookEndpointManager.Remove<hook_GetFirstAxisMapWithAction_ControllerType_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(string),
@@ -55,14 +55,14 @@ namespace On.Rewired
                     // If no overload matches these types, GetMethod returns null, and that null is
                     // what reaches HookEndpointManager.Add. A renamed or re-signatured library
                     // method shows up at subscription time, not at load.
-                    add => HookEndpointManager.Add<hook_GetFirstAxisMapWithAction_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                    add => HookEndpointManager.Add<hook_GetFirstAxisMapWithAction_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                     {
                         typeof(int),
                         typeof(bool)
                     }, null), value);
                     // Must mirror the add above: the same name, the same flags and the same (int,
                     // bool) types.
-                    remove => HookEndpointManager.Remove<hook_GetFirstAxisMapWithAction_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                    remove => HookEndpointManager.Remove<hook_GetFirstAxisMapWithAction_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                     {
                         typeof(int),
                         typeof(bool)
@@ -77,12 +77,12 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_GetFirstAxisMapWithAction_string_bool GetFirstAxisMapWithAction_string_bool
                 {
-                    add => HookEndpointManager.Add<hook_GetFirstAxisMapWithAction_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                    add => HookEndpointManager.Add<hook_GetFirstAxisMapWithAction_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                     {
                         typeof(string),
                         typeof(bool)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_GetFirstAxisMapWithAction_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                    remove => HookEndpointManager.Remove<hook_GetFirstAxisMapWithAction_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstAxisMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                     {
                         typeof(string),
                         typeof(bool)
@@ -96,14 +96,14 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_AxisMapsWithAction_ControllerType_int_int_bool AxisMapsWithAction_ControllerType_int_int_bool
                 {
-                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_ControllerType_int_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_ControllerType_int_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
                         typeof(int),
                         typeof(bool)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_ControllerType_int_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_ControllerType_int_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
@@ -119,14 +119,14 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_AxisMapsWithAction_ControllerType_int_string_bool AxisMapsWithAction_ControllerType_int_string_bool
                 {
-                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_ControllerType_int_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_ControllerType_int_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
                         typeof(string),
                         typeof(bool)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_ControllerType_int_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_ControllerType_int_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
@@ -142,13 +142,13 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_AxisMapsWithAction_Controller_int_bool AxisMapsWithAction_Controller_int_bool
                 {
-                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_Controller_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_Controller_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(global::Rewired.Controller),
                         typeof(int),
                         typeof(bool)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_Controller_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_Controller_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(global::Rewired.Controller),
                         typeof(int),
@@ -162,13 +162,13 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_AxisMapsWithAction_Controller_string_bool AxisMapsWithAction_Controller_string_bool
                 {
-                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_Controller_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_Controller_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(global::Rewired.Controller),
                         typeof(string),
                         typeof(bool)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_Controller_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_Controller_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(global::Rewired.Controller),
                         typeof(string),
@@ -182,13 +182,13 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_AxisMapsWithAction_ControllerType_int_bool AxisMapsWithAction_ControllerType_int_bool
                 {
-                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_ControllerType_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_ControllerType_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
                         typeof(bool)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_ControllerType_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_ControllerType_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
@@ -201,13 +201,13 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_AxisMapsWithAction_ControllerType_string_bool AxisMapsWithAction_ControllerType_string_bool
                 {
-                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_ControllerType_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_ControllerType_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(string),
                         typeof(bool)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_ControllerType_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_ControllerType_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(string),
@@ -221,12 +221,12 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_AxisMapsWithAction_int_bool AxisMapsWithAction_int_bool
                 {
-                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                     {
                         typeof(int),
                         typeof(bool)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                     {
                         typeof(int),
                         typeof(bool)
@@ -238,12 +238,12 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_AxisMapsWithAction_string_bool AxisMapsWithAction_string_bool
                 {
-                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                    add => HookEndpointManager.Add<hook_AxisMapsWithAction_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                     {
                         typeof(string),
                         typeof(bool)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                    remove => HookEndpointManager.Remove<hook_AxisMapsWithAction_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("AxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                     {
                         typeof(string),
                         typeof(bool)
@@ -260,7 +260,7 @@ namespace On.Rewired
                 {
                     // The five types are listed in declaration order, with the output list last. A
                     // handler hooked here sees that same list argument.
-                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_ControllerType_int_int_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
+                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_ControllerType_int_int_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
@@ -268,7 +268,7 @@ namespace On.Rewired
                         typeof(bool),
                         typeof(List<global::Rewired.ActionElementMap>)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_ControllerType_int_int_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
+                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_ControllerType_int_int_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
@@ -284,7 +284,7 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_GetAxisMapsWithAction_ControllerType_int_string_bool_List1 GetAxisMapsWithAction_ControllerType_int_string_bool_List1
                 {
-                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_ControllerType_int_string_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
+                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_ControllerType_int_string_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
@@ -292,7 +292,7 @@ namespace On.Rewired
                         typeof(bool),
                         typeof(List<global::Rewired.ActionElementMap>)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_ControllerType_int_string_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
+                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_ControllerType_int_string_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[5]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
@@ -307,14 +307,14 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_GetAxisMapsWithAction_Controller_int_bool_List1 GetAxisMapsWithAction_Controller_int_bool_List1
                 {
-                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_Controller_int_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_Controller_int_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.Controller),
                         typeof(int),
                         typeof(bool),
                         typeof(List<global::Rewired.ActionElementMap>)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_Controller_int_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_Controller_int_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.Controller),
                         typeof(int),
@@ -328,14 +328,14 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_GetAxisMapsWithAction_Controller_string_bool_List1 GetAxisMapsWithAction_Controller_string_bool_List1
                 {
-                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_Controller_string_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_Controller_string_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.Controller),
                         typeof(string),
                         typeof(bool),
                         typeof(List<global::Rewired.ActionElementMap>)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_Controller_string_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_Controller_string_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.Controller),
                         typeof(string),
@@ -349,14 +349,14 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_GetAxisMapsWithAction_ControllerType_int_bool_List1 GetAxisMapsWithAction_ControllerType_int_bool_List1
                 {
-                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_ControllerType_int_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_ControllerType_int_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
                         typeof(bool),
                         typeof(List<global::Rewired.ActionElementMap>)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_ControllerType_int_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_ControllerType_int_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
@@ -370,14 +370,14 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_GetAxisMapsWithAction_ControllerType_string_bool_List1 GetAxisMapsWithAction_ControllerType_string_bool_List1
                 {
-                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_ControllerType_string_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_ControllerType_string_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(string),
                         typeof(bool),
                         typeof(List<global::Rewired.ActionElementMap>)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_ControllerType_string_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_ControllerType_string_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(string),
@@ -392,13 +392,13 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_GetAxisMapsWithAction_int_bool_List1 GetAxisMapsWithAction_int_bool_List1
                 {
-                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_int_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_int_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(int),
                         typeof(bool),
                         typeof(List<global::Rewired.ActionElementMap>)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_int_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_int_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(int),
                         typeof(bool),
@@ -411,13 +411,13 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_GetAxisMapsWithAction_string_bool_List1 GetAxisMapsWithAction_string_bool_List1
                 {
-                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_string_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    add => HookEndpointManager.Add<hook_GetAxisMapsWithAction_string_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(string),
                         typeof(bool),
                         typeof(List<global::Rewired.ActionElementMap>)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_string_bool_List1>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
+                    remove => HookEndpointManager.Remove<hook_GetAxisMapsWithAction_string_bool_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAxisMapsWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
                     {
                         typeof(string),
                         typeof(bool),
@@ -431,14 +431,14 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_GetFirstElementMapWithAction_ControllerType_int_int_bool GetFirstElementMapWithAction_ControllerType_int_int_bool
                 {
-                    add => HookEndpointManager.Add<hook_GetFirstElementMapWithAction_ControllerType_int_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstElementMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    add => HookEndpointManager.Add<hook_GetFirstElementMapWithAction_ControllerType_int_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstElementMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
                         typeof(int),
                         typeof(bool)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_GetFirstElementMapWithAction_ControllerType_int_int_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstElementMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    remove => HookEndpointManager.Remove<hook_GetFirstElementMapWithAction_ControllerType_int_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstElementMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
@@ -454,14 +454,14 @@ namespace On.Rewired
                 /// </summary>
                 public static event hook_GetFirstElementMapWithAction_ControllerType_int_string_bool GetFirstElementMapWithAction_ControllerType_int_string_bool
                 {
-                    add => HookEndpointManager.Add<hook_GetFirstElementMapWithAction_ControllerType_int_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstElementMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    add => HookEndpointManager.Add<hook_GetFirstElementMapWithAction_ControllerType_int_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstElementMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),
                         typeof(string),
                         typeof(bool)
                     }, null), value);
-                    remove => HookEndpointManager.Remove<hook_GetFirstElementMapWithAction_ControllerType_int_string_bool>((MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstElementMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+                    remove => HookEndpointManager.Remove<hook_GetFirstElementMapWithAction_ControllerType_int_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetFirstElementMapWithAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
                     {
                         typeof(global::Rewired.ControllerType),
                         typeof(int),

@@ -32,11 +32,11 @@ namespace On.Rewired {
                         // found too. If the type no longer has a constructor taking exactly one
                         // int, GetConstructor returns null and that null is what gets passed to
                         // HookEndpointManager.Add.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.irVoKDUCKgILnwTIxEfWEkrHeQc).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.irVoKDUCKgILnwTIxEfWEkrHeQc).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                         // Remove must resolve the same constructor as add, with the same flags and
                         // parameter types, and must get the same delegate instance; a different
                         // delegate or a different lookup leaves the handler attached.
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.irVoKDUCKgILnwTIxEfWEkrHeQc).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.irVoKDUCKgILnwTIxEfWEkrHeQc).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class NCAgqOufkNnICdaxwaTYhFEtfhBG {
@@ -48,8 +48,8 @@ namespace On.Rewired {
                     public static event hook_ctor ctor {
                         // Same lookup as above, aimed at this class's namesake; a null result from
                         // GetConstructor is passed on unchanged.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.NCAgqOufkNnICdaxwaTYhFEtfhBG).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.NCAgqOufkNnICdaxwaTYhFEtfhBG).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.NCAgqOufkNnICdaxwaTYhFEtfhBG).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.NCAgqOufkNnICdaxwaTYhFEtfhBG).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class FLaTXdeRUjoofYXErMJKLBvaVzt {
@@ -61,8 +61,8 @@ namespace On.Rewired {
                     public static event hook_ctor ctor {
                         // Same lookup pattern; remove has to repeat these exact flags and the
                         // single int parameter type.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.FLaTXdeRUjoofYXErMJKLBvaVzt).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.FLaTXdeRUjoofYXErMJKLBvaVzt).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.FLaTXdeRUjoofYXErMJKLBvaVzt).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.FLaTXdeRUjoofYXErMJKLBvaVzt).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class lXaeyyEVNWCAmeDGBkCpMGzOfTg {
@@ -73,8 +73,8 @@ namespace On.Rewired {
 
                     public static event hook_ctor ctor {
                         // Same lookup pattern, aimed at this class's namesake.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.lXaeyyEVNWCAmeDGBkCpMGzOfTg).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.lXaeyyEVNWCAmeDGBkCpMGzOfTg).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.lXaeyyEVNWCAmeDGBkCpMGzOfTg).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.lXaeyyEVNWCAmeDGBkCpMGzOfTg).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class BaAcBIGRPZZcvCbomLLwhSBNwwBM {
@@ -85,8 +85,8 @@ namespace On.Rewired {
 
                     public static event hook_ctor ctor {
                         // Same lookup pattern, aimed at this class's namesake.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.BaAcBIGRPZZcvCbomLLwhSBNwwBM).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.BaAcBIGRPZZcvCbomLLwhSBNwwBM).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.BaAcBIGRPZZcvCbomLLwhSBNwwBM).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.BaAcBIGRPZZcvCbomLLwhSBNwwBM).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class EGYibbQTNxVtvcOPpasckDDjCFF {
@@ -97,8 +97,8 @@ namespace On.Rewired {
 
                     public static event hook_ctor ctor {
                         // Same lookup pattern, aimed at this class's namesake.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.EGYibbQTNxVtvcOPpasckDDjCFF).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.EGYibbQTNxVtvcOPpasckDDjCFF).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.EGYibbQTNxVtvcOPpasckDDjCFF).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.EGYibbQTNxVtvcOPpasckDDjCFF).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class rSVHOYAdHxCOgIXSlqPGslphkpFe {
@@ -109,8 +109,8 @@ namespace On.Rewired {
 
                     public static event hook_ctor ctor {
                         // Same lookup pattern, aimed at this class's namesake.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.rSVHOYAdHxCOgIXSlqPGslphkpFe).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.rSVHOYAdHxCOgIXSlqPGslphkpFe).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.rSVHOYAdHxCOgIXSlqPGslphkpFe).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.rSVHOYAdHxCOgIXSlqPGslphkpFe).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class NGXBCENMiFPVFcmMmBjlFufRpCZs {
@@ -121,8 +121,8 @@ namespace On.Rewired {
 
                     public static event hook_ctor ctor {
                         // Same lookup pattern, aimed at this class's namesake.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.NGXBCENMiFPVFcmMmBjlFufRpCZs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.NGXBCENMiFPVFcmMmBjlFufRpCZs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.NGXBCENMiFPVFcmMmBjlFufRpCZs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.NGXBCENMiFPVFcmMmBjlFufRpCZs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class VhSEcWhRZHaeWRbCZQPGHqZTbYpB {
@@ -133,8 +133,8 @@ namespace On.Rewired {
 
                     public static event hook_ctor ctor {
                         // Same lookup pattern, aimed at this class's namesake.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.VhSEcWhRZHaeWRbCZQPGHqZTbYpB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.VhSEcWhRZHaeWRbCZQPGHqZTbYpB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.VhSEcWhRZHaeWRbCZQPGHqZTbYpB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.VhSEcWhRZHaeWRbCZQPGHqZTbYpB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class AojtetkAeCcFQBzEdYkPKcMdEqs {
@@ -145,8 +145,8 @@ namespace On.Rewired {
 
                     public static event hook_ctor ctor {
                         // Same lookup pattern, aimed at this class's namesake.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.AojtetkAeCcFQBzEdYkPKcMdEqs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.AojtetkAeCcFQBzEdYkPKcMdEqs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.AojtetkAeCcFQBzEdYkPKcMdEqs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.AojtetkAeCcFQBzEdYkPKcMdEqs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class mzAiNsskCOAwhPsvzEJHOCErBzuD {
@@ -157,8 +157,8 @@ namespace On.Rewired {
 
                     public static event hook_ctor ctor {
                         // Same lookup pattern, aimed at this class's namesake.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.mzAiNsskCOAwhPsvzEJHOCErBzuD).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.mzAiNsskCOAwhPsvzEJHOCErBzuD).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.mzAiNsskCOAwhPsvzEJHOCErBzuD).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.mzAiNsskCOAwhPsvzEJHOCErBzuD).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class ywevHbnFKPIDlCeNWWyLamBjsZB {
@@ -169,8 +169,8 @@ namespace On.Rewired {
 
                     public static event hook_ctor ctor {
                         // Same lookup pattern, aimed at this class's namesake.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.ywevHbnFKPIDlCeNWWyLamBjsZB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.ywevHbnFKPIDlCeNWWyLamBjsZB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.ywevHbnFKPIDlCeNWWyLamBjsZB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.ywevHbnFKPIDlCeNWWyLamBjsZB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 public static class yLAQXWFUaPlCCBWKvvfyQwOljIW {
@@ -181,8 +181,8 @@ namespace On.Rewired {
 
                     public static event hook_ctor ctor {
                         // Same lookup pattern, aimed at this class's namesake.
-                        add => HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.yLAQXWFUaPlCCBWKvvfyQwOljIW).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
-                        remove => HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.PollingHelper.yLAQXWFUaPlCCBWKvvfyQwOljIW).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.yLAQXWFUaPlCCBWKvvfyQwOljIW).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
+                        remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.PollingHelper.yLAQXWFUaPlCCBWKvvfyQwOljIW).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int) }, null), value);
                     }
                 }
                 /// <summary>

@@ -34,8 +34,9 @@ namespace On.Rewired {
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_huTFiHrGNjQsbDnhhMmplslFLjf_int(global::Rewired.Player.ControllerHelper self, int p1);
 			/// <summary>
-			/// This has the same shape as the delegate at 14 but belongs to a different method. Do
-			/// not swap the two when attaching hooks, because they intercept different code.
+			/// This has the same shape as orig_dUhfmjfUvFpviEAMEcqZFfJDwguf but belongs to a
+			/// different method. Do not swap the two when attaching hooks, because they intercept
+			/// different code.
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_rYsBtZhxyeTKcdMxiwhXWeNLwyZg(global::Rewired.Player.ControllerHelper self, global::System.Action<bool, int, int> p1);

@@ -184,9 +184,10 @@ namespace On.Rewired {
                     }
                 }
                 /// <summary>
-                /// Only three RemoveElementAssignmentConflicts overloads get events here, all with
-                /// the five spread-out arguments and zero to two trailing bools; no event in this
-                /// class targets a version taking an ElementAssignmentConflictCheck.
+                /// These three RemoveElementAssignmentConflicts events take the five spread-out
+                /// arguments and zero to two trailing bools. The three-bool form and the forms
+                /// taking an ElementAssignmentConflictCheck have their events in another part of
+                /// this class.
                 /// </summary>
                 public static event hook_RemoveElementAssignmentConflicts_int_ControllerType_int_ControllerMap_ActionElementMap RemoveElementAssignmentConflicts_int_ControllerType_int_ControllerMap_ActionElementMap {
                     add {

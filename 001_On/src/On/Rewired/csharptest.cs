@@ -9,11 +9,11 @@ namespace On.Rewired
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerPollingInfo.hook_ctor_bool_int_int_string_ControllerType_ControllerElementType_int_Pole_string_int_KeyCode>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(int), typeof(string), typeof(global::Rewired.ControllerType), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(global::Rewired.Pole), typeof(string), typeof(int), typeof(UnityEngine.KeyCode) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerPollingInfo.hook_ctor_bool_int_int_string_ControllerType_ControllerElementType_int_Pole_string_int_KeyCode>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(int), typeof(string), typeof(global::Rewired.ControllerType), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(global::Rewired.Pole), typeof(string), typeof(int), typeof(UnityEngine.KeyCode) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerPollingInfo.hook_ctor_bool_int_int_string_ControllerType_ControllerElementType_int_Pole_string_int_KeyCode>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(int), typeof(string), typeof(global::Rewired.ControllerType), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(global::Rewired.Pole), typeof(string), typeof(int), typeof(UnityEngine.KeyCode) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerPollingInfo.hook_ctor_bool_int_int_string_ControllerType_ControllerElementType_int_Pole_string_int_KeyCode>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(int), typeof(string), typeof(global::Rewired.ControllerType), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(global::Rewired.Pole), typeof(string), typeof(int), typeof(UnityEngine.KeyCode) }, null), value);
 			}
 		}
 
@@ -21,11 +21,11 @@ namespace On.Rewired
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerPollingInfo.hook_ctor_ControllerPollingInfo>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerPollingInfo.hook_ctor_ControllerPollingInfo>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerPollingInfo.hook_ctor_ControllerPollingInfo>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerPollingInfo.hook_ctor_ControllerPollingInfo>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), value);
 			}
 		}
 
@@ -33,11 +33,11 @@ namespace On.Rewired
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerPollingInfo.hook_efGbBCbDNmUmvfSvIiUyutBZLov>(typeof(global::Rewired.ControllerPollingInfo).GetMethod("efGbBCbDNmUmvfSvIiUyutBZLov", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ControllerPollingInfo.hook_efGbBCbDNmUmvfSvIiUyutBZLov>(typeof(global::Rewired.ControllerPollingInfo).GetMethod("efGbBCbDNmUmvfSvIiUyutBZLov", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerPollingInfo.hook_efGbBCbDNmUmvfSvIiUyutBZLov>(typeof(global::Rewired.ControllerPollingInfo).GetMethod("efGbBCbDNmUmvfSvIiUyutBZLov", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ControllerPollingInfo.hook_efGbBCbDNmUmvfSvIiUyutBZLov>(typeof(global::Rewired.ControllerPollingInfo).GetMethod("efGbBCbDNmUmvfSvIiUyutBZLov", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			}
 		}
 
@@ -69,11 +69,11 @@ namespace IL.Rewired
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ControllerPollingInfo.hook_ctor_bool_int_int_string_ControllerType_ControllerElementType_int_Pole_string_int_KeyCode>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(int), typeof(string), typeof(global::Rewired.ControllerType), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(global::Rewired.Pole), typeof(string), typeof(int), typeof(UnityEngine.KeyCode) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ControllerPollingInfo.hook_ctor_bool_int_int_string_ControllerType_ControllerElementType_int_Pole_string_int_KeyCode>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(int), typeof(string), typeof(global::Rewired.ControllerType), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(global::Rewired.Pole), typeof(string), typeof(int), typeof(UnityEngine.KeyCode) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ControllerPollingInfo.hook_ctor_bool_int_int_string_ControllerType_ControllerElementType_int_Pole_string_int_KeyCode>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(int), typeof(string), typeof(global::Rewired.ControllerType), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(global::Rewired.Pole), typeof(string), typeof(int), typeof(UnityEngine.KeyCode) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ControllerPollingInfo.hook_ctor_bool_int_int_string_ControllerType_ControllerElementType_int_Pole_string_int_KeyCode>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(int), typeof(string), typeof(global::Rewired.ControllerType), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(global::Rewired.Pole), typeof(string), typeof(int), typeof(UnityEngine.KeyCode) }, null), value);
 			}
 		}
 
@@ -81,11 +81,11 @@ namespace IL.Rewired
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ControllerPollingInfo.hook_ctor_ControllerPollingInfo>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ControllerPollingInfo.hook_ctor_ControllerPollingInfo>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ControllerPollingInfo.hook_ctor_ControllerPollingInfo>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ControllerPollingInfo.hook_ctor_ControllerPollingInfo>(typeof(global::Rewired.ControllerPollingInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerPollingInfo) }, null), value);
 			}
 		}
 
@@ -93,11 +93,11 @@ namespace IL.Rewired
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ControllerPollingInfo.hook_efGbBCbDNmUmvfSvIiUyutBZLov>(typeof(global::Rewired.ControllerPollingInfo).GetMethod("efGbBCbDNmUmvfSvIiUyutBZLov", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ControllerPollingInfo.hook_efGbBCbDNmUmvfSvIiUyutBZLov>(typeof(global::Rewired.ControllerPollingInfo).GetMethod("efGbBCbDNmUmvfSvIiUyutBZLov", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ControllerPollingInfo.hook_efGbBCbDNmUmvfSvIiUyutBZLov>(typeof(global::Rewired.ControllerPollingInfo).GetMethod("efGbBCbDNmUmvfSvIiUyutBZLov", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ControllerPollingInfo.hook_efGbBCbDNmUmvfSvIiUyutBZLov>(typeof(global::Rewired.ControllerPollingInfo).GetMethod("efGbBCbDNmUmvfSvIiUyutBZLov", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
 			}
 		}
 	}
@@ -111,11 +111,11 @@ namespace On.Rewired
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ElementAssignmentConflictInfo.hook_ctor_bool_bool_int_ControllerType_int_int_int_int_ControllerElementType_int_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool), typeof(int), typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(UnityEngine.KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ElementAssignmentConflictInfo.hook_ctor_bool_bool_int_ControllerType_int_int_int_int_ControllerElementType_int_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool), typeof(int), typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(UnityEngine.KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ElementAssignmentConflictInfo.hook_ctor_bool_bool_int_ControllerType_int_int_int_int_ControllerElementType_int_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool), typeof(int), typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(UnityEngine.KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ElementAssignmentConflictInfo.hook_ctor_bool_bool_int_ControllerType_int_int_int_int_ControllerElementType_int_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool), typeof(int), typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(UnityEngine.KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
 			}
 		}
 
@@ -123,11 +123,11 @@ namespace On.Rewired
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ElementAssignmentConflictInfo.hook_ctor_ElementAssignmentConflictInfo>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictInfo) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ElementAssignmentConflictInfo.hook_ctor_ElementAssignmentConflictInfo>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictInfo) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ElementAssignmentConflictInfo.hook_ctor_ElementAssignmentConflictInfo>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictInfo) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ElementAssignmentConflictInfo.hook_ctor_ElementAssignmentConflictInfo>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictInfo) }, null), value);
 			}
 		}
 
@@ -153,11 +153,11 @@ namespace IL.Rewired
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ElementAssignmentConflictInfo.hook_ctor_bool_bool_int_ControllerType_int_int_int_int_ControllerElementType_int_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool), typeof(int), typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(UnityEngine.KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ElementAssignmentConflictInfo.hook_ctor_bool_bool_int_ControllerType_int_int_int_int_ControllerElementType_int_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool), typeof(int), typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(UnityEngine.KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ElementAssignmentConflictInfo.hook_ctor_bool_bool_int_ControllerType_int_int_int_int_ControllerElementType_int_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool), typeof(int), typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(UnityEngine.KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ElementAssignmentConflictInfo.hook_ctor_bool_bool_int_ControllerType_int_int_int_int_ControllerElementType_int_KeyCode_ModifierKeyFlags>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool), typeof(int), typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Rewired.ControllerElementType), typeof(int), typeof(UnityEngine.KeyCode), typeof(global::Rewired.ModifierKeyFlags) }, null), value);
 			}
 		}
 
@@ -165,11 +165,11 @@ namespace IL.Rewired
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ElementAssignmentConflictInfo.hook_ctor_ElementAssignmentConflictInfo>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictInfo) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ElementAssignmentConflictInfo.hook_ctor_ElementAssignmentConflictInfo>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictInfo) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ElementAssignmentConflictInfo.hook_ctor_ElementAssignmentConflictInfo>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictInfo) }, null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ElementAssignmentConflictInfo.hook_ctor_ElementAssignmentConflictInfo>(typeof(global::Rewired.ElementAssignmentConflictInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ElementAssignmentConflictInfo) }, null), value);
 			}
 		}
 	}
