@@ -39,14 +39,14 @@ namespace On.Rewired.Data {
 							// single overload whose one parameter is the nested
 							// uawBfMgMYwvjrmKxZIjayZUtEAjM type. If that signature changes in the
 							// library, GetMethod finds nothing and no detour can be attached.
-							HookEndpointManager.Add<hook_fuVUcMfAHXMexMeNNrKcIhqLQtP>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.VeOeDGciBNaYeydFoNwWndCrAxP).GetMethod("fuVUcMfAHXMexMeNNrKcIhqLQtP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Add<hook_fuVUcMfAHXMexMeNNrKcIhqLQtP>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.VeOeDGciBNaYeydFoNwWndCrAxP).GetMethod("fuVUcMfAHXMexMeNNrKcIhqLQtP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 						remove {
 							// Removal must resolve the same MethodBase as the add accessor and be
 							// given the same delegate instance that was added. Otherwise the
 							// detour stays in place. Keep the name, flags and Type array identical
 							// in both accessors.
-							HookEndpointManager.Remove<hook_fuVUcMfAHXMexMeNNrKcIhqLQtP>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.VeOeDGciBNaYeydFoNwWndCrAxP).GetMethod("fuVUcMfAHXMexMeNNrKcIhqLQtP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Remove<hook_fuVUcMfAHXMexMeNNrKcIhqLQtP>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.VeOeDGciBNaYeydFoNwWndCrAxP).GetMethod("fuVUcMfAHXMexMeNNrKcIhqLQtP", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 					}
 					[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_ZznGZHymaTkmxRlmLdBGdtJOVkLx(object self, object p1);
@@ -54,15 +54,15 @@ namespace On.Rewired.Data {
 
 					public static event hook_ZznGZHymaTkmxRlmLdBGdtJOVkLx ZznGZHymaTkmxRlmLdBGdtJOVkLx {
 						add {
-							HookEndpointManager.Add<hook_ZznGZHymaTkmxRlmLdBGdtJOVkLx>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.VeOeDGciBNaYeydFoNwWndCrAxP).GetMethod("ZznGZHymaTkmxRlmLdBGdtJOVkLx", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Add<hook_ZznGZHymaTkmxRlmLdBGdtJOVkLx>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.VeOeDGciBNaYeydFoNwWndCrAxP).GetMethod("ZznGZHymaTkmxRlmLdBGdtJOVkLx", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 						remove {
-							HookEndpointManager.Remove<hook_ZznGZHymaTkmxRlmLdBGdtJOVkLx>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.VeOeDGciBNaYeydFoNwWndCrAxP).GetMethod("ZznGZHymaTkmxRlmLdBGdtJOVkLx", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Remove<hook_ZznGZHymaTkmxRlmLdBGdtJOVkLx>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.VeOeDGciBNaYeydFoNwWndCrAxP).GetMethod("ZznGZHymaTkmxRlmLdBGdtJOVkLx", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 					}
 					/// <summary>
-					/// These constructor delegates have no matching event in this class, so they
-					/// cannot be subscribed through this class.
+					/// These constructor delegates have no matching event in this part of the class;
+					/// the ctor event that uses them is in another part.
 					/// </summary>
 					[EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(object self);
 					[EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, object self);
@@ -83,10 +83,10 @@ namespace On.Rewired.Data {
 							// routines, but against qyORNmMiUKZOJynUXsetwmfZxlq. Identically named
 							// methods on sibling types are separate targets and need separate
 							// hooks.
-							HookEndpointManager.Add<hook_SPsbqlEHZIYBqIjhSIKcHFnAuQbx>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetMethod("SPsbqlEHZIYBqIjhSIKcHFnAuQbx", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Add<hook_SPsbqlEHZIYBqIjhSIKcHFnAuQbx>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetMethod("SPsbqlEHZIYBqIjhSIKcHFnAuQbx", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 						remove {
-							HookEndpointManager.Remove<hook_SPsbqlEHZIYBqIjhSIKcHFnAuQbx>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetMethod("SPsbqlEHZIYBqIjhSIKcHFnAuQbx", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Remove<hook_SPsbqlEHZIYBqIjhSIKcHFnAuQbx>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetMethod("SPsbqlEHZIYBqIjhSIKcHFnAuQbx", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 					}
 					[EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_IVsFqNcziZNvdNWMDtLTjPxFxyCt(object self, object p1);
@@ -94,10 +94,10 @@ namespace On.Rewired.Data {
 
 					public static event hook_IVsFqNcziZNvdNWMDtLTjPxFxyCt IVsFqNcziZNvdNWMDtLTjPxFxyCt {
 						add {
-							HookEndpointManager.Add<hook_IVsFqNcziZNvdNWMDtLTjPxFxyCt>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetMethod("IVsFqNcziZNvdNWMDtLTjPxFxyCt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Add<hook_IVsFqNcziZNvdNWMDtLTjPxFxyCt>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetMethod("IVsFqNcziZNvdNWMDtLTjPxFxyCt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 						remove {
-							HookEndpointManager.Remove<hook_IVsFqNcziZNvdNWMDtLTjPxFxyCt>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetMethod("IVsFqNcziZNvdNWMDtLTjPxFxyCt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Remove<hook_IVsFqNcziZNvdNWMDtLTjPxFxyCt>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetMethod("IVsFqNcziZNvdNWMDtLTjPxFxyCt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 					}
 
@@ -107,10 +107,10 @@ namespace On.Rewired.Data {
 					/// </summary>
 					public static event hook_ctor ctor {
 						add {
-							HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), (Delegate)value);
+							HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
 						}
 						remove {
-							HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), (Delegate)value);
+							HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.qyORNmMiUKZOJynUXsetwmfZxlq).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
 						}
 					}
 				}
@@ -126,10 +126,10 @@ namespace On.Rewired.Data {
 					/// </summary>
 					public static event hook_PlDcxNKndjdpyweinGOhuRYYyQU PlDcxNKndjdpyweinGOhuRYYyQU {
 						add {
-							HookEndpointManager.Add<hook_PlDcxNKndjdpyweinGOhuRYYyQU>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.gFEAHilbBMGAfYLRdERreHULgoGU).GetMethod("PlDcxNKndjdpyweinGOhuRYYyQU", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Add<hook_PlDcxNKndjdpyweinGOhuRYYyQU>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.gFEAHilbBMGAfYLRdERreHULgoGU).GetMethod("PlDcxNKndjdpyweinGOhuRYYyQU", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 						remove {
-							HookEndpointManager.Remove<hook_PlDcxNKndjdpyweinGOhuRYYyQU>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.gFEAHilbBMGAfYLRdERreHULgoGU).GetMethod("PlDcxNKndjdpyweinGOhuRYYyQU", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Remove<hook_PlDcxNKndjdpyweinGOhuRYYyQU>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.gFEAHilbBMGAfYLRdERreHULgoGU).GetMethod("PlDcxNKndjdpyweinGOhuRYYyQU", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 					}
 
@@ -139,10 +139,10 @@ namespace On.Rewired.Data {
 					/// </summary>
 					public static event hook_ctor ctor {
 						add {
-							HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.gFEAHilbBMGAfYLRdERreHULgoGU).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), (Delegate)value);
+							HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.gFEAHilbBMGAfYLRdERreHULgoGU).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
 						}
 						remove {
-							HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.gFEAHilbBMGAfYLRdERreHULgoGU).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), (Delegate)value);
+							HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.nlzmLtdYrVScmLVoSukQYnHLhnz.gFEAHilbBMGAfYLRdERreHULgoGU).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
 						}
 					}
 				}
@@ -171,10 +171,10 @@ namespace On.Rewired.Data {
 				/// </summary>
 				public static event hook_ctor ctor {
 					add {
-						HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), (Delegate)value);
+						HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
 					}
 					remove {
-						HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), (Delegate)value);
+						HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
 					}
 				}
 
@@ -184,12 +184,12 @@ namespace On.Rewired.Data {
 						// and IList of ControllerMap_Editor. The IList type must match the
 						// declared parameter exactly. A concrete list type would not match, and
 						// the lookup would fail.
-						HookEndpointManager.Add<hook_BAqDMoVoJWBXWnHpQWraAnpqbrU>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR).GetMethod("BAqDMoVoJWBXWnHpQWraAnpqbrU", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.Mapping.ControllerMap_Editor), typeof(IList<global::Rewired.Data.Mapping.ControllerMap_Editor>)}, null), (Delegate)value);
+						HookEndpointManager.Add<hook_BAqDMoVoJWBXWnHpQWraAnpqbrU>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR).GetMethod("BAqDMoVoJWBXWnHpQWraAnpqbrU", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.Mapping.ControllerMap_Editor), typeof(IList<global::Rewired.Data.Mapping.ControllerMap_Editor>)}, null), value);
 					}
 					remove {
 						// This must stay in step with the add accessor above: the same two-type
 						// array and the same delegate instance, or the detour will not be removed.
-						HookEndpointManager.Remove<hook_BAqDMoVoJWBXWnHpQWraAnpqbrU>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR).GetMethod("BAqDMoVoJWBXWnHpQWraAnpqbrU", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.Mapping.ControllerMap_Editor), typeof(IList<global::Rewired.Data.Mapping.ControllerMap_Editor>)}, null), (Delegate)value);
+						HookEndpointManager.Remove<hook_BAqDMoVoJWBXWnHpQWraAnpqbrU>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR).GetMethod("BAqDMoVoJWBXWnHpQWraAnpqbrU", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.Mapping.ControllerMap_Editor), typeof(IList<global::Rewired.Data.Mapping.ControllerMap_Editor>)}, null), value);
 					}
 				}
 				public static partial class sJUIyIttswypxCrKJOrcRRPPdTV {
@@ -201,10 +201,10 @@ namespace On.Rewired.Data {
 					/// </summary>
 					public static event hook_ctor ctor {
 						add {
-							HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR.sJUIyIttswypxCrKJOrcRRPPdTV).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), (Delegate)value);
+							HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR.sJUIyIttswypxCrKJOrcRRPPdTV).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
 						}
 						remove {
-							HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR.sJUIyIttswypxCrKJOrcRRPPdTV).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), (Delegate)value);
+							HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR.sJUIyIttswypxCrKJOrcRRPPdTV).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value);
 						}
 					}
 
@@ -215,10 +215,10 @@ namespace On.Rewired.Data {
 					/// </summary>
 					public static event hook_gSneWFaLaXRCBfObvdCxcHIIBFGT gSneWFaLaXRCBfObvdCxcHIIBFGT {
 						add {
-							HookEndpointManager.Add<hook_gSneWFaLaXRCBfObvdCxcHIIBFGT>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR.sJUIyIttswypxCrKJOrcRRPPdTV).GetMethod("gSneWFaLaXRCBfObvdCxcHIIBFGT", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Add<hook_gSneWFaLaXRCBfObvdCxcHIIBFGT>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR.sJUIyIttswypxCrKJOrcRRPPdTV).GetMethod("gSneWFaLaXRCBfObvdCxcHIIBFGT", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 						remove {
-							HookEndpointManager.Remove<hook_gSneWFaLaXRCBfObvdCxcHIIBFGT>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR.sJUIyIttswypxCrKJOrcRRPPdTV).GetMethod("gSneWFaLaXRCBfObvdCxcHIIBFGT", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), (Delegate)value);
+							HookEndpointManager.Remove<hook_gSneWFaLaXRCBfObvdCxcHIIBFGT>(typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.TcMqvbenFpXSfrmVchiriKlCcMR.sJUIyIttswypxCrKJOrcRRPPdTV).GetMethod("gSneWFaLaXRCBfObvdCxcHIIBFGT", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(global::Rewired.Data.UserData.QqvjGLYPVIMONzllVSOvAxHjupa.uawBfMgMYwvjrmKxZIjayZUtEAjM)}, null), value);
 						}
 					}
 				}

@@ -27,11 +27,11 @@ namespace On.Rewired.Data {
                 // The constructor is found by its exact signature, a single int. BindingFlags
                 // include NonPublic and Instance so that an internal constructor is matched as
                 // well as a public one.
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.zBnmYsRGQRwQrtkWaBZEyYIUUsW).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.zBnmYsRGQRwQrtkWaBZEyYIUUsW).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                 // Remove must use the same constructor lookup and the same delegate instance
                 // passed to add. A new lambda with the same body is a different instance and will
                 // not detach the hook.
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.zBnmYsRGQRwQrtkWaBZEyYIUUsW).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.zBnmYsRGQRwQrtkWaBZEyYIUUsW).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -46,8 +46,8 @@ namespace On.Rewired.Data {
             public static event hook_ctor ctor {
                 // The instance is typed as object in these delegates, so handlers cast self before
                 // touching members of the target type.
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.lTsmxjYRHeKUvFhDosOKOVwVktc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.lTsmxjYRHeKUvFhDosOKOVwVktc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.lTsmxjYRHeKUvFhDosOKOVwVktc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.lTsmxjYRHeKUvFhDosOKOVwVktc).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -60,8 +60,8 @@ namespace On.Rewired.Data {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, int p2);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.ThDdSjogjYhYPdSAAuBjEdLwQuf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.ThDdSjogjYhYPdSAAuBjEdLwQuf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.ThDdSjogjYhYPdSAAuBjEdLwQuf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.ThDdSjogjYhYPdSAAuBjEdLwQuf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static class bXKKOuVSykfwHxZRpNNSmAvQDtsf {
@@ -70,8 +70,8 @@ namespace On.Rewired.Data {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, int p2);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.bXKKOuVSykfwHxZRpNNSmAvQDtsf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.bXKKOuVSykfwHxZRpNNSmAvQDtsf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.bXKKOuVSykfwHxZRpNNSmAvQDtsf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.bXKKOuVSykfwHxZRpNNSmAvQDtsf).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static class yzGkoljIUntlnoIaEiguFRuocan {
@@ -80,8 +80,8 @@ namespace On.Rewired.Data {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, int p2);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.yzGkoljIUntlnoIaEiguFRuocan).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.yzGkoljIUntlnoIaEiguFRuocan).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.yzGkoljIUntlnoIaEiguFRuocan).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.yzGkoljIUntlnoIaEiguFRuocan).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static class ZVohmOLSPnciuoGkctxFSIRWSXI {
@@ -90,8 +90,8 @@ namespace On.Rewired.Data {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, int p2);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.ZVohmOLSPnciuoGkctxFSIRWSXI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.ZVohmOLSPnciuoGkctxFSIRWSXI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.ZVohmOLSPnciuoGkctxFSIRWSXI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.ZVohmOLSPnciuoGkctxFSIRWSXI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static class VNYXOgKucBPOAoYyHKACYVAdCYk {
@@ -100,8 +100,8 @@ namespace On.Rewired.Data {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, int p2);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.VNYXOgKucBPOAoYyHKACYVAdCYk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.VNYXOgKucBPOAoYyHKACYVAdCYk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.VNYXOgKucBPOAoYyHKACYVAdCYk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.VNYXOgKucBPOAoYyHKACYVAdCYk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static class IyggGYwmXQcybtyqHFtQAvqJKRP {
@@ -110,8 +110,8 @@ namespace On.Rewired.Data {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, int p2);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.IyggGYwmXQcybtyqHFtQAvqJKRP).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.IyggGYwmXQcybtyqHFtQAvqJKRP).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.IyggGYwmXQcybtyqHFtQAvqJKRP).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.IyggGYwmXQcybtyqHFtQAvqJKRP).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static class NxOjPxmroTOnisUuokKIVIqWzNO {
@@ -120,8 +120,8 @@ namespace On.Rewired.Data {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, int p2);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.NxOjPxmroTOnisUuokKIVIqWzNO).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.NxOjPxmroTOnisUuokKIVIqWzNO).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.NxOjPxmroTOnisUuokKIVIqWzNO).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.NxOjPxmroTOnisUuokKIVIqWzNO).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static class OwEExGoRLgLUMUpOKMtnyXuLxwN {
@@ -130,8 +130,8 @@ namespace On.Rewired.Data {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, int p2);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.OwEExGoRLgLUMUpOKMtnyXuLxwN).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.OwEExGoRLgLUMUpOKMtnyXuLxwN).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.OwEExGoRLgLUMUpOKMtnyXuLxwN).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.OwEExGoRLgLUMUpOKMtnyXuLxwN).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static class jyHrsBWXqRNfJNeonnTYkPUNqjB {
@@ -140,8 +140,8 @@ namespace On.Rewired.Data {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, int p2);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.jyHrsBWXqRNfJNeonnTYkPUNqjB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.jyHrsBWXqRNfJNeonnTYkPUNqjB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.jyHrsBWXqRNfJNeonnTYkPUNqjB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.jyHrsBWXqRNfJNeonnTYkPUNqjB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static class nTTYMDZNvUdJGDDvkUhfoRcVZMkL {
@@ -150,8 +150,8 @@ namespace On.Rewired.Data {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, int p2);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.nTTYMDZNvUdJGDDvkUhfoRcVZMkL).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.nTTYMDZNvUdJGDDvkUhfoRcVZMkL).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.nTTYMDZNvUdJGDDvkUhfoRcVZMkL).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.nTTYMDZNvUdJGDDvkUhfoRcVZMkL).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static class oyXdRbBxjCyDLMxzOrdHpcljhmHC {
@@ -160,8 +160,8 @@ namespace On.Rewired.Data {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, object self, int p2);
             public static event hook_ctor ctor {
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.oyXdRbBxjCyDLMxzOrdHpcljhmHC).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.oyXdRbBxjCyDLMxzOrdHpcljhmHC).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.oyXdRbBxjCyDLMxzOrdHpcljhmHC).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.oyXdRbBxjCyDLMxzOrdHpcljhmHC).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static partial class PxdpBEbvXNgJthkaoHmqrVKxfYGA {
@@ -172,10 +172,10 @@ namespace On.Rewired.Data {
             public static event hook_ctor ctor {
                 // Passing an empty Type array selects only the parameterless constructor; an
                 // overload that takes arguments is never matched here.
-                add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 // This uses the same parameterless lookup as add. Changing one accessor without
                 // the other would leave a hook that cannot be removed.
-                remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             /// <summary>
@@ -186,11 +186,11 @@ namespace On.Rewired.Data {
                 // The method is looked up by its exact name string and by both parameter types in
                 // order. If either changes in the input library, this lookup no longer finds the
                 // method.
-                add => HookEndpointManager.Add<hook_tOMuULuLTfFIrUyOwwKCbgxYkkO>((MethodBase)typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA).GetMethod("tOMuULuLTfFIrUyOwwKCbgxYkkO", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.ControllerMap_Editor), typeof(global::Rewired.Data.Mapping.ControllerMap_Editor) }, null), (Delegate)value);
+                add => HookEndpointManager.Add<hook_tOMuULuLTfFIrUyOwwKCbgxYkkO>(typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA).GetMethod("tOMuULuLTfFIrUyOwwKCbgxYkkO", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.ControllerMap_Editor), typeof(global::Rewired.Data.Mapping.ControllerMap_Editor) }, null), value);
                 // Removal repeats the same reflection lookup so it resolves to the same MethodBase
                 // as the add accessor. Unsubscribe with the same delegate instance that was added,
                 // or the hook stays attached.
-                remove => HookEndpointManager.Remove<hook_tOMuULuLTfFIrUyOwwKCbgxYkkO>((MethodBase)typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA).GetMethod("tOMuULuLTfFIrUyOwwKCbgxYkkO", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.ControllerMap_Editor), typeof(global::Rewired.Data.Mapping.ControllerMap_Editor) }, null), (Delegate)value);
+                remove => HookEndpointManager.Remove<hook_tOMuULuLTfFIrUyOwwKCbgxYkkO>(typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA).GetMethod("tOMuULuLTfFIrUyOwwKCbgxYkkO", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.ControllerMap_Editor), typeof(global::Rewired.Data.Mapping.ControllerMap_Editor) }, null), value);
             }
 
             public static partial class tTPhnxoyDjTyecYoftXqfUzoSCB {
@@ -208,10 +208,10 @@ namespace On.Rewired.Data {
                 /// </summary>
                 public static event hook_ctor ctor {
                     // An empty Type array means only a constructor with no parameters is matched.
-                    add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                    add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                     // This mirrors the add lookup exactly, so the same constructor is resolved
                     // when the hook is removed.
-                    remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 /// <summary>
                 /// This hook returns bool. Whatever the handler returns becomes the result of the
@@ -228,10 +228,10 @@ namespace On.Rewired.Data {
                 public static event hook_eSRDNyCRdRsgaKToPBoXtxOXNSNF eSRDNyCRdRsgaKToPBoXtxOXNSNF {
                     // Adding more than one handler chains them, and each handler's orig leads on
                     // to the next one.
-                    add => HookEndpointManager.Add<hook_eSRDNyCRdRsgaKToPBoXtxOXNSNF>((MethodBase)typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetMethod("eSRDNyCRdRsgaKToPBoXtxOXNSNF", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.InputLayout) }, null), (Delegate)value);
+                    add => HookEndpointManager.Add<hook_eSRDNyCRdRsgaKToPBoXtxOXNSNF>(typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetMethod("eSRDNyCRdRsgaKToPBoXtxOXNSNF", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.InputLayout) }, null), value);
                     // Removing uses the identical lookup and must receive the same delegate
                     // instance that was added.
-                    remove => HookEndpointManager.Remove<hook_eSRDNyCRdRsgaKToPBoXtxOXNSNF>((MethodBase)typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetMethod("eSRDNyCRdRsgaKToPBoXtxOXNSNF", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.InputLayout) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_eSRDNyCRdRsgaKToPBoXtxOXNSNF>(typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetMethod("eSRDNyCRdRsgaKToPBoXtxOXNSNF", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.InputLayout) }, null), value);
                 }
                 /// <summary>
                 /// This uses the same parameter list as the event above but a different method
@@ -240,10 +240,10 @@ namespace On.Rewired.Data {
                 public static event hook_ZkAgPSKcqlLMbiyXpLMQJNJBMHe ZkAgPSKcqlLMbiyXpLMQJNJBMHe {
                     // The lookup uses Instance binding only, so a static method of this name is
                     // not matched.
-                    add => HookEndpointManager.Add<hook_ZkAgPSKcqlLMbiyXpLMQJNJBMHe>((MethodBase)typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetMethod("ZkAgPSKcqlLMbiyXpLMQJNJBMHe", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.InputLayout) }, null), (Delegate)value);
+                    add => HookEndpointManager.Add<hook_ZkAgPSKcqlLMbiyXpLMQJNJBMHe>(typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetMethod("ZkAgPSKcqlLMbiyXpLMQJNJBMHe", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.InputLayout) }, null), value);
                     // Removal must match both the method name and the InputLayout parameter used
                     // when the hook was added.
-                    remove => HookEndpointManager.Remove<hook_ZkAgPSKcqlLMbiyXpLMQJNJBMHe>((MethodBase)typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetMethod("ZkAgPSKcqlLMbiyXpLMQJNJBMHe", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.InputLayout) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Remove<hook_ZkAgPSKcqlLMbiyXpLMQJNJBMHe>(typeof(global::Rewired.Data.UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB).GetMethod("ZkAgPSKcqlLMbiyXpLMQJNJBMHe", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.InputLayout) }, null), value);
                 }
             }
         }

@@ -15,7 +15,7 @@ namespace On.Rewired.Data
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_eSRDNyCRdRsgaKToPBoXtxOXNSNF(UserData.PxdpBEbvXNgJthkaoHmqrVKxfYGA.tTPhnxoyDjTyecYoftXqfUzoSCB.orig_eSRDNyCRdRsgaKToPBoXtxOXNSNF orig, object self, global::Rewired.InputLayout p2);
                 /// <summary>
-                /// This original-signature delegate has no matching hook delegate in this class. It
+                /// The matching hook delegate is declared in another part of this class. This one
                 /// describes the untouched method so that code can call through to it.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

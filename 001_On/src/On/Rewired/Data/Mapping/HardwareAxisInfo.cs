@@ -31,7 +31,7 @@ namespace On.Rewired.Data.Mapping {
         public delegate void hook_ctor(orig_ctor orig, global::Rewired.Data.Mapping.HardwareAxisInfo self);
         /// <summary>
         /// Runs in place of the parameterless constructor; self is already allocated, so a handler
-        /// that skips orig leaves the fields at whatever the constructor would otherwise have set.
+        /// that skips orig leaves the fields at their default values.
         /// </summary>
         public static event hook_ctor ctor {
             add {

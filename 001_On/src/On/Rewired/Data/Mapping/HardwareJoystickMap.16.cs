@@ -25,29 +25,25 @@ namespace On.Rewired.Data.Mapping
                         // flags include both NonPublic and Public, so the match works whatever the
                         // constructor's access level is. Instance excludes the static type
                         // initializer.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements)
-                            .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                            {
-                            }, null);
-                        
                         // The delegate type argument must match the signature of the hooked
                         // member: orig, then self, then the original parameters in order. If it
                         // does not, the handler cannot be bound to the method.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(il_method, value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements)
+                            .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                            {
+                            }, null), value);
                     }
                     // Removal repeats exactly the same lookup as add. Both must resolve to the
                     // same member, or the handler is looked for under a different target.
                     remove
                     {
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements)
-                            .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                            {
-                            }, null);
-                        
                         // To detach a handler, pass the same delegate instance that was added. A
                         // new lambda with the same body is a different delegate and does not match
                         // the one already attached.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(il_method, value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements)
+                            .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                            {
+                            }, null), value);
                     }
                 }
                 
@@ -64,28 +60,24 @@ namespace On.Rewired.Data.Mapping
                         // GetMethod is given both the name and the exact parameter list. Another
                         // CopyVars overload with different parameters is therefore never picked
                         // up. If the list is changed, the lookup can bind to a different overload.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements)
-                            .GetMethod("CopyVars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                            {
-                                typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)
-                            }, null);
-                        
                         // Handlers added here are combined with any others on the same method.
                         // Each one gets an orig that leads to the next handler or to the original,
                         // so every handler must call orig to let the rest of the chain run.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CopyVars>(il_method, value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements)
+                            .GetMethod("CopyVars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                            {
+                                typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)
+                            }, null), value);
                     }
                     remove
                     {
                         // This must stay identical to the lookup in add, down to the parameter
                         // type, so that removal finds the same method.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements)
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements)
                             .GetMethod("CopyVars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
                                 typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)
-                            }, null);
-                        
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyVars>(il_method, value);
+                            }, null), value);
                     }
                 }
                 
@@ -108,28 +100,24 @@ namespace On.Rewired.Data.Mapping
                             // Only the constructor whose single parameter is exactly Int32
                             // matches. A constructor taking a long, or any other parameter list,
                             // is ignored.
-                            var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.hSxkUHEiDoqxTMNqPqHwmfBYfeQ)
-                                .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
-                                {
-                                    typeof(global::System.Int32)
-                                }, null);
-                            
                             // Inside this class, hook_ctor resolves to StateMachineA.hook_ctor.
                             // Moving this call outside the class would bind it to a different
                             // delegate type with a different signature.
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(il_method, value);
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.hSxkUHEiDoqxTMNqPqHwmfBYfeQ)
+                                .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
+                                {
+                                    typeof(global::System.Int32)
+                                }, null), value);
                         }
                         remove
                         {
                             // Must match the add lookup exactly, including the Int32 parameter,
                             // for removal to take effect.
-                            var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.hSxkUHEiDoqxTMNqPqHwmfBYfeQ)
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.hSxkUHEiDoqxTMNqPqHwmfBYfeQ)
                                 .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                                 {
                                     typeof(global::System.Int32)
-                                }, null);
-                            
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(il_method, value);
+                                }, null), value);
                         }
                     }
                     
@@ -161,25 +149,21 @@ namespace On.Rewired.Data.Mapping
                         {
                             // The target type differs from StateMachineA, so handlers added here
                             // never run for StateMachineA's type, and the reverse is also true.
-                            var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.DXQxVJQCbVtQClEAMVyMSaGvEUk)
+                            // Inside this class, hook_ctor resolves to StateMachineB.hook_ctor.
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.DXQxVJQCbVtQClEAMVyMSaGvEUk)
                                 .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                                 {
                                     typeof(global::System.Int32)
-                                }, null);
-                            
-                            // Inside this class, hook_ctor resolves to StateMachineB.hook_ctor.
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(il_method, value);
+                                }, null), value);
                         }
                         remove
                         {
                             // Same lookup as add, so removal reaches the same constructor.
-                            var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.DXQxVJQCbVtQClEAMVyMSaGvEUk)
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Elements.DXQxVJQCbVtQClEAMVyMSaGvEUk)
                                 .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                                 {
                                     typeof(global::System.Int32)
-                                }, null);
-                            
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(il_method, value);
+                                }, null), value);
                         }
                     }
                     
@@ -293,25 +277,21 @@ namespace On.Rewired.Data.Mapping
                     add
                     {
                         // Only the parameterless instance constructor is matched.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
+                        // Inside this class, hook_ctor resolves to Element.hook_ctor.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
                             .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
-                            }, null);
-                        
-                        // Inside this class, hook_ctor resolves to Element.hook_ctor.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(il_method, value);
+                            }, null), value);
                     }
                     // Mirrors add.
                     remove
                     {
                         // Must match the add lookup.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
+                        // Removes only the exact delegate instance that was added.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
                             .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
-                            }, null);
-                        
-                        // Removes only the exact delegate instance that was added.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(il_method, value);
+                            }, null), value);
                     }
                 }
                 
@@ -324,27 +304,23 @@ namespace On.Rewired.Data.Mapping
                     add
                     {
                         // Only the overload whose parameter type is exactly Element matches.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
+                        // The handler receives orig, self and source, in that order.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ImportVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
                             .GetMethod("ImportVars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
                                 typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
-                            }, null);
-                        
-                        // The handler receives orig, self and source, in that order.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ImportVars>(il_method, value);
+                            }, null), value);
                     }
                     // Mirrors add.
                     remove
                     {
                         // Must match the add lookup.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
+                        // Removes the same delegate instance that was added.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ImportVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
                             .GetMethod("ImportVars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
                                 typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
-                            }, null);
-                        
-                        // Removes the same delegate instance that was added.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ImportVars>(il_method, value);
+                            }, null), value);
                     }
                 }
                 /// <summary>
@@ -386,24 +362,20 @@ namespace On.Rewired.Data.Mapping
                     add
                     {
                         // Parameterless instance constructor only.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
+                        // Inside this class, hook_ctor resolves to Button.hook_ctor.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
                             .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
-                            }, null);
-                        
-                        // Inside this class, hook_ctor resolves to Button.hook_ctor.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(il_method, value);
+                            }, null), value);
                     }
                     // Mirrors add.
                     remove
                     {
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
+                        // Removes the same delegate instance that was added.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
                             .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
-                            }, null);
-                        
-                        // Removes the same delegate instance that was added.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(il_method, value);
+                            }, null), value);
                     }
                 }
                 
@@ -416,24 +388,20 @@ namespace On.Rewired.Data.Mapping
                     add
                     {
                         // Only the DeepClone declared with no parameters matches this lookup.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
+                        // Whatever the handler returns is the clone that callers get back.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
                             .GetMethod("DeepClone", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
-                            }, null);
-                        
-                        // Whatever the handler returns is the clone that callers get back.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DeepClone>(il_method, value);
+                            }, null), value);
                     }
                     // Mirrors add.
                     remove
                     {
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
+                        // Removes the same delegate instance that was added.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
                             .GetMethod("DeepClone", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
-                            }, null);
-                        
-                        // Removes the same delegate instance that was added.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DeepClone>(il_method, value);
+                            }, null), value);
                     }
                 }
                 
@@ -447,26 +415,22 @@ namespace On.Rewired.Data.Mapping
                     {
                         // Parameter type Element is required for this match. A Button-typed
                         // overload would not be found by this lookup.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
+                        // The handler receives orig, self and source.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ImportVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
                             .GetMethod("ImportVars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
                                 typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
-                            }, null);
-                        
-                        // The handler receives orig, self and source.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ImportVars>(il_method, value);
+                            }, null), value);
                     }
                     // Mirrors add.
                     remove
                     {
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
+                        // Removes the same delegate instance that was added.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ImportVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Button)
                             .GetMethod("ImportVars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
                                 typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
-                            }, null);
-                        
-                        // Removes the same delegate instance that was added.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ImportVars>(il_method, value);
+                            }, null), value);
                     }
                 }
                 /// <summary>
@@ -509,22 +473,18 @@ namespace On.Rewired.Data.Mapping
                     add
                     {
                         // Parameterless instance constructor of Axis.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
+                        // Inside this class, hook_ctor resolves to Axis.hook_ctor.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
                             .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
-                            }, null);
-                        
-                        // Inside this class, hook_ctor resolves to Axis.hook_ctor.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(il_method, value);
+                            }, null), value);
                     }
                     remove
                     {
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
                             .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
-                            }, null);
-                        
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(il_method, value);
+                            }, null), value);
                     }
                 }
                 
@@ -537,22 +497,18 @@ namespace On.Rewired.Data.Mapping
                     add
                     {
                         // No-parameter overload only.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
+                        // The handler's return value replaces the clone.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
                             .GetMethod("DeepClone", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
-                            }, null);
-                        
-                        // The handler's return value replaces the clone.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DeepClone>(il_method, value);
+                            }, null), value);
                     }
                     remove
                     {
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
                             .GetMethod("DeepClone", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
-                            }, null);
-                        
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DeepClone>(il_method, value);
+                            }, null), value);
                     }
                 }
                 
@@ -564,24 +520,20 @@ namespace On.Rewired.Data.Mapping
                     add
                     {
                         // Parameter type Element is required for the match.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
+                        // The handler receives orig, self and source.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ImportVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
                             .GetMethod("ImportVars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
                                 typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
-                            }, null);
-                        
-                        // The handler receives orig, self and source.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ImportVars>(il_method, value);
+                            }, null), value);
                     }
                     remove
                     {
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ImportVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Axis)
                             .GetMethod("ImportVars", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
                                 typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.Element)
-                            }, null);
-                        
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ImportVars>(il_method, value);
+                            }, null), value);
                     }
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -617,24 +569,20 @@ namespace On.Rewired.Data.Mapping
                     add
                     {
                         // Only the constructor with exactly one Int32 parameter is matched.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.lZNiHMrypEwbSPBjdInLIDTITmN)
+                        // Inside this class, hook_ctor resolves to StateMachineC.hook_ctor.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.lZNiHMrypEwbSPBjdInLIDTITmN)
                             .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
                                 typeof(global::System.Int32)
-                            }, null);
-                        
-                        // Inside this class, hook_ctor resolves to StateMachineC.hook_ctor.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(il_method, value);
+                            }, null), value);
                     }
                     remove
                     {
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.lZNiHMrypEwbSPBjdInLIDTITmN)
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.lZNiHMrypEwbSPBjdInLIDTITmN)
                             .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
                                 typeof(global::System.Int32)
-                            }, null);
-                        
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(il_method, value);
+                            }, null), value);
                     }
                 }
                 
@@ -658,24 +606,20 @@ namespace On.Rewired.Data.Mapping
                     add
                     {
                         // Only the constructor with exactly one Int32 parameter is matched.
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.zTUAflhLQjLuwFGdqXrGLwKLbfsH)
+                        // Inside this class, hook_ctor resolves to StateMachineD.hook_ctor.
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.zTUAflhLQjLuwFGdqXrGLwKLbfsH)
                             .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
                                 typeof(global::System.Int32)
-                            }, null);
-                        
-                        // Inside this class, hook_ctor resolves to StateMachineD.hook_ctor.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(il_method, value);
+                            }, null), value);
                     }
                     remove
                     {
-                        var il_method = typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.zTUAflhLQjLuwFGdqXrGLwKLbfsH)
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base.zTUAflhLQjLuwFGdqXrGLwKLbfsH)
                             .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                             {
                                 typeof(global::System.Int32)
-                            }, null);
-                        
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(il_method, value);
+                            }, null), value);
                     }
                 }
                 

@@ -10,9 +10,9 @@ namespace On.Rewired.Data.Mapping {
     public static partial class HardwareJoystickMap {
         public static partial class Platform_Fallback_Base {
             /// <summary>
-            /// The orig_ delegates in this class have no matching event here, so they can only be
-            /// invoked. EditorBrowsable(Never) hides them from editor completion lists but leaves
-            /// them callable.
+            /// The orig_ delegates here have no matching event in this part of the class; those
+            /// events are in other parts. EditorBrowsable(Never) hides them from editor completion
+            /// lists but leaves them callable.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base self);

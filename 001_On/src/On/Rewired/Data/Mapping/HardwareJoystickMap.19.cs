@@ -43,7 +43,7 @@ namespace On.Rewired.Data.Mapping {
 
                 
                 /// <summary>
-                /// Event to be triggered for hooking ctor. Note that you should never remove an On-hook added this way.
+                /// Event to be triggered for hooking ctor.
                 /// </summary>
                 public static event hook_ctor ctor {
                     // Finds the constructor that takes exactly one int. Public and NonPublic are
@@ -425,7 +425,7 @@ namespace On.Rewired.Data.Mapping {
 
             
             /// <summary>
-            /// Event to be triggered for hooking Matches. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking Matches.
             /// </summary>
             public static event hook_Matches Matches {
                 // The lookup names the concrete BridgedControllerHWInfo parameter type, while the
@@ -440,7 +440,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya).GetMethod("Matches", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
             }
             /// <summary>
-            /// Event to be triggered for hooking DeepClone. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking DeepClone.
             /// </summary>
             public static event hook_DeepClone DeepClone {
                 // The empty Type array restricts the match to the parameterless DeepClone. That
@@ -452,7 +452,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya).GetMethod("DeepClone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             /// <summary>
-            /// Event to be triggered for hooking CopyVars. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking CopyVars.
             /// </summary>
             public static event hook_CopyVars CopyVars {
                 // CopyVars is matched on a parameter of the base Platform type, not Platform_Ouya.
@@ -464,7 +464,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya).GetMethod("CopyVars", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform) }, null), value);
             }
             /// <summary>
-            /// Event to be triggered for hooking ctor. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking ctor.
             /// </summary>
             public static event hook_ctor ctor {
                 // The empty Type array selects the parameterless instance constructor. Hook code
@@ -483,7 +483,7 @@ namespace On.Rewired.Data.Mapping {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Mirroring CLR naming")]
         public static partial class Platform_XboxOne_Base {
             /// <summary>
-            /// Event to be triggered for hooking Matches. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking Matches.
             /// </summary>
             public static event hook_Matches Matches {
                 // The same four-parameter Matches signature is looked up here, this time on
@@ -495,7 +495,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base).GetMethod("Matches", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
             }
             /// <summary>
-            /// Event to be triggered for hooking IterateAxes. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking IterateAxes.
             /// </summary>
             public static event hook_IterateAxes IterateAxes {
                 // IterateAxes takes no arguments, so the empty Type array is used. The hook
@@ -507,7 +507,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_IterateAxes>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base).GetMethod("IterateAxes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             /// <summary>
-            /// Event to be triggered for hooking IterateButtons. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking IterateButtons.
             /// </summary>
             public static event hook_IterateButtons IterateButtons {
                 // IterateButtons is parameterless and follows the same pattern as IterateAxes. The
@@ -517,7 +517,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_IterateButtons>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base).GetMethod("IterateButtons", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             /// <summary>
-            /// Event to be triggered for hooking GetAxisNames. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking GetAxisNames.
             /// </summary>
             public static event hook_GetAxisNames GetAxisNames {
                 // Matched on a single ControllerElementIdentifier[] argument. The array type must
@@ -529,7 +529,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_GetAxisNames>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base).GetMethod("GetAxisNames", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
             }
             /// <summary>
-            /// Event to be triggered for hooking GetEffectiveButtonNames. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking GetEffectiveButtonNames.
             /// </summary>
             public static event hook_GetEffectiveButtonNames GetEffectiveButtonNames {
                 // Has the same parameter shape as GetAxisNames, one ControllerElementIdentifier[]
@@ -540,7 +540,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_GetEffectiveButtonNames>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base).GetMethod("GetEffectiveButtonNames", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
             }
             /// <summary>
-            /// Event to be triggered for hooking IsElementIdentifierMapped. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking IsElementIdentifierMapped.
             /// </summary>
             public static event hook_IsElementIdentifierMapped IsElementIdentifierMapped {
                 // Matched on a single int, elementIdentifierId. The hook's bool result replaces
@@ -550,7 +550,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_IsElementIdentifierMapped>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base).GetMethod("IsElementIdentifierMapped", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(int) }, null), value);
             }
             /// <summary>
-            /// Event to be triggered for hooking GetGameElementIdentifierIdMappings. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking GetGameElementIdentifierIdMappings.
             /// </summary>
             public static event hook_GetGameElementIdentifierIdMappings GetGameElementIdentifierIdMappings {
                 // Both out int[] parameters are expressed as typeof(int[]).MakeByRefType(). A hook
@@ -561,7 +561,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_GetGameElementIdentifierIdMappings>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XboxOne_Base).GetMethod("GetGameElementIdentifierIdMappings", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null), value);
             }
             /// <summary>
-            /// Event to be triggered for hooking GetAxisCalibrationData. Note that you should never remove an On-hook added this way.
+            /// Event to be triggered for hooking GetAxisCalibrationData.
             /// </summary>
             public static event hook_GetAxisCalibrationData GetAxisCalibrationData {
                 // GetAxisCalibrationData takes no arguments, so the empty Type array selects it.

@@ -188,7 +188,7 @@ namespace On.Rewired.Data.Mapping {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate object hook_DeepClone(orig_DeepClone orig, global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements self);
                 /// <summary>
-                /// Declared here, but this class exposes no event that uses it.
+                /// Declared here. The event that uses it is in another part of this partial class.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_GetEffectiveAxisRange(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements self, global::Rewired.ControllerElementIdentifier elementIdentifier, out global::Rewired.AxisRange axisRange);
@@ -199,7 +199,7 @@ namespace On.Rewired.Data.Mapping {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_GetEffectiveAxisRange(orig_GetEffectiveAxisRange orig, global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements self, global::Rewired.ControllerElementIdentifier elementIdentifier, out global::Rewired.AxisRange axisRange);
                 /// <summary>
-                /// Declared here, but this class exposes no event that uses it.
+                /// Declared here. The event that uses it is in another part of this partial class.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::Rewired.ControllerElementType orig_GetEffectiveElementIdentifierType(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements self, global::Rewired.ControllerElementIdentifier elementIdentifier);

@@ -20,11 +20,11 @@ namespace On.Rewired.Data.Mapping {
                 // overload by its real parameter types, including the by-ref forms for out
                 // parameters, rather than by the delegate's own signature.
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_PS4.hook_Matches>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_PS4.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
                 // This lookup is repeated rather than cached, so it has to stay
                 // character-for-character in step with the one in add.
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_PS4.hook_Matches>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_PS4.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
             }
             
             /// <summary>
@@ -45,9 +45,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_PS4.hook_DeepClone DeepClone {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_PS4.hook_DeepClone>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_PS4.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_PS4.hook_DeepClone>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_PS4.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             
             /// <summary>
@@ -65,9 +65,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_PS4.hook_CopyVars CopyVars {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_PS4.hook_CopyVars>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform) }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_PS4.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform) }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_PS4.hook_CopyVars>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform) }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_PS4.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform) }, null), value);
             }
             
             /// <summary>
@@ -86,9 +86,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_PS4.hook_ctor ctor {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_PS4.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_PS4.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_PS4.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_PS4.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             
             /// <summary>
@@ -109,9 +109,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_Matches Matches {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_Matches>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_Matches>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
             }
             public static partial class MatchingCriteria {
                 /// <summary>
@@ -120,9 +120,9 @@ namespace On.Rewired.Data.Mapping {
                 /// </summary>
                 public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.MatchingCriteria.hook_Matches Matches {
                     add
-                    => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.MatchingCriteria.hook_Matches>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.MatchingCriteria).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool) }, null), value);
+                    => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.MatchingCriteria.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.MatchingCriteria).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool) }, null), value);
                     remove
-                    => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.MatchingCriteria.hook_Matches>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.MatchingCriteria).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool) }, null), value);
+                    => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.MatchingCriteria.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base.MatchingCriteria).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool) }, null), value);
                 }
                 
             }
@@ -132,18 +132,18 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IterateAxes IterateAxes {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IterateAxes>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IterateAxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IterateAxes>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IterateAxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IterateAxes>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IterateAxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IterateAxes>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IterateAxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             /// <summary>
             /// This works the same way as IterateAxes, but for buttons.
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IterateButtons IterateButtons {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IterateButtons>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IterateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IterateButtons>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IterateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IterateButtons>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IterateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IterateButtons>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IterateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             /// <summary>
             /// GetAxisNames and GetEffectiveButtonNames both take a ControllerElementIdentifier
@@ -151,15 +151,15 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisNames GetAxisNames {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisNames>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisNames>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisNames>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisNames>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
             }
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveButtonNames GetEffectiveButtonNames {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveButtonNames>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveButtonNames>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveButtonNames>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveButtonNames>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
             }
             /// <summary>
             /// The element identifier is passed as a plain int id here, not as a
@@ -167,9 +167,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IsElementIdentifierMapped IsElementIdentifierMapped {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IsElementIdentifierMapped>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IsElementIdentifierMapped>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IsElementIdentifierMapped>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_IsElementIdentifierMapped>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             
             /// <summary>
@@ -178,9 +178,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetGameElementIdentifierIdMappings GetGameElementIdentifierIdMappings {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetGameElementIdentifierIdMappings>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetGameElementIdentifierIdMappings>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetGameElementIdentifierIdMappings>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetGameElementIdentifierIdMappings>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null), value);
             }
             /// <summary>
             /// This is parameterless. Any calibration data comes back only through the return
@@ -188,9 +188,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisCalibrationData GetAxisCalibrationData {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisCalibrationData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisCalibrationData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisCalibrationData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisCalibrationData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             /// <summary>
             /// Both arrays are passed by reference, through AxisRange[] and HardwareAxisInfo[]. The
@@ -198,9 +198,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisData GetAxisData {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType() }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType() }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType() }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetAxisData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetAxisData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType() }, null), value);
             }
             /// <summary>
             /// The single by-ref HardwareButtonInfo array is the only output channel for button
@@ -208,9 +208,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetButtonData GetButtonData {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetButtonData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetButtonData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType() }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetButtonData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetButtonData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType() }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetButtonData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetButtonData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType() }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetButtonData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetButtonData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType() }, null), value);
             }
             /// <summary>
             /// This takes one ControllerElementIdentifier by value, unlike GetEffectiveAxisRange,
@@ -218,9 +218,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveElementIdentifierType GetEffectiveElementIdentifierType {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveElementIdentifierType>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveElementIdentifierType>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveElementIdentifierType>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveElementIdentifierType>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
             }
             /// <summary>
             /// The AxisRange is by-ref, so the order of the two Type entries matters: the
@@ -228,9 +228,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveAxisRange GetEffectiveAxisRange {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveAxisRange>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveAxisRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(global::Rewired.AxisRange).MakeByRefType() }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveAxisRange>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveAxisRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(global::Rewired.AxisRange).MakeByRefType() }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveAxisRange>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveAxisRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(global::Rewired.AxisRange).MakeByRefType() }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_GetEffectiveAxisRange>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("GetEffectiveAxisRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(global::Rewired.AxisRange).MakeByRefType() }, null), value);
             }
             /// <summary>
             /// This is the same parameterless DeepClone lookup as on Platform_PS4, but bound to the
@@ -238,18 +238,18 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_DeepClone DeepClone {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_DeepClone>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_DeepClone>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             /// <summary>
             /// This has the same single-Platform-parameter selection as the PS4 CopyVars.
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_CopyVars CopyVars {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_CopyVars>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform) }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform) }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_CopyVars>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform) }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform) }, null), value);
             }
             
             /// <summary>
@@ -258,9 +258,9 @@ namespace On.Rewired.Data.Mapping {
             /// </summary>
             public static event HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_ctor ctor {
                 add
-                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Add<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 remove
-                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
+                => HookEndpointManager.Remove<HardwareJoystickMap.Platform_NintendoSwitch_Base.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_NintendoSwitch_Base).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
     }

@@ -12,8 +12,8 @@ namespace On.Rewired.Data.Mapping {
         public static partial class Platform_InternalDriver_Base { 
             public static partial class Elements { 
                 /// <summary>
-                /// Elements declares only orig delegates and no events, so it offers nothing that
-                /// can be attached to here.
+                /// This part of Elements declares only orig delegates. The events of Elements are in
+                /// another part of this partial class.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::Rewired.ControllerElementType orig_GetEffectiveElementIdentifierType(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_InternalDriver_Base.Elements self, global::Rewired.ControllerElementIdentifier elementIdentifier);
@@ -198,8 +198,8 @@ namespace On.Rewired.Data.Mapping {
             }
 
             /// <summary>
-            /// These delegates are declared on Platform_InternalDriver_Base, but this class exposes
-            /// no events. They only define the signatures a hook on these methods would use.
+            /// These delegates are declared on Platform_InternalDriver_Base. The events that use
+            /// them are in other parts of this partial class.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_CopyVars(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_InternalDriver_Base self, global::Rewired.Data.Mapping.HardwareJoystickMap.Platform destination);

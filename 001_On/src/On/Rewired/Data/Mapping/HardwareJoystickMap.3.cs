@@ -19,9 +19,8 @@ namespace On.Rewired.Data.Mapping {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ImportVars(orig_ImportVars orig, global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement self, global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement source);
             /// <summary>
-            /// SortHatElementsClockwise takes the element as an explicit argument, not as self.
-            /// This suggests the target is static, although no event is shown here that resolves
-            /// it.
+            /// SortHatElementsClockwise is static, so it takes the element as an explicit argument,
+            /// not as self. Its event, in another part of this class, looks it up as static.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_SortHatElementsClockwise(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement element);

@@ -41,7 +41,7 @@ namespace On.Rewired.Data.Mapping
                             // The nested type name is used exactly as it appears in Rewired; a
                             // rename there makes GetConstructor return null, and the Add call then
                             // receives no method to detour.
-                            HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.BemDXKlQhBfmbHKdEvLYinrlqYV).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                            HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.BemDXKlQhBfmbHKdEvLYinrlqYV).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(int)},null),value);
                         }
                         // Remove has to be given the same delegate instance that was passed to
@@ -49,7 +49,7 @@ namespace On.Rewired.Data.Mapping
                         // stays in place.
                         remove
                         {
-                           HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.BemDXKlQhBfmbHKdEvLYinrlqYV).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                           HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.BemDXKlQhBfmbHKdEvLYinrlqYV).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(int)},null),value);
                         }
                     }
@@ -71,12 +71,12 @@ namespace On.Rewired.Data.Mapping
                             // The Type array holding only int picks the one-argument constructor;
                             // another overload with a different parameter list would not be
                             // matched.
-                            HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.bDaLmyRlWXTrpsJceDvZatgmlQc).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                            HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.bDaLmyRlWXTrpsJceDvZatgmlQc).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(int)},null),value);
                         }
                         remove
                         {
-                           HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.bDaLmyRlWXTrpsJceDvZatgmlQc).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                           HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements.bDaLmyRlWXTrpsJceDvZatgmlQc).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(int)},null),value);
                         }
                     }
@@ -95,11 +95,11 @@ namespace On.Rewired.Data.Mapping
                     {
                         // Constructor hooks run on every instance creation, including those made
                         // inside DeepClone, so work done here repeats for each clone.
-                        HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                        HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                     }
                     remove
                     {
-                       HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                       HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                     }
                 }
                 /// <summary>
@@ -116,12 +116,12 @@ namespace On.Rewired.Data.Mapping
                     {
                         // The binding flags include NonPublic and Instance, so the lookup also
                         // finds non-public instance methods; static methods are never matched.
-                        HookEndpointManager.Add<hook_GetAxis>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetAxis",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                        HookEndpointManager.Add<hook_GetAxis>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetAxis",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(int)},null),value);
                     }
                     remove
                     {
-                       HookEndpointManager.Remove<hook_GetAxis>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetAxis",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                       HookEndpointManager.Remove<hook_GetAxis>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetAxis",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(int)},null),value);
                     }
                 }
@@ -138,12 +138,12 @@ namespace On.Rewired.Data.Mapping
                 {
                     add
                     {
-                        HookEndpointManager.Add<hook_GetEffectiveElementIdentifierType>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetEffectiveElementIdentifierType",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                        HookEndpointManager.Add<hook_GetEffectiveElementIdentifierType>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetEffectiveElementIdentifierType",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.ControllerElementIdentifier)},null),value);
                     }
                     remove
                     {
-                       HookEndpointManager.Remove<hook_GetEffectiveElementIdentifierType>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetEffectiveElementIdentifierType",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                       HookEndpointManager.Remove<hook_GetEffectiveElementIdentifierType>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetEffectiveElementIdentifierType",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.ControllerElementIdentifier)},null),value);
                     }
                 }
@@ -161,13 +161,13 @@ namespace On.Rewired.Data.Mapping
                     {
                         // MakeByRefType is required for the out parameter; a plain AxisRange type
                         // in the array would find no method and the hook would have no target.
-                        HookEndpointManager.Add<hook_GetEffectiveAxisRange>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetEffectiveAxisRange",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                        HookEndpointManager.Add<hook_GetEffectiveAxisRange>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetEffectiveAxisRange",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.ControllerElementIdentifier),
             typeof(global::Rewired.AxisRange).MakeByRefType()},null),value);
                     }
                     remove
                     {
-                       HookEndpointManager.Remove<hook_GetEffectiveAxisRange>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetEffectiveAxisRange",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                       HookEndpointManager.Remove<hook_GetEffectiveAxisRange>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("GetEffectiveAxisRange",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.ControllerElementIdentifier),
             typeof(global::Rewired.AxisRange).MakeByRefType()},null),value);
                     }
@@ -184,11 +184,11 @@ namespace On.Rewired.Data.Mapping
                 {
                     add
                     {
-                        HookEndpointManager.Add<hook_DeepClone>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("DeepClone",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                        HookEndpointManager.Add<hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("DeepClone",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                     }
                     remove
                     {
-                       HookEndpointManager.Remove<hook_DeepClone>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("DeepClone",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                       HookEndpointManager.Remove<hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("DeepClone",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                     }
                 }
                 /// <summary>
@@ -203,12 +203,12 @@ namespace On.Rewired.Data.Mapping
                 {
                     add
                     {
-                        HookEndpointManager.Add<hook_CopyVars>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("CopyVars",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                        HookEndpointManager.Add<hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("CopyVars",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)},null),value);
                     }
                     remove
                     {
-                       HookEndpointManager.Remove<hook_CopyVars>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("CopyVars",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                       HookEndpointManager.Remove<hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base.Elements).GetMethod("CopyVars",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)},null),value);
                     }
                 }
@@ -223,13 +223,13 @@ namespace On.Rewired.Data.Mapping
                 {
                     // Two by-ref int array types are listed in order; swapping or dropping one
                     // stops the lookup from matching this method.
-                    HookEndpointManager.Add<hook_GetGameElementIdentifierIdMappings>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetGameElementIdentifierIdMappings",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                    HookEndpointManager.Add<hook_GetGameElementIdentifierIdMappings>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetGameElementIdentifierIdMappings",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(int[]).MakeByRefType(),
             typeof(int[]).MakeByRefType()},null),value);
                 }
                 remove
                 {
-                   HookEndpointManager.Remove<hook_GetGameElementIdentifierIdMappings>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetGameElementIdentifierIdMappings",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                   HookEndpointManager.Remove<hook_GetGameElementIdentifierIdMappings>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetGameElementIdentifierIdMappings",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(int[]).MakeByRefType(),
             typeof(int[]).MakeByRefType()},null),value);
                 }
@@ -242,11 +242,11 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_GetAxisCalibrationData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisCalibrationData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                    HookEndpointManager.Add<hook_GetAxisCalibrationData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisCalibrationData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                 }
                 remove
                 {
-                   HookEndpointManager.Remove<hook_GetAxisCalibrationData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisCalibrationData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                   HookEndpointManager.Remove<hook_GetAxisCalibrationData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisCalibrationData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                 }
             }
             /// <summary>
@@ -258,13 +258,13 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_GetAxisData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                    HookEndpointManager.Add<hook_GetAxisData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.AxisRange[]).MakeByRefType(),
             typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType()},null),value);
                 }
                 remove
                 {
-                   HookEndpointManager.Remove<hook_GetAxisData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                   HookEndpointManager.Remove<hook_GetAxisData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.AxisRange[]).MakeByRefType(),
             typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType()},null),value);
                 }
@@ -277,12 +277,12 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_GetButtonData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetButtonData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                    HookEndpointManager.Add<hook_GetButtonData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetButtonData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType()},null),value);
                 }
                 remove
                 {
-                   HookEndpointManager.Remove<hook_GetButtonData>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetButtonData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                   HookEndpointManager.Remove<hook_GetButtonData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetButtonData",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType()},null),value);
                 }
             }
@@ -294,12 +294,12 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_GetEffectiveElementIdentifierType>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetEffectiveElementIdentifierType",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                    HookEndpointManager.Add<hook_GetEffectiveElementIdentifierType>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetEffectiveElementIdentifierType",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.ControllerElementIdentifier)},null),value);
                 }
                 remove
                 {
-                   HookEndpointManager.Remove<hook_GetEffectiveElementIdentifierType>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetEffectiveElementIdentifierType",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                   HookEndpointManager.Remove<hook_GetEffectiveElementIdentifierType>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetEffectiveElementIdentifierType",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.ControllerElementIdentifier)},null),value);
                 }
             }
@@ -311,13 +311,13 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_GetEffectiveAxisRange>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetEffectiveAxisRange",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                    HookEndpointManager.Add<hook_GetEffectiveAxisRange>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetEffectiveAxisRange",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.ControllerElementIdentifier),
             typeof(global::Rewired.AxisRange).MakeByRefType()},null),value);
                 }
                 remove
                 {
-                   HookEndpointManager.Remove<hook_GetEffectiveAxisRange>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetEffectiveAxisRange",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                   HookEndpointManager.Remove<hook_GetEffectiveAxisRange>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetEffectiveAxisRange",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.ControllerElementIdentifier),
             typeof(global::Rewired.AxisRange).MakeByRefType()},null),value);
                 }
@@ -330,22 +330,22 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_IterateAxes>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("IterateAxes",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                    HookEndpointManager.Add<hook_IterateAxes>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("IterateAxes",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                 }
                 remove
                 {
-                   HookEndpointManager.Remove<hook_IterateAxes>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("IterateAxes",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                   HookEndpointManager.Remove<hook_IterateAxes>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("IterateAxes",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                 }
             }
             public static event hook_IterateButtons IterateButtons
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_IterateButtons>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("IterateButtons",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                    HookEndpointManager.Add<hook_IterateButtons>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("IterateButtons",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                 }
                 remove
                 {
-                   HookEndpointManager.Remove<hook_IterateButtons>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("IterateButtons",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                   HookEndpointManager.Remove<hook_IterateButtons>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("IterateButtons",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                 }
             }
             /// <summary>
@@ -356,11 +356,11 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_DeepClone>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("DeepClone",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                    HookEndpointManager.Add<hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("DeepClone",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                 }
                 remove
                 {
-                   HookEndpointManager.Remove<hook_DeepClone>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("DeepClone",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                   HookEndpointManager.Remove<hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("DeepClone",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                 }
             }
             /// <summary>
@@ -371,12 +371,12 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_CopyVars>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("CopyVars",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                    HookEndpointManager.Add<hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("CopyVars",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)},null),value);
                 }
                 remove
                 {
-                   HookEndpointManager.Remove<hook_CopyVars>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("CopyVars",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
+                   HookEndpointManager.Remove<hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("CopyVars",BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{
             typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)},null),value);
                 }
             }
@@ -390,11 +390,11 @@ namespace On.Rewired.Data.Mapping
                 {
                     // Each add and remove repeats the reflection lookup rather than caching the
                     // constructor, so both sides resolve the same target independently.
-                    HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                    HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                 }
                 remove
                 {
-                   HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
+                   HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetConstructor(BindingFlags.Public|BindingFlags.Instance|BindingFlags.NonPublic,null,new Type[]{},null),value);
                 }
             }
         }

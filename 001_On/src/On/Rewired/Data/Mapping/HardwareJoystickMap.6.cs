@@ -198,7 +198,8 @@ namespace On.Rewired.Data.Mapping
             }
             /// <summary>
             /// These orig_/hook_ pairs for Platform_DirectInput_Base have no event here that adds
-            /// or removes a detour. They only give other hook classes a delegate shape to use.
+            /// or removes a detour. The events that use them are in other parts of this partial
+            /// class.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base self);

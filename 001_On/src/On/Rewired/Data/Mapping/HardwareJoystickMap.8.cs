@@ -15,8 +15,8 @@ namespace On.Rewired.Data.Mapping
             {
 
                 /// <summary>
-                /// MatchingCriteria declares the orig and hook delegate types, but this class
-                /// exposes no events to attach them.
+                /// MatchingCriteria declares the orig and hook delegate types here. The events that
+                /// attach them are in another part of this partial class.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.MatchingCriteria self);

@@ -36,8 +36,8 @@ namespace On.Rewired.Data.Mapping {
             public delegate void orig_ctor(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom self);
             public static partial class Element {
                 /// <summary>
-                /// Only orig delegates are declared for Element here; this partial class declares
-                /// no events that use them.
+                /// Only orig delegates are declared for Element here; the events that use them are in
+                /// another part of this partial class.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_CopyVars(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element self, global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element destination);

@@ -6,7 +6,7 @@ public static partial class HardwareJoystickMap
     {
         /// <summary>
         /// Signature of the original Matches as the detour receives it. The hardware info is typed
-        /// as object here, while the SDL2 lookup names BridgedControllerHWInfo. Both out parameters
+        /// as object here, while the Matches lookup names BridgedControllerHWInfo. Both out parameters
         /// must be assigned on every return path, so a hook that skips orig has to set them itself.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

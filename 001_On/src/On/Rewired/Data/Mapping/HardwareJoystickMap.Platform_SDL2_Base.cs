@@ -5,8 +5,8 @@ public static partial class HardwareJoystickMap
     public static partial class Platform_SDL2_Base
     {
         /// <summary>
-        /// Reuses the hook_Matches delegate type declared for Platform_InternalDriver, so a handler
-        /// written for one fits the other.
+        /// Uses the hook_Matches delegate type declared for Platform_SDL2_Base in another part of
+        /// this partial class.
         /// </summary>
         public static event hook_Matches Matches
         {
@@ -125,7 +125,7 @@ public static partial class HardwareJoystickMap
 
         /// <summary>
         /// The DeepClone lookup is on Platform_SDL2_Base itself, so this detour is separate from
-        /// the one on Platform_InternalDriver even though both share a delegate type.
+        /// the one on Platform_InternalDriver.
         /// </summary>
         public static event hook_DeepClone DeepClone
         {
@@ -161,9 +161,8 @@ public static partial class HardwareJoystickMap
         {
             /// <summary>
             /// Nested MatchingCriteria.Matches takes just the hardware info and a bool, with no out
-            /// parameters. The reflection lookup and the outer hook_Matches delegate therefore
-            /// disagree in shape; registering a handler relies on the hook manager accepting that
-            /// pairing.
+            /// parameters. Inside this class hook_Matches is MatchingCriteria's own delegate, which
+            /// has that same shape.
             /// </summary>
             public static event hook_Matches Matches
             {

@@ -22,8 +22,8 @@ namespace On.Rewired.Data.Mapping {
         public static partial class Platform_WindowsUWP_Base {
 #nullable disable
             /// <summary>
-            /// Platform_WindowsUWP_Base declares only delegate types and no events. Hooks for the
-            /// members listed here cannot be subscribed through this class as written.
+            /// This part of Platform_WindowsUWP_Base declares only delegate types. The events that
+            /// use them are in other parts of this partial class.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate object orig_DeepClone(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_WindowsUWP_Base self);

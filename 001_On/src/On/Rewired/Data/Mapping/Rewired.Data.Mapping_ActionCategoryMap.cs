@@ -34,7 +34,7 @@ namespace On.Rewired.Data.Mapping
             {
                 // Instance, Public and NonPublic are combined so that private and internal targets
                 // are found as well. Static members are never matched by this lookup.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ActionIdsInCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ActionIdsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ActionIdsInCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ActionIdsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int)
                 }, null), value);
@@ -45,7 +45,7 @@ namespace On.Rewired.Data.Mapping
             // here.
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ActionIdsInCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ActionIdsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ActionIdsInCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ActionIdsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int)
                 }, null), value);
@@ -70,7 +70,7 @@ namespace On.Rewired.Data.Mapping
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("AddAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("AddAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int)
@@ -79,7 +79,7 @@ namespace On.Rewired.Data.Mapping
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("AddAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("AddAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int)
@@ -101,7 +101,7 @@ namespace On.Rewired.Data.Mapping
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("AddCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("AddCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int)
                 }, null), value);
@@ -109,7 +109,7 @@ namespace On.Rewired.Data.Mapping
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("AddCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("AddCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int)
                 }, null), value);
@@ -130,7 +130,7 @@ namespace On.Rewired.Data.Mapping
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ChangeCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ChangeCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ChangeCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ChangeCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int)
@@ -139,7 +139,7 @@ namespace On.Rewired.Data.Mapping
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ChangeCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ChangeCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ChangeCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ChangeCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int)
@@ -163,12 +163,12 @@ namespace On.Rewired.Data.Mapping
             {
                 // new Type[0] stands for "no parameters". Replacing it with null would change what
                 // GetMethod does.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -189,12 +189,12 @@ namespace On.Rewired.Data.Mapping
                 // GetConstructor is used instead of GetMethod, because constructors are not
                 // returned by name lookup. The empty Type array picks the parameterless
                 // constructor.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
             }
         }
 
@@ -212,7 +212,7 @@ namespace On.Rewired.Data.Mapping
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ActionCategoryMap>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ActionCategoryMap>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Rewired.Data.Mapping.ActionCategoryMap)
                 }, null), value);
@@ -220,7 +220,7 @@ namespace On.Rewired.Data.Mapping
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ActionCategoryMap>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ActionCategoryMap>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(global::Rewired.Data.Mapping.ActionCategoryMap)
                 }, null), value);
@@ -241,7 +241,7 @@ namespace On.Rewired.Data.Mapping
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IndexOfAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("IndexOfAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IndexOfAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("IndexOfAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int)
@@ -250,7 +250,7 @@ namespace On.Rewired.Data.Mapping
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IndexOfAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("IndexOfAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IndexOfAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("IndexOfAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int)
@@ -268,7 +268,7 @@ namespace On.Rewired.Data.Mapping
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IndexOfCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("IndexOfCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IndexOfCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("IndexOfCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int)
                 }, null), value);
@@ -276,7 +276,7 @@ namespace On.Rewired.Data.Mapping
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IndexOfCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("IndexOfCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IndexOfCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("IndexOfCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int)
                 }, null), value);
@@ -297,7 +297,7 @@ namespace On.Rewired.Data.Mapping
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InsertAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("InsertAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InsertAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("InsertAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int),
@@ -307,7 +307,7 @@ namespace On.Rewired.Data.Mapping
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InsertAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("InsertAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InsertAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("InsertAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int),
@@ -330,7 +330,7 @@ namespace On.Rewired.Data.Mapping
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReorderAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ReorderAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReorderAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ReorderAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int),
@@ -341,7 +341,7 @@ namespace On.Rewired.Data.Mapping
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReorderAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ReorderAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReorderAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ReorderAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int),
@@ -365,7 +365,7 @@ namespace On.Rewired.Data.Mapping
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReorderCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ReorderCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReorderCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ReorderCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(bool)
@@ -374,7 +374,7 @@ namespace On.Rewired.Data.Mapping
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReorderCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ReorderCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReorderCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("ReorderCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(bool)
@@ -396,7 +396,7 @@ namespace On.Rewired.Data.Mapping
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("RemoveAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("RemoveAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int)
@@ -405,7 +405,7 @@ namespace On.Rewired.Data.Mapping
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("RemoveAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("RemoveAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int),
                     typeof(int)
@@ -423,7 +423,7 @@ namespace On.Rewired.Data.Mapping
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("RemoveCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("RemoveCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int)
                 }, null), value);
@@ -431,7 +431,7 @@ namespace On.Rewired.Data.Mapping
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveCategory>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("RemoveCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveCategory>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap).GetMethod("RemoveCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                 {
                     typeof(int)
                 }, null), value);
@@ -458,7 +458,7 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("AddAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("AddAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -466,7 +466,7 @@ namespace On.Rewired.Data.Mapping
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("AddAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("AddAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -487,7 +487,7 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InsertAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("InsertAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InsertAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("InsertAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int),
                         typeof(int)
@@ -496,7 +496,7 @@ namespace On.Rewired.Data.Mapping
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InsertAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("InsertAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InsertAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("InsertAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int),
                         typeof(int)
@@ -518,7 +518,7 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReorderAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("ReorderAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReorderAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("ReorderAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int),
                         typeof(bool),
@@ -528,7 +528,7 @@ namespace On.Rewired.Data.Mapping
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReorderAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("ReorderAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReorderAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("ReorderAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int),
                         typeof(bool),
@@ -547,7 +547,7 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("RemoveAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("RemoveAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -555,7 +555,7 @@ namespace On.Rewired.Data.Mapping
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("RemoveAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("RemoveAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -576,7 +576,7 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IndexOfAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("IndexOfAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IndexOfAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("IndexOfAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -584,7 +584,7 @@ namespace On.Rewired.Data.Mapping
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IndexOfAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("IndexOfAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IndexOfAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("IndexOfAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -601,7 +601,7 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ContainsAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("ContainsAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ContainsAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("ContainsAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -609,7 +609,7 @@ namespace On.Rewired.Data.Mapping
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ContainsAction>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("ContainsAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ContainsAction>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("ContainsAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -626,12 +626,12 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetMethod("Clone", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
                 }
             }
 
@@ -649,12 +649,12 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
                 }
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
                 }
             }
 
@@ -671,7 +671,7 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_int>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_int>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -679,7 +679,7 @@ namespace On.Rewired.Data.Mapping
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_int>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_int>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -700,7 +700,7 @@ namespace On.Rewired.Data.Mapping
             {
                 add
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Entry>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Entry>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry)
                     }, null), value);
@@ -708,7 +708,7 @@ namespace On.Rewired.Data.Mapping
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Entry>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Entry>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry)
                     }, null), value);
@@ -737,7 +737,7 @@ namespace On.Rewired.Data.Mapping
                     {
                         // The single int in the Type array selects the one-int constructor of this
                         // nested type.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry.fgVVZXiCEjyMuUkgewkvEPujEWJ).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry.fgVVZXiCEjyMuUkgewkvEPujEWJ).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
                             typeof(int)
                         }, null), value);
@@ -745,7 +745,7 @@ namespace On.Rewired.Data.Mapping
 
                     remove
                     {
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry.fgVVZXiCEjyMuUkgewkvEPujEWJ).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.Entry.fgVVZXiCEjyMuUkgewkvEPujEWJ).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                         {
                             typeof(int)
                         }, null), value);
@@ -772,7 +772,7 @@ namespace On.Rewired.Data.Mapping
                 {
                     // The lookup resolves against the nested type inside ActionCategoryMap itself.
                     // It does not resolve against the one inside Entry.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.BLpfWAPijtyReYVmqkpGWdarUAL).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.BLpfWAPijtyReYVmqkpGWdarUAL).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -780,7 +780,7 @@ namespace On.Rewired.Data.Mapping
 
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.ActionCategoryMap.BLpfWAPijtyReYVmqkpGWdarUAL).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.ActionCategoryMap.BLpfWAPijtyReYVmqkpGWdarUAL).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
                     {
                         typeof(int)
                     }, null), value);

@@ -9,7 +9,7 @@ namespace On.Rewired.Data.Mapping {
     public static partial class HardwareJoystickMap {
         public static partial class Platform_PS4_Base {
             public static partial class Elements {
-                // Generated from Rewired.Data.Mapping.SpecialControllerElementType Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base+Elements::GetEffectiveElementIdentifierType(Rewired.ControllerElementIdentifier)
+                // Generated from Rewired.ControllerElementType Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base+Elements::GetEffectiveElementIdentifierType(Rewired.ControllerElementIdentifier)
                 public static event hook_GetEffectiveElementIdentifierType GetEffectiveElementIdentifierType {
                     // Adding a handler resolves the target by reflection on every call and hands
                     // it to HookEndpointManager, which detours the instance method so the handler

@@ -27,15 +27,15 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
 
-            // Generated from IEnumerator<System.Int32> Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base::IterateAxes()
+            // Generated from System.Collections.Generic.IEnumerable`1<Rewired.Data.Mapping.HardwareJoystickMap+Platform_Custom+Axis> Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base::IterateAxes()
             public static event hook_IterateAxes IterateAxes {
-                // The hooked method returns an enumerator of ints, so a handler that replaces the
-                // result has to supply its own enumerator rather than a list.
+                // The hooked method returns a sequence of Platform_Custom.Axis, so a handler that
+                // replaces the result has to supply such a sequence itself.
                 add => HookEndpointManager.Add<hook_IterateAxes>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("IterateAxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
                 remove => HookEndpointManager.Remove<hook_IterateAxes>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("IterateAxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
 
-            // Generated from IEnumerator<System.Int32> Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base::IterateButtons()
+            // Generated from System.Collections.Generic.IEnumerable`1<Rewired.Data.Mapping.HardwareJoystickMap+Platform_Custom+Button> Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base::IterateButtons()
             public static event hook_IterateButtons IterateButtons {
                 // This uses the same lookup as the axis listing, so the name and the empty
                 // parameter list both have to stay in step with the target method.
@@ -51,10 +51,10 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_GetAxisNames>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetAxisNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
             }
 
-            // Generated from System.String Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base::GetEffectiveButtonNames(Rewired.ControllerElementIdentifier[])
+            // Generated from System.String[] Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base::GetEffectiveButtonNames(Rewired.ControllerElementIdentifier[])
             public static event hook_GetEffectiveButtonNames GetEffectiveButtonNames {
-                // This returns one string rather than an array, unlike the axis names, so a
-                // handler must keep that return shape.
+                // Like the axis names, this returns a string array, so a handler must keep that
+                // return shape.
                 add => HookEndpointManager.Add<hook_GetEffectiveButtonNames>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
                 remove => HookEndpointManager.Remove<hook_GetEffectiveButtonNames>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
             }
@@ -75,7 +75,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_GetGameElementIdentifierIdMappings>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null), value);
             }
 
-            // Generated from Rewired.AxisCalibrationData Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base::GetAxisCalibrationData()
+            // Generated from Rewired.AxisCalibrationData[] Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base::GetAxisCalibrationData()
             public static event hook_GetAxisCalibrationData GetAxisCalibrationData {
                 // With no parameters, this lookup relies on the name and the empty type array
                 // alone to pick the method.
@@ -99,7 +99,7 @@ namespace On.Rewired.Data.Mapping {
                 remove => HookEndpointManager.Remove<hook_GetButtonData>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetButtonData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType() }, null), value);
             }
 
-            // Generated from Rewired.Data.Mapping.SpecialControllerElementType Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base::GetEffectiveElementIdentifierType(Rewired.ControllerElementIdentifier)
+            // Generated from Rewired.ControllerElementType Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base::GetEffectiveElementIdentifierType(Rewired.ControllerElementIdentifier)
             public static event hook_GetEffectiveElementIdentifierType GetEffectiveElementIdentifierType {
                 // This is the same signature as the one on the nested Elements class, but it is
                 // looked up on Platform_PS4_Base, so the two events detour separate methods.
