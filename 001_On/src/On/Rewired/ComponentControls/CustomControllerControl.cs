@@ -19,13 +19,13 @@ namespace On.Rewired.ComponentControls {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Rewired.ComponentControls.IComponentController orig_FindController(global::Rewired.ComponentControls.CustomControllerControl self);
 
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Rewired.ComponentControls.IComponentController hook_FindController(orig_FindController orig, global::Rewired.ComponentControls.CustomControllerControl self);
+
         /// <summary>
         /// This is the original-call shape for GetRequiredControllerType, which takes no arguments
         /// other than the instance and returns a Type.
         /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Rewired.ComponentControls.IComponentController hook_FindController(orig_FindController orig, global::Rewired.ComponentControls.CustomControllerControl self);
-
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Type orig_GetRequiredControllerType(global::Rewired.ComponentControls.CustomControllerControl self);
 

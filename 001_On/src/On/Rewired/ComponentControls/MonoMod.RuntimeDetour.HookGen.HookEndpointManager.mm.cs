@@ -24,40 +24,40 @@ namespace On.Rewired.ComponentControls
             // found both times and Remove can match the hook that Add registered. If the target
             // member is renamed or its parameters change, the lookup returns null and the call
             // fails at subscription time, not at compile time.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ComponentControls.CustomController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ComponentControls.CustomController).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event hook_GetCustomController GetCustomController
         {
             // The handler's return value replaces the result that callers get, so a hook that
             // skips orig must still return a controller, or null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCustomController>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("GetCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCustomController>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("GetCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCustomController>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("GetCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCustomController>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("GetCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event hook_OnEnable OnEnable
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnable>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnable>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnable>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnEnable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event hook_OnDisable OnDisable
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDisable>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDisable>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDisable>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnDisable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event hook_OnValidate OnValidate
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnValidate>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnValidate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnValidate>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnValidate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnValidate>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnValidate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnValidate>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnValidate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event hook_OnDestroy OnDestroy
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDestroy>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDestroy>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDestroy>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDestroy>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -66,54 +66,54 @@ namespace On.Rewired.ComponentControls
         /// </summary>
         public static event hook_OnInitialize OnInitialize
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnInitialize>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnInitialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnInitialize>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnInitialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnInitialize>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnInitialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnInitialize>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnInitialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event hook_OnSubscribeEvents OnSubscribeEvents
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSubscribeEvents>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnSubscribeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSubscribeEvents>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnSubscribeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSubscribeEvents>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnSubscribeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSubscribeEvents>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnSubscribeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event hook_OnUnsubscribeEvents OnUnsubscribeEvents
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUnsubscribeEvents>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnUnsubscribeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUnsubscribeEvents>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnUnsubscribeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnUnsubscribeEvents>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnUnsubscribeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnUnsubscribeEvents>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("OnUnsubscribeEvents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event hook_ClearControlValues ClearControlValues
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearControlValues>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearControlValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearControlValues>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearControlValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearControlValues>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearControlValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearControlValues>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearControlValues", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event hook_GetUseCustomController GetUseCustomController
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetUseCustomController>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("GetUseCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetUseCustomController>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("GetUseCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetUseCustomController>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("GetUseCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetUseCustomController>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("GetUseCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
         public static event hook_SetUseCustomController SetUseCustomController
         {
             // The parameter list is typeof(bool) alone, so only the one-argument overload is
             // matched; an overload with any other signature would not be hooked.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetUseCustomController>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetUseCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetUseCustomController>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetUseCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetUseCustomController>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetUseCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetUseCustomController>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetUseCustomController", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value);
         }
 
         public static event hook_SetAxisValue SetAxisValue
         {
             // SetAxisValue and SetButtonValue share the selector parameter and differ only in
             // their value type, float or bool, which is how each lookup finds exactly one method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetAxisValue>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetAxisValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), typeof(float), }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAxisValue>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetAxisValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), typeof(float), }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetAxisValue>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetAxisValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), typeof(float), }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAxisValue>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetAxisValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), typeof(float), }, null), value);
         }
 
         public static event hook_SetButtonValue SetButtonValue
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetButtonValue>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetButtonValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), typeof(bool), }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetButtonValue>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetButtonValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), typeof(bool), }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetButtonValue>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetButtonValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), typeof(bool), }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetButtonValue>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("SetButtonValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), typeof(bool), }, null), value);
         }
 
         /// <summary>
@@ -123,20 +123,20 @@ namespace On.Rewired.ComponentControls
         /// </summary>
         public static event hook_ClearElementValue_CustomControllerElementTargetSet ClearElementValue_CustomControllerElementTargetSet
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearElementValue_CustomControllerElementTargetSet>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet), }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearElementValue_CustomControllerElementTargetSet>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet), }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearElementValue_CustomControllerElementTargetSet>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet), }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearElementValue_CustomControllerElementTargetSet>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet), }, null), value);
         }
 
         public static event hook_ClearElementValue_CustomControllerElementTarget ClearElementValue_CustomControllerElementTarget
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearElementValue_CustomControllerElementTarget>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearElementValue_CustomControllerElementTarget>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearElementValue_CustomControllerElementTarget>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearElementValue_CustomControllerElementTarget>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), }, null), value);
         }
 
         public static event hook_ClearElementValue_CustomControllerElementSelector ClearElementValue_CustomControllerElementSelector
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearElementValue_CustomControllerElementSelector>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearElementValue_CustomControllerElementSelector>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearElementValue_CustomControllerElementSelector>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearElementValue_CustomControllerElementSelector>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ClearElementValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
         }
 
         /// <summary>
@@ -145,20 +145,20 @@ namespace On.Rewired.ComponentControls
         /// </summary>
         public static event hook_ElementExists_Editor ElementExists_Editor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ElementExists_Editor>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ElementExists_Editor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ElementExists_Editor>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ElementExists_Editor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ElementExists_Editor>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ElementExists_Editor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ElementExists_Editor>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ElementExists_Editor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
         }
 
         public static event hook_ElementExists ElementExists
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ElementExists>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ElementExists", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ElementExists>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ElementExists", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ElementExists>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ElementExists", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ElementExists>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ElementExists", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
         }
 
         public static event hook_ValidateElements ValidateElements
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ValidateElements>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet), }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ValidateElements>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet), }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ValidateElements>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet), }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ValidateElements>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet), }, null), value);
         }
 
         /// <summary>
@@ -167,26 +167,26 @@ namespace On.Rewired.ComponentControls
         /// </summary>
         public static event hook_ValidateElement_CustomControllerElementTarget ValidateElement_CustomControllerElementTarget
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ValidateElement_CustomControllerElementTarget>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ValidateElement_CustomControllerElementTarget>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ValidateElement_CustomControllerElementTarget>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ValidateElement_CustomControllerElementTarget>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), }, null), value);
         }
 
         public static event hook_ValidateElement_CustomControllerElementSelector ValidateElement_CustomControllerElementSelector
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ValidateElement_CustomControllerElementSelector>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ValidateElement_CustomControllerElementSelector>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ValidateElement_CustomControllerElementSelector>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ValidateElement_CustomControllerElementSelector>(typeof(global::Rewired.ComponentControls.CustomController).GetMethod("ValidateElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector), }, null), value);
         }
 
         /// <summary>
-        /// The nested settings class gets its own hook_ctor and orig_ctor. They shadow the outer
-        /// delegates of the same name, which is why warning CS0108 is disabled above.
+        /// The nested settings class gets its own hook_ctor and orig_ctor. Inside it they shadow
+        /// the outer delegates of the same name.
         /// </summary>
         public static class CreateCustomControllerSettings
         {
             public static event hook_ctor ctor
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.CreateCustomControllerSettings).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.CreateCustomControllerSettings).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ComponentControls.CustomController.CreateCustomControllerSettings).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ComponentControls.CustomController.CreateCustomControllerSettings).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
             /// <summary>
@@ -207,14 +207,14 @@ namespace On.Rewired.ComponentControls
                 // handler that changes the struct must write the boxed value back through the ref;
                 // the constructor hooks receive that same ref before the fields are filled by
                 // orig.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ElementType_int_float>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), typeof(float), }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ElementType_int_float>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), typeof(float), }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ElementType_int_float>(typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), typeof(float), }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ElementType_int_float>(typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), typeof(float), }, null), value);
             }
 
             public static event hook_ctor_ElementType_int_bool ctor_ElementType_int_bool
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ElementType_int_bool>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), typeof(bool), }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ElementType_int_bool>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), typeof(bool), }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ElementType_int_bool>(typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), typeof(bool), }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ElementType_int_bool>(typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), typeof(bool), }, null), value);
             }
 
             /// <summary>
@@ -223,8 +223,8 @@ namespace On.Rewired.ComponentControls
             /// </summary>
             public static event hook_TargetMatches TargetMatches
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TargetMatches>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("TargetMatches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TargetMatches>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("TargetMatches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TargetMatches>(typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("TargetMatches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TargetMatches>(typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("TargetMatches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ComponentControls.Data.CustomControllerElementSelector.ElementType), typeof(int), }, null), value);
             }
 
             /// <summary>
@@ -233,14 +233,14 @@ namespace On.Rewired.ComponentControls
             /// </summary>
             public static event hook_Merge_float Merge_float
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Merge_float>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("Merge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Merge_float>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("Merge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Merge_float>(typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("Merge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Merge_float>(typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("Merge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), }, null), value);
             }
 
             public static event hook_Merge_bool Merge_bool
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Merge_bool>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("Merge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Merge_bool>((MethodBase)typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("Merge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Merge_bool>(typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("Merge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Merge_bool>(typeof(global::Rewired.ComponentControls.CustomController.InputEvent).GetMethod("Merge", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), }, null), value);
             }
 
             /// <summary>

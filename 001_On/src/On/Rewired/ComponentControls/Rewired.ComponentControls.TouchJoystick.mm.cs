@@ -85,7 +85,7 @@ namespace On.Rewired.ComponentControls {
         }
         
         /// <summary>
-        /// The target method shares its name with the hook two entries below, so the suffix in the
+        /// The target method shares its name with the hook just below, so the suffix in the
         /// event name is the only thing that tells the two apart for subscribers. This one matches
         /// only the overload that takes a single bool.
         /// </summary>
@@ -583,7 +583,7 @@ namespace On.Rewired.ComponentControls {
                 add {
                     // The hook lands on the constructor of
                     // TouchJoystick.YKKJsOlAoCjFVlMgQoyzsnTweau that takes exactly one int, so a
-                    // constructor with any other parameter list is never matched. The property is
+                    // constructor with any other parameter list is never matched. The class is
                     // named StateMachine, but the type it targets is the one written in typeof
                     // here; the two names must not be confused when this is edited.
                     HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ComponentControls.TouchJoystick.YKKJsOlAoCjFVlMgQoyzsnTweau).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {

@@ -65,18 +65,18 @@ namespace On.Rewired.ComponentControls
         {
             // Both accessors build the same lookup; a handler can be removed only with the same
             // delegate instance that was added.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindController>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("FindController", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindController>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("FindController", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindController>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("FindController", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindController>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("FindController", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
         public static event hook_GetRequiredControllerType GetRequiredControllerType
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetRequiredControllerType>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("GetRequiredControllerType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetRequiredControllerType>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("GetRequiredControllerType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetRequiredControllerType>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("GetRequiredControllerType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetRequiredControllerType>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("GetRequiredControllerType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
         public static event hook_OnCanvasGroupChanged OnCanvasGroupChanged
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnCanvasGroupChanged>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnCanvasGroupChanged>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnCanvasGroupChanged>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnCanvasGroupChanged>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
         /// <summary>
         /// Public and non-public instance methods both match, so overridable protected members are
@@ -84,13 +84,13 @@ namespace On.Rewired.ComponentControls
         /// </summary>
         public static event hook_OnInitialize OnInitialize
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnInitialize>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnInitialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnInitialize>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnInitialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnInitialize>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnInitialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnInitialize>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnInitialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
         public static event hook_OnSetProperty OnSetProperty
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSetProperty>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnSetProperty", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSetProperty>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnSetProperty", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSetProperty>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnSetProperty", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSetProperty>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnSetProperty", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
         /// <summary>
         /// Matches only the parameterless instance OnTransformParentChanged; a handler that skips
@@ -98,16 +98,16 @@ namespace On.Rewired.ComponentControls
         /// </summary>
         public static event hook_OnTransformParentChanged OnTransformParentChanged
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTransformParentChanged>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnTransformParentChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTransformParentChanged>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnTransformParentChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTransformParentChanged>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnTransformParentChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTransformParentChanged>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnTransformParentChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
         /// <summary>
         /// Matches only the parameterless instance OnValidate.
         /// </summary>
         public static event hook_OnValidate OnValidate
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnValidate>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnValidate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnValidate>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnValidate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnValidate>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnValidate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnValidate>(typeof(global::Rewired.ComponentControls.TouchControl).GetMethod("OnValidate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
         /// <summary>
         /// The constructor hook runs on every instance built through the parameterless constructor;
@@ -115,8 +115,8 @@ namespace On.Rewired.ComponentControls
         /// </summary>
         public static event hook_ctor ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.TouchControl).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ComponentControls.TouchControl).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ComponentControls.TouchControl).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
     }
 }

@@ -282,7 +282,7 @@ namespace On.Rewired.ComponentControls
             public delegate void hook_SKbNPVSMHiAIvsvDkSYWhhbpwjU(orig_SKbNPVSMHiAIvsvDkSYWhhbpwjU orig, object self, float p2, float p3);
 
             /// <summary>
-            /// This hook_ctor is separate from the one declared in the inner class below. The name
+            /// This hook_ctor is separate from the one declared in the inner class above. The name
             /// stays unambiguous only because each is scoped to its own containing class.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -45,14 +45,14 @@ namespace On.Rewired.ComponentControls
 				// be public. Passing an empty Type array selects the parameterless overload only.
 				// If a method by this name and signature does not exist, GetMethod returns null
 				// and that null is what gets passed to HookEndpointManager.
-				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_Awake>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_Awake>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
 				// Removal must pass the same delegate instance that was added. HookEndpointManager
 				// matches on the delegate, so a new lambda with the same body will not detach the
 				// earlier hook.
-				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_Awake>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_Awake>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("Awake", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -70,11 +70,11 @@ namespace On.Rewired.ComponentControls
 		{
 			add
 			{
-				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_ClearValue>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("ClearValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_ClearValue>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("ClearValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_ClearValue>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("ClearValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_ClearValue>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("ClearValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -93,11 +93,11 @@ namespace On.Rewired.ComponentControls
 		{
 			add
 			{
-				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnCustomControllerUpdate>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnCustomControllerUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnCustomControllerUpdate>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnCustomControllerUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnCustomControllerUpdate>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnCustomControllerUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnCustomControllerUpdate>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnCustomControllerUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -119,11 +119,11 @@ namespace On.Rewired.ComponentControls
 				// The Type array holds exactly one entry, PointerEventData, so only the overload
 				// that takes a single PointerEventData is bound. Changing the parameter list on
 				// the target method makes this lookup miss.
-				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerDown>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerDown", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerDown>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerDown", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerDown>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerDown", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerDown>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerDown", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 		}
 
@@ -142,11 +142,11 @@ namespace On.Rewired.ComponentControls
 		{
 			add
 			{
-				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerUp>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerUp", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerUp>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerUp", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerUp>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerUp", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerUp>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerUp", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 		}
 
@@ -164,11 +164,11 @@ namespace On.Rewired.ComponentControls
 		{
 			add
 			{
-				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerEnter>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerEnter>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerEnter>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerEnter>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerEnter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 		}
 
@@ -182,11 +182,11 @@ namespace On.Rewired.ComponentControls
 		{
 			add
 			{
-				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerExit>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerExit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerExit>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerExit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerExit>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerExit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnPointerExit>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnPointerExit", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 		}
 
@@ -205,11 +205,11 @@ namespace On.Rewired.ComponentControls
 		{
 			add
 			{
-				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnBeginDrag>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnBeginDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnBeginDrag>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnBeginDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnBeginDrag>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnBeginDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnBeginDrag>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnBeginDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 		}
 
@@ -226,11 +226,11 @@ namespace On.Rewired.ComponentControls
 		{
 			add
 			{
-				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnDrag>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnDrag>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnDrag>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnDrag>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 		}
 
@@ -244,11 +244,11 @@ namespace On.Rewired.ComponentControls
 		{
 			add
 			{
-				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnEndDrag>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnEndDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.hook_OnEndDrag>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnEndDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnEndDrag>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnEndDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), (Delegate)(object)value);
+				HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.hook_OnEndDrag>(typeof(global::Rewired.ComponentControls.TouchRegion).GetMethod("OnEndDrag", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(PointerEventData) }, null), value);
 			}
 		}
 
@@ -279,13 +279,13 @@ namespace On.Rewired.ComponentControls
 					// constructor is matched. A handler attached here runs for every instance of
 					// the nested type that is created, which covers each TouchRegion that creates
 					// one.
-					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.PWBayKlSpSFKWVOHUXZEuGPIwji.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.PWBayKlSpSFKWVOHUXZEuGPIwji).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.PWBayKlSpSFKWVOHUXZEuGPIwji.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.PWBayKlSpSFKWVOHUXZEuGPIwji).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 				remove
 				{
 					// As with the method hooks, detaching requires the identical delegate instance
 					// that was passed to add.
-					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.PWBayKlSpSFKWVOHUXZEuGPIwji.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.PWBayKlSpSFKWVOHUXZEuGPIwji).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.PWBayKlSpSFKWVOHUXZEuGPIwji.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.PWBayKlSpSFKWVOHUXZEuGPIwji).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 			}
 		}
@@ -305,11 +305,11 @@ namespace On.Rewired.ComponentControls
 			{
 				add
 				{
-					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.OdQKRcWgesdJpEbVSyyuOdOrodMh.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.OdQKRcWgesdJpEbVSyyuOdOrodMh).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.OdQKRcWgesdJpEbVSyyuOdOrodMh.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.OdQKRcWgesdJpEbVSyyuOdOrodMh).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.OdQKRcWgesdJpEbVSyyuOdOrodMh.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.OdQKRcWgesdJpEbVSyyuOdOrodMh).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.OdQKRcWgesdJpEbVSyyuOdOrodMh.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.OdQKRcWgesdJpEbVSyyuOdOrodMh).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 			}
 		}
@@ -329,11 +329,11 @@ namespace On.Rewired.ComponentControls
 			{
 				add
 				{
-					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.dWJITvNNKJUeypbtjwyJeByPgjq.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.dWJITvNNKJUeypbtjwyJeByPgjq).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.dWJITvNNKJUeypbtjwyJeByPgjq.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.dWJITvNNKJUeypbtjwyJeByPgjq).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.dWJITvNNKJUeypbtjwyJeByPgjq.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.dWJITvNNKJUeypbtjwyJeByPgjq).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.dWJITvNNKJUeypbtjwyJeByPgjq.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.dWJITvNNKJUeypbtjwyJeByPgjq).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 			}
 		}
@@ -353,11 +353,11 @@ namespace On.Rewired.ComponentControls
 			{
 				add
 				{
-					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.NcxgBKfqLcqrcnquqWjSSBAXKbNY.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.NcxgBKfqLcqrcnquqWjSSBAXKbNY).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.NcxgBKfqLcqrcnquqWjSSBAXKbNY.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.NcxgBKfqLcqrcnquqWjSSBAXKbNY).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.NcxgBKfqLcqrcnquqWjSSBAXKbNY.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.NcxgBKfqLcqrcnquqWjSSBAXKbNY).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.NcxgBKfqLcqrcnquqWjSSBAXKbNY.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.NcxgBKfqLcqrcnquqWjSSBAXKbNY).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 			}
 		}
@@ -377,11 +377,11 @@ namespace On.Rewired.ComponentControls
 			{
 				add
 				{
-					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.MzdaqMJRhjjUqSCWORmbiHvMjRxu.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.MzdaqMJRhjjUqSCWORmbiHvMjRxu).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.MzdaqMJRhjjUqSCWORmbiHvMjRxu.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.MzdaqMJRhjjUqSCWORmbiHvMjRxu).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.MzdaqMJRhjjUqSCWORmbiHvMjRxu.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.MzdaqMJRhjjUqSCWORmbiHvMjRxu).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.MzdaqMJRhjjUqSCWORmbiHvMjRxu.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.MzdaqMJRhjjUqSCWORmbiHvMjRxu).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 			}
 		}
@@ -401,11 +401,11 @@ namespace On.Rewired.ComponentControls
 			{
 				add
 				{
-					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.uQdnFAnswHfBmDhFpklEOtTYJGCo.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.uQdnFAnswHfBmDhFpklEOtTYJGCo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.uQdnFAnswHfBmDhFpklEOtTYJGCo.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.uQdnFAnswHfBmDhFpklEOtTYJGCo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.uQdnFAnswHfBmDhFpklEOtTYJGCo.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.uQdnFAnswHfBmDhFpklEOtTYJGCo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.uQdnFAnswHfBmDhFpklEOtTYJGCo.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.uQdnFAnswHfBmDhFpklEOtTYJGCo).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 			}
 		}
@@ -425,11 +425,11 @@ namespace On.Rewired.ComponentControls
 			{
 				add
 				{
-					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.tbRbakTBfZWUZZibLbHXZMcZzE.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.tbRbakTBfZWUZZibLbHXZMcZzE).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Add<On.Rewired.ComponentControls.TouchRegion.tbRbakTBfZWUZZibLbHXZMcZzE.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.tbRbakTBfZWUZZibLbHXZMcZzE).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.tbRbakTBfZWUZZibLbHXZMcZzE.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TouchRegion.tbRbakTBfZWUZZibLbHXZMcZzE).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (Delegate)(object)value);
+					HookEndpointManager.Remove<On.Rewired.ComponentControls.TouchRegion.tbRbakTBfZWUZZibLbHXZMcZzE.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchRegion.tbRbakTBfZWUZZibLbHXZMcZzE).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 			}
 		}

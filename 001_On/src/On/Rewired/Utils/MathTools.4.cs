@@ -173,11 +173,11 @@ namespace On.Rewired.Utils {
       // The out parameter of GetOffsetToContainRect is matched here as Vector2 made into a by-ref
       // type. A plain typeof(Vector2) would not match the out parameter, so GetMethod would find
       // nothing.
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetOffsetToContainRect>((System.Reflection.MethodBase)typeof(global::Rewired.Utils.MathTools).GetMethod("GetOffsetToContainRect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2).MakeByRefType() }, null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetOffsetToContainRect>(typeof(global::Rewired.Utils.MathTools).GetMethod("GetOffsetToContainRect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2).MakeByRefType() }, null), value);
       // Removal looks the method up again with the same name, flags and parameter types as the add
       // accessor. If the two lookups ever differ, the hook is detached from a different target or
       // from none, and the original one stays active.
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetOffsetToContainRect>((System.Reflection.MethodBase)typeof(global::Rewired.Utils.MathTools).GetMethod("GetOffsetToContainRect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2).MakeByRefType() }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetOffsetToContainRect>(typeof(global::Rewired.Utils.MathTools).GetMethod("GetOffsetToContainRect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2).MakeByRefType() }, null), value);
     }
 
     /// <summary>
@@ -452,8 +452,8 @@ namespace On.Rewired.Utils {
     {
       // The type array picks the overload with a Vector2 followed by a float, in that order.
       // Reordering or changing these types makes GetMethod resolve to another overload or to none.
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SnapVectorToNearestAngle>((System.Reflection.MethodBase)typeof(global::Rewired.Utils.MathTools).GetMethod("SnapVectorToNearestAngle", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SnapVectorToNearestAngle>((System.Reflection.MethodBase)typeof(global::Rewired.Utils.MathTools).GetMethod("SnapVectorToNearestAngle", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SnapVectorToNearestAngle>(typeof(global::Rewired.Utils.MathTools).GetMethod("SnapVectorToNearestAngle", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SnapVectorToNearestAngle>(typeof(global::Rewired.Utils.MathTools).GetMethod("SnapVectorToNearestAngle", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
     }
 
     /// <summary>
@@ -464,8 +464,8 @@ namespace On.Rewired.Utils {
     {
       // GetConstructor is given Instance flags and an empty type array, so it matches only the
       // parameterless instance constructor. Static constructors are never selected here.
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Utils.MathTools).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Utils.MathTools).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Utils.MathTools).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Utils.MathTools).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
     }
 
     /// <summary>
@@ -476,8 +476,8 @@ namespace On.Rewired.Utils {
     {
       // The overload is identified by the exact sequence Rect, Transform, Transform. Public and
       // NonPublic are both set, so the match does not depend on the method's visibility.
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TransformRect>((System.Reflection.MethodBase)typeof(global::Rewired.Utils.MathTools).GetMethod("TransformRect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Transform), typeof(UnityEngine.Transform) }, null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TransformRect>((System.Reflection.MethodBase)typeof(global::Rewired.Utils.MathTools).GetMethod("TransformRect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Transform), typeof(UnityEngine.Transform) }, null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TransformRect>(typeof(global::Rewired.Utils.MathTools).GetMethod("TransformRect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Transform), typeof(UnityEngine.Transform) }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TransformRect>(typeof(global::Rewired.Utils.MathTools).GetMethod("TransformRect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Transform), typeof(UnityEngine.Transform) }, null), value);
     }
 
     /// <summary>
@@ -486,8 +486,8 @@ namespace On.Rewired.Utils {
     public static event hook_TransformTo TransformTo
     {
       // The overload is identified by the two Transform parameters in this order.
-      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TransformTo>((System.Reflection.MethodBase)typeof(global::Rewired.Utils.MathTools).GetMethod("TransformTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform) }, null), value);
-      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TransformTo>((System.Reflection.MethodBase)typeof(global::Rewired.Utils.MathTools).GetMethod("TransformTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform) }, null), value);
+      add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TransformTo>(typeof(global::Rewired.Utils.MathTools).GetMethod("TransformTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform) }, null), value);
+      remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TransformTo>(typeof(global::Rewired.Utils.MathTools).GetMethod("TransformTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform) }, null), value);
     }
   }
 }

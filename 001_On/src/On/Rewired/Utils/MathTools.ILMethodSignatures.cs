@@ -3,7 +3,7 @@ namespace On.Rewired.Utils
     public static partial class MathTools
     {
         /// <summary>
-        /// Every member in this class carries EditorBrowsable(Never). That hides them from
+        /// Every delegate in this file carries EditorBrowsable(Never). That hides them from
         /// IntelliSense completion lists, but they can still be used from code. Removing the
         /// attribute changes only what the editor offers and has no effect on compiled behavior.
         /// </summary>

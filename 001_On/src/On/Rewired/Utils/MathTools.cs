@@ -65,9 +65,8 @@ namespace On.Rewired.Utils {
             remove => HookEndpointManager.Remove<hook_Max_double_double>(typeof(global::Rewired.Utils.MathTools).GetMethod("Max", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(double), typeof(double) }, null), value);
         }
         /// <summary>
-        /// The Min events begin at sbyte and byte, while the Max events above begin at ushort. This
-        /// means Max has no events here for sbyte, byte or short. A handler that needs those widths
-        /// for Max has no event in this class to attach to.
+        /// The Min events begin at sbyte and byte, while the Max events above begin at ushort. The
+        /// Max events for sbyte, byte and short are declared in another part of this partial class.
         /// </summary>
         public static event hook_Min_sbyte_sbyte Min_sbyte_sbyte {
             add => HookEndpointManager.Add<hook_Min_sbyte_sbyte>(typeof(global::Rewired.Utils.MathTools).GetMethod("Min", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(sbyte), typeof(sbyte) }, null), value);

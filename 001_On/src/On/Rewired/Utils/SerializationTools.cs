@@ -33,10 +33,10 @@ namespace On.Rewired.Utils {
                 // Add resolves the static WriteXmlElement that takes (XmlWriter, string, object).
                 // A null MethodInfo from a changed signature would reach the manager instead of a
                 // valid target.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_WriteXmlElement>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("WriteXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(global::System.Xml.XmlWriter)), ((global::System.Type)typeof(string)), ((global::System.Type)typeof(object))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_WriteXmlElement>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("WriteXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Xml.XmlWriter), typeof(string), typeof(object)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_WriteXmlElement>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("WriteXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(global::System.Xml.XmlWriter)), ((global::System.Type)typeof(string)), ((global::System.Type)typeof(object))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_WriteXmlElement>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("WriteXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Xml.XmlWriter), typeof(string), typeof(object)}, null), value);
             }
         }
         
@@ -51,10 +51,10 @@ namespace On.Rewired.Utils {
         /// </summary>
         public static event SerializationTools.hook_ReadXmlElement ReadXmlElement {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_ReadXmlElement>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("ReadXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(global::System.Xml.XmlReader)), ((global::System.Type)typeof(string))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_ReadXmlElement>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("ReadXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Xml.XmlReader), typeof(string)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_ReadXmlElement>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("ReadXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(global::System.Xml.XmlReader)), ((global::System.Type)typeof(string))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_ReadXmlElement>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("ReadXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Xml.XmlReader), typeof(string)}, null), value);
             }
         }
         
@@ -71,10 +71,10 @@ namespace On.Rewired.Utils {
             add {
                 // An out parameter is matched through MakeByRefType. A plain typeof(string) in
                 // that slot would select no method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_TryReadXmlElement>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("TryReadXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(global::System.Xml.XmlReader)), ((global::System.Type)typeof(string)), ((global::System.Type)typeof(string)).MakeByRefType()}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_TryReadXmlElement>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("TryReadXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Xml.XmlReader), typeof(string), typeof(string).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_TryReadXmlElement>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("TryReadXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(global::System.Xml.XmlReader)), ((global::System.Type)typeof(string)), ((global::System.Type)typeof(string)).MakeByRefType()}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_TryReadXmlElement>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("TryReadXmlElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Xml.XmlReader), typeof(string), typeof(string).MakeByRefType()}, null), value);
             }
         }
         
@@ -91,10 +91,10 @@ namespace On.Rewired.Utils {
             add {
                 // The third entry in the Type array is bool made by-ref, so it matches the out
                 // bool isEmpty.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_TryReadXmlStartElement>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("TryReadXmlStartElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(global::System.Xml.XmlReader)), ((global::System.Type)typeof(string)), ((global::System.Type)typeof(bool)).MakeByRefType()}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_TryReadXmlStartElement>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("TryReadXmlStartElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Xml.XmlReader), typeof(string), typeof(bool).MakeByRefType()}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_TryReadXmlStartElement>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("TryReadXmlStartElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(global::System.Xml.XmlReader)), ((global::System.Type)typeof(string)), ((global::System.Type)typeof(bool)).MakeByRefType()}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_TryReadXmlStartElement>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("TryReadXmlStartElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Xml.XmlReader), typeof(string), typeof(bool).MakeByRefType()}, null), value);
             }
         }
         
@@ -108,10 +108,10 @@ namespace On.Rewired.Utils {
         
         public static event SerializationTools.hook_TryReadXmlEndElement TryReadXmlEndElement {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_TryReadXmlEndElement>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("TryReadXmlEndElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(global::System.Xml.XmlReader))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_TryReadXmlEndElement>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("TryReadXmlEndElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Xml.XmlReader)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_TryReadXmlEndElement>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("TryReadXmlEndElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(global::System.Xml.XmlReader))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_TryReadXmlEndElement>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("TryReadXmlEndElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Xml.XmlReader)}, null), value);
             }
         }
         
@@ -126,10 +126,10 @@ namespace On.Rewired.Utils {
         
         public static event SerializationTools.hook_CleanInvalidXmlChars CleanInvalidXmlChars {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_CleanInvalidXmlChars>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("CleanInvalidXmlChars", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(string))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SerializationTools.hook_CleanInvalidXmlChars>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("CleanInvalidXmlChars", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_CleanInvalidXmlChars>((((global::System.Type)typeof(global::Rewired.Utils.SerializationTools)).GetMethod("CleanInvalidXmlChars", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((global::System.Type)typeof(string))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SerializationTools.hook_CleanInvalidXmlChars>(typeof(global::Rewired.Utils.SerializationTools).GetMethod("CleanInvalidXmlChars", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string)}, null), value);
             }
         }
     }

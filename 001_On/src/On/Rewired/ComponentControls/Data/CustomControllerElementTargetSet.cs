@@ -15,8 +15,8 @@ namespace On.Rewired.ComponentControls.Data {
         public static event hook_ctor ctor {
             // The lookup matches public and non-public instance constructors with an empty
             // parameter list, so overloads with arguments are never hooked here.
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
         }
         /// <summary>
         /// The original constructor as handed to a hook; calling it runs the real body, skipping it

@@ -12,8 +12,8 @@ namespace On.Rewired.ComponentControls.Data {
         /// below.
         /// </summary>
         public static event hook_ctor ctor {
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
         }
         
         /// <summary>
@@ -21,8 +21,8 @@ namespace On.Rewired.ComponentControls.Data {
         /// match that signature exactly or GetConstructor returns null.
         /// </summary>
         public static event hook_ctor_CustomControllerElementTarget ctor_CustomControllerElementTarget {
-            add => HookEndpointManager.Add<hook_ctor_CustomControllerElementTarget>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor_CustomControllerElementTarget>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor_CustomControllerElementTarget>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor_CustomControllerElementTarget>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
         }
         /// <summary>
         /// The original ClearElementCaches, taking only the instance; a hook that never calls it
@@ -42,8 +42,8 @@ namespace On.Rewired.ComponentControls.Data {
         /// parameter in the library makes the lookup fail.
         /// </summary>
         public static event hook_ClearElementCaches ClearElementCaches {
-            add => HookEndpointManager.Add<hook_ClearElementCaches>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetMethod("ClearElementCaches", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Remove<hook_ClearElementCaches>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetMethod("ClearElementCaches", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Add<hook_ClearElementCaches>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetMethod("ClearElementCaches", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_ClearElementCaches>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForBoolean).GetMethod("ClearElementCaches", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
         }
         /// <summary>
         /// The original parameterless constructor for the boolean set.

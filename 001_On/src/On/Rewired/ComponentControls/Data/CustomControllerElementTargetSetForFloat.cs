@@ -11,8 +11,8 @@ namespace On.Rewired.ComponentControls.Data {
         /// Hooks only the parameterless constructor of the float set.
         /// </summary>
         public static event hook_ctor ctor {
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
         }
         
         /// <summary>
@@ -20,8 +20,8 @@ namespace On.Rewired.ComponentControls.Data {
         /// needs its own subscription.
         /// </summary>
         public static event hook_ctor_CustomControllerElementTarget ctor_CustomControllerElementTarget {
-            add => HookEndpointManager.Add<hook_ctor_CustomControllerElementTarget>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor_CustomControllerElementTarget>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor_CustomControllerElementTarget>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor_CustomControllerElementTarget>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
         }
         
         /// <summary>
@@ -29,8 +29,8 @@ namespace On.Rewired.ComponentControls.Data {
         /// order is fixed only by position, positive then negative per the delegate below.
         /// </summary>
         public static event hook_ctor_CustomControllerElementTarget_CustomControllerElementTarget ctor_CustomControllerElementTarget_CustomControllerElementTarget {
-            add => HookEndpointManager.Add<hook_ctor_CustomControllerElementTarget_CustomControllerElementTarget>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor_CustomControllerElementTarget_CustomControllerElementTarget>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor_CustomControllerElementTarget_CustomControllerElementTarget>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor_CustomControllerElementTarget_CustomControllerElementTarget>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{ typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget), typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTarget) }, null), value);
         }
         /// <summary>
         /// The original ClearElementCaches for the float set, taking only the instance.
@@ -49,8 +49,8 @@ namespace On.Rewired.ComponentControls.Data {
         /// non-public.
         /// </summary>
         public static event hook_ClearElementCaches ClearElementCaches {
-            add => HookEndpointManager.Add<hook_ClearElementCaches>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetMethod("ClearElementCaches", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Remove<hook_ClearElementCaches>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetMethod("ClearElementCaches", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Add<hook_ClearElementCaches>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetMethod("ClearElementCaches", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_ClearElementCaches>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSetForFloat).GetMethod("ClearElementCaches", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
         }
         /// <summary>
         /// The original parameterless constructor for the float set.

@@ -10,17 +10,17 @@ namespace On.Rewired.ComponentControls.Effects {
                 // The parameter list must match the target exactly: the method takes its Vector2
                 // by reference (an out parameter), so MakeByRefType is needed; a plain Vector2
                 // would find no overload, GetMethod would return null and the hook would fail.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DTYTJbzbMqItkfedjXtawaQJXhn>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("DTYTJbzbMqItkfedjXtawaQJXhn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DTYTJbzbMqItkfedjXtawaQJXhn>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("DTYTJbzbMqItkfedjXtawaQJXhn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(UnityEngine.Vector2).MakeByRefType()
-                }, null))(), value);
+                }, null), value);
             }
             remove {
                 // Removal looks the method up again with the same name, flags and parameter types
                 // as the add; if they drift apart, remove targets a different method and the
                 // handler stays attached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DTYTJbzbMqItkfedjXtawaQJXhn>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("DTYTJbzbMqItkfedjXtawaQJXhn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DTYTJbzbMqItkfedjXtawaQJXhn>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("DTYTJbzbMqItkfedjXtawaQJXhn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(UnityEngine.Vector2).MakeByRefType()
-                }, null))(), value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -29,14 +29,14 @@ namespace On.Rewired.ComponentControls.Effects {
         /// </summary>
         public static event hook_OnVisibilityChanged OnVisibilityChanged {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnVisibilityChanged>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnVisibilityChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnVisibilityChanged>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnVisibilityChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(bool)
-                }, null))(), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnVisibilityChanged>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnVisibilityChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnVisibilityChanged>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnVisibilityChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(bool)
-                }, null))(), value);
+                }, null), value);
             }
         }
         /// <summary>
@@ -45,14 +45,14 @@ namespace On.Rewired.ComponentControls.Effects {
         /// </summary>
         public static event hook_OnTouchJoystickStickPositionChanged OnTouchJoystickStickPositionChanged {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTouchJoystickStickPositionChanged>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnTouchJoystickStickPositionChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnTouchJoystickStickPositionChanged>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnTouchJoystickStickPositionChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(UnityEngine.Vector2)
-                }, null))(), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTouchJoystickStickPositionChanged>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnTouchJoystickStickPositionChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTouchJoystickStickPositionChanged>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnTouchJoystickStickPositionChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(UnityEngine.Vector2)
-                }, null))(), value);
+                }, null), value);
             }
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -75,10 +75,10 @@ namespace On.Rewired.ComponentControls.Effects {
             add {
                 // Type.EmptyTypes selects only the parameterless instance constructor; static
                 // constructors are excluded because the flags include Instance but not Static.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null))(), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null))(), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -97,41 +97,41 @@ namespace IL.Rewired.ComponentControls.Effects {
             add {
                 // IL manipulators are keyed by the On hook delegate type, so this type argument
                 // must stay the same as the one used by the matching On event for the same method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_DTYTJbzbMqItkfedjXtawaQJXhn>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("DTYTJbzbMqItkfedjXtawaQJXhn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_DTYTJbzbMqItkfedjXtawaQJXhn>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("DTYTJbzbMqItkfedjXtawaQJXhn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(UnityEngine.Vector2).MakeByRefType()
-                }, null))(), value);
+                }, null), value);
             }
             remove {
                 // Unmodify must receive the same manipulator delegate instance that was passed to
                 // Modify; a new lambda with identical code is a different delegate and is not
                 // removed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_DTYTJbzbMqItkfedjXtawaQJXhn>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("DTYTJbzbMqItkfedjXtawaQJXhn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_DTYTJbzbMqItkfedjXtawaQJXhn>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("DTYTJbzbMqItkfedjXtawaQJXhn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(UnityEngine.Vector2).MakeByRefType()
-                }, null))(), value);
+                }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnVisibilityChanged {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_OnVisibilityChanged>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnVisibilityChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_OnVisibilityChanged>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnVisibilityChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(bool)
-                }, null))(), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_OnVisibilityChanged>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnVisibilityChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_OnVisibilityChanged>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnVisibilityChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(bool)
-                }, null))(), value);
+                }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator OnTouchJoystickStickPositionChanged {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_OnTouchJoystickStickPositionChanged>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnTouchJoystickStickPositionChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_OnTouchJoystickStickPositionChanged>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnTouchJoystickStickPositionChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(UnityEngine.Vector2)
-                }, null))(), value);
+                }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_OnTouchJoystickStickPositionChanged>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnTouchJoystickStickPositionChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator.hook_OnTouchJoystickStickPositionChanged>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickAngleIndicator).GetMethod("OnTouchJoystickStickPositionChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] {
                     typeof(UnityEngine.Vector2)
-                }, null))(), value);
+                }, null), value);
             }
         }
     }
@@ -142,10 +142,10 @@ namespace IL.Rewired.ComponentControls.Effects {
             add {
                 // This rewrites the body of the parameterless constructor, so field initialisers
                 // compiled into it are part of what the manipulator sees.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator.hook_ctor>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null))(), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator.hook_ctor>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator.hook_ctor>((System.Reflection.MethodBase)new System.Func<System.Reflection.MethodBase>(() => typeof(global::Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null))(), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator.hook_ctor>(typeof(global::Rewired.ComponentControls.Effects.TouchJoystickRadialIndicator).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
     }

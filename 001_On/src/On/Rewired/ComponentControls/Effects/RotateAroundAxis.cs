@@ -34,8 +34,8 @@ namespace On.Rewired.ComponentControls.Effects
         {
             // Add and Remove must resolve the same MethodBase, otherwise a removed handler stays
             // attached to the method it was added to.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSpeed_Speed>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis.Speed) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSpeed_Speed>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis.Speed) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSpeed_Speed>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis.Speed) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSpeed_Speed>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis.Speed) }, null), value);
         }
         /// <summary>
         /// Resolves the SetSpeed overload taking an int; the exact type array keeps it apart from
@@ -43,8 +43,8 @@ namespace On.Rewired.ComponentControls.Effects
         /// </summary>
         public static event hook_SetSpeed_int SetSpeed_int
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSpeed_int>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSpeed_int>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSpeed_int>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSpeed_int>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new[] { typeof(int) }, null), value);
         }
         /// <summary>
         /// Hooks the parameterless instance constructor; the hook runs whenever that constructor
@@ -52,8 +52,8 @@ namespace On.Rewired.ComponentControls.Effects
         /// </summary>
         public static event hook_ctor ctor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
     }
 }

@@ -9,10 +9,10 @@ namespace On.Rewired.Platforms.PS4 {
             // The constructor is looked up by its exact parameter list, with public and non-public
             // instance binding flags. Only an instance constructor taking a single
             // IPS4ControllerExtensionSource matches this lookup.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_IPS4ControllerExtensionSource>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.IPS4ControllerExtensionSource) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_IPS4ControllerExtensionSource>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.IPS4ControllerExtensionSource) }, null), value);
             // Detaching repeats the same lookup as attaching. Both must resolve to the same
             // constructor, so change both accessors together or a handler may stay attached.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_IPS4ControllerExtensionSource>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.IPS4ControllerExtensionSource) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_IPS4ControllerExtensionSource>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.IPS4ControllerExtensionSource) }, null), value);
         }
         /// <summary>
         /// The EditorBrowsable(Never) attribute hides these delegate types from IntelliSense. They
@@ -30,8 +30,8 @@ namespace On.Rewired.Platforms.PS4 {
         public static event hook_ctor_PS4ControllerExtension ctor_PS4ControllerExtension {
             // The Type[] here must list exactly PS4ControllerExtension. Reusing the interface type
             // would bind this event to the other constructor.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_PS4ControllerExtension>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_PS4ControllerExtension>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_PS4ControllerExtension>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_PS4ControllerExtension>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor_PS4ControllerExtension(global::Rewired.Platforms.PS4.PS4ControllerExtension self, global::Rewired.Platforms.PS4.PS4ControllerExtension source);
@@ -45,10 +45,10 @@ namespace On.Rewired.Platforms.PS4 {
         public static event hook_SetVibration_int_float SetVibration_int_float {
             // GetMethod matches the exact sequence int, float. If a type in the array is changed,
             // a different SetVibration overload is bound, or none at all.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetVibration_int_float>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetVibration_int_float>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float) }, null), value);
             // Remove must receive the same delegate instance that was passed to add. A new lambda
             // with the same body is a different delegate and will not detach the hook.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetVibration_int_float>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetVibration_int_float>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetVibration_int_float(global::Rewired.Platforms.PS4.PS4ControllerExtension self, int motorIndex, float motorLevel);
@@ -58,8 +58,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// This overload adds a duration argument after the level.
         /// </summary>
         public static event hook_SetVibration_int_float_float SetVibration_int_float_float {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetVibration_int_float_float>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetVibration_int_float_float>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetVibration_int_float_float>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetVibration_int_float_float>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(float) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetVibration_int_float_float(global::Rewired.Platforms.PS4.PS4ControllerExtension self, int motorIndex, float motorLevel, float duration);
@@ -70,8 +70,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// bool, not a float, and only that type in the array separates the two.
         /// </summary>
         public static event hook_SetVibration_int_float_bool SetVibration_int_float_bool {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetVibration_int_float_bool>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetVibration_int_float_bool>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetVibration_int_float_bool>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetVibration_int_float_bool>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(bool) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetVibration_int_float_bool(global::Rewired.Platforms.PS4.PS4ControllerExtension self, int motorIndex, float motorLevel, bool stopOtherMotors);
@@ -82,8 +82,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// stop-other-motors flag, in that order.
         /// </summary>
         public static event hook_SetVibration_int_float_float_bool SetVibration_int_float_float_bool {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetVibration_int_float_float_bool>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(float), typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetVibration_int_float_float_bool>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(float), typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetVibration_int_float_float_bool>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(float), typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetVibration_int_float_float_bool>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(float), typeof(float), typeof(bool) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetVibration_int_float_float_bool(global::Rewired.Platforms.PS4.PS4ControllerExtension self, int motorIndex, float motorLevel, float duration, bool stopOtherMotors);
@@ -95,8 +95,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// sees.
         /// </summary>
         public static event hook_GetVibration GetVibration {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetVibration>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetVibration>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetVibration>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetVibration>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate float orig_GetVibration(global::Rewired.Platforms.PS4.PS4ControllerExtension self, int motorIndex);
@@ -107,8 +107,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// could be ambiguous if overloads existed.
         /// </summary>
         public static event hook_StopVibration StopVibration {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopVibration>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("StopVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopVibration>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("StopVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopVibration>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("StopVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopVibration>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("StopVibration", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_StopVibration(global::Rewired.Platforms.PS4.PS4ControllerExtension self);
@@ -119,8 +119,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// Hooking one does not change what the other returns.
         /// </summary>
         public static event hook_GetAccelerometerValueRaw GetAccelerometerValueRaw {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAccelerometerValueRaw>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetAccelerometerValueRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAccelerometerValueRaw>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetAccelerometerValueRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAccelerometerValueRaw>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetAccelerometerValueRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAccelerometerValueRaw>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetAccelerometerValueRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate UnityEngine.Vector3 orig_GetAccelerometerValueRaw(global::Rewired.Platforms.PS4.PS4ControllerExtension self);
@@ -131,8 +131,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// disagree while a hook is attached.
         /// </summary>
         public static event hook_GetAccelerometerValue GetAccelerometerValue {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAccelerometerValue>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetAccelerometerValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAccelerometerValue>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetAccelerometerValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAccelerometerValue>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetAccelerometerValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAccelerometerValue>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetAccelerometerValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate UnityEngine.Vector3 orig_GetAccelerometerValue(global::Rewired.Platforms.PS4.PS4ControllerExtension self);
@@ -142,8 +142,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// The raw gyroscope read has its own hook, independent of GetLastGyroscopeValue.
         /// </summary>
         public static event hook_GetLastGyroscopeValueRaw GetLastGyroscopeValueRaw {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLastGyroscopeValueRaw>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetLastGyroscopeValueRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLastGyroscopeValueRaw>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetLastGyroscopeValueRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLastGyroscopeValueRaw>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetLastGyroscopeValueRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLastGyroscopeValueRaw>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetLastGyroscopeValueRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate UnityEngine.Vector3 orig_GetLastGyroscopeValueRaw(global::Rewired.Platforms.PS4.PS4ControllerExtension self);
@@ -153,8 +153,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// The processed gyroscope read is hooked separately from the raw one.
         /// </summary>
         public static event hook_GetLastGyroscopeValue GetLastGyroscopeValue {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLastGyroscopeValue>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetLastGyroscopeValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLastGyroscopeValue>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetLastGyroscopeValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLastGyroscopeValue>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetLastGyroscopeValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLastGyroscopeValue>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetLastGyroscopeValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate UnityEngine.Vector3 orig_GetLastGyroscopeValue(global::Rewired.Platforms.PS4.PS4ControllerExtension self);
@@ -165,8 +165,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// return a Quaternion too.
         /// </summary>
         public static event hook_GetOrientationRaw GetOrientationRaw {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetOrientationRaw>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetOrientationRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetOrientationRaw>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetOrientationRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetOrientationRaw>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetOrientationRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetOrientationRaw>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetOrientationRaw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate UnityEngine.Quaternion orig_GetOrientationRaw(global::Rewired.Platforms.PS4.PS4ControllerExtension self);
@@ -176,8 +176,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// The processed orientation read is hooked independently of GetOrientationRaw.
         /// </summary>
         public static event hook_GetOrientation GetOrientation {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetOrientation>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetOrientation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetOrientation>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetOrientation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetOrientation>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetOrientation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetOrientation>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("GetOrientation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate UnityEngine.Quaternion orig_GetOrientation(global::Rewired.Platforms.PS4.PS4ControllerExtension self);
@@ -187,8 +187,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// Hooks ResetOrientation. A handler that never calls orig suppresses the reset entirely.
         /// </summary>
         public static event hook_ResetOrientation ResetOrientation {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetOrientation>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("ResetOrientation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetOrientation>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("ResetOrientation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetOrientation>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("ResetOrientation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetOrientation>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("ResetOrientation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ResetOrientation(global::Rewired.Platforms.PS4.PS4ControllerExtension self);
@@ -199,8 +199,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// by the method name string passed to GetMethod.
         /// </summary>
         public static event hook_SetMotionSensorState SetMotionSensorState {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetMotionSensorState>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetMotionSensorState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetMotionSensorState>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetMotionSensorState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetMotionSensorState>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetMotionSensorState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetMotionSensorState>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetMotionSensorState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetMotionSensorState(global::Rewired.Platforms.PS4.PS4ControllerExtension self, bool enabled);
@@ -211,8 +211,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// case-sensitively under these binding flags.
         /// </summary>
         public static event hook_SetTiltCorrectionState SetTiltCorrectionState {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTiltCorrectionState>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetTiltCorrectionState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTiltCorrectionState>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetTiltCorrectionState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTiltCorrectionState>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetTiltCorrectionState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTiltCorrectionState>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetTiltCorrectionState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetTiltCorrectionState(global::Rewired.Platforms.PS4.PS4ControllerExtension self, bool enabled);
@@ -223,8 +223,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// typeof(bool) array.
         /// </summary>
         public static event hook_SetAngularVelocityDeadbandState SetAngularVelocityDeadbandState {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetAngularVelocityDeadbandState>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetAngularVelocityDeadbandState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAngularVelocityDeadbandState>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetAngularVelocityDeadbandState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetAngularVelocityDeadbandState>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetAngularVelocityDeadbandState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAngularVelocityDeadbandState>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetAngularVelocityDeadbandState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetAngularVelocityDeadbandState(global::Rewired.Platforms.PS4.PS4ControllerExtension self, bool enabled);
@@ -235,8 +235,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// array must name that struct type.
         /// </summary>
         public static event hook_SetLightColor_Color SetLightColor_Color {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLightColor_Color>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLightColor_Color>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLightColor_Color>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLightColor_Color>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Color) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetLightColor_Color(global::Rewired.Platforms.PS4.PS4ControllerExtension self, UnityEngine.Color color);
@@ -247,8 +247,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// the four-float intensity overload.
         /// </summary>
         public static event hook_SetLightColor_float_float_float SetLightColor_float_float_float {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLightColor_float_float_float>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLightColor_float_float_float>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLightColor_float_float_float>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLightColor_float_float_float>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetLightColor_float_float_float(global::Rewired.Platforms.PS4.PS4ControllerExtension self, float red, float green, float blue);
@@ -259,8 +259,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// the array would bind the three-float overload instead.
         /// </summary>
         public static event hook_SetLightColor_float_float_float_float SetLightColor_float_float_float_float {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLightColor_float_float_float_float>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLightColor_float_float_float_float>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLightColor_float_float_float_float>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLightColor_float_float_float_float>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SetLightColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetLightColor_float_float_float_float(global::Rewired.Platforms.PS4.PS4ControllerExtension self, float red, float green, float blue, float intensity);
@@ -270,8 +270,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// Hooks the parameterless ResetLight, found through an empty type array.
         /// </summary>
         public static event hook_ResetLight ResetLight {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetLight>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("ResetLight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetLight>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("ResetLight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetLight>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("ResetLight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetLight>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("ResetLight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ResetLight(global::Rewired.Platforms.PS4.PS4ControllerExtension self);
@@ -282,8 +282,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// primitive.
         /// </summary>
         public static event hook_UpdateData UpdateData {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateData>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("UpdateData", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.UpdateLoopType) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateData>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("UpdateData", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.UpdateLoopType) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateData>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("UpdateData", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.UpdateLoopType) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateData>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("UpdateData", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.UpdateLoopType) }, null), value);
         }
         /// <summary>
         /// The orig delegate takes the instance first, then the original arguments in order.
@@ -301,8 +301,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// below pass that argument as object.
         /// </summary>
         public static event hook_SourceUpdated SourceUpdated {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SourceUpdated>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SourceUpdated", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Interfaces.IControllerExtensionSource) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SourceUpdated>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SourceUpdated", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Interfaces.IControllerExtensionSource) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SourceUpdated>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SourceUpdated", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Interfaces.IControllerExtensionSource) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SourceUpdated>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("SourceUpdated", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Interfaces.IControllerExtensionSource) }, null), value);
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SourceUpdated(global::Rewired.Platforms.PS4.PS4ControllerExtension self, object p1);
@@ -313,8 +313,8 @@ namespace On.Rewired.Platforms.PS4 {
         /// return any value of that type.
         /// </summary>
         public static event hook_Clone Clone {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("Clone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("Clone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("Clone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension).GetMethod("Clone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         /// <summary>
         /// The return type is Controller.Extension rather than PS4ControllerExtension, matching the
@@ -334,8 +334,8 @@ namespace On.Rewired.Platforms.PS4 {
             /// IPS4ControllerExtensionSource.
             /// </summary>
             public static event hook_ctor ctor {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension.QpLaLFgsFplFHQrpdVdjIBkpgjj).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.IPS4ControllerExtensionSource) }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension.QpLaLFgsFplFHQrpdVdjIBkpgjj).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.IPS4ControllerExtensionSource) }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension.QpLaLFgsFplFHQrpdVdjIBkpgjj).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.IPS4ControllerExtensionSource) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Platforms.PS4.PS4ControllerExtension.QpLaLFgsFplFHQrpdVdjIBkpgjj).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Rewired.Platforms.PS4.IPS4ControllerExtensionSource) }, null), value);
             }
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(object self, object source);

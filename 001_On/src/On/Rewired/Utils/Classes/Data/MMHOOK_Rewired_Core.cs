@@ -28,13 +28,13 @@ namespace On.Rewired.Utils.Classes.Data {
             // The empty type array together with BindingFlags.Instance picks the parameterless
             // instance Clone. Without both, the lookup could match the static Clone(Float4x)
             // overload below and bind the hook to the wrong method.
-            HookEndpointManager.Add<hook_Clone>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            HookEndpointManager.Add<hook_Clone>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
         remove {
             // Removal looks the method up again with the same flags and types. A detour is only
             // removed when both the MethodBase and the delegate instance match those used in add,
             // so unsubscribe with the same delegate object.
-            HookEndpointManager.Remove<hook_Clone>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            HookEndpointManager.Remove<hook_Clone>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     }
     
@@ -50,10 +50,10 @@ namespace On.Rewired.Utils.Classes.Data {
         add {
             // BindingFlags.Static plus the single Float4x parameter type select the static Clone
             // and never the instance one.
-            HookEndpointManager.Add<hook_Clone_Float4x>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Add<hook_Clone_Float4x>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_Clone_Float4x>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Remove<hook_Clone_Float4x>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
     }
     
@@ -69,10 +69,10 @@ namespace On.Rewired.Utils.Classes.Data {
         add {
             // The parameter list { object } binds this hook to Equals(object) only. Calls that
             // resolve to Equals(Float4x) are not routed here.
-            HookEndpointManager.Add<hook_Equals_object>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(object) }, null), value);
+            HookEndpointManager.Add<hook_Equals_object>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(object) }, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_Equals_object>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(object) }, null), value);
+            HookEndpointManager.Remove<hook_Equals_object>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(object) }, null), value);
         }
     }
     
@@ -86,10 +86,10 @@ namespace On.Rewired.Utils.Classes.Data {
     /// </summary>
     public static event hook_GetHashCode GetHashCode {
         add {
-            HookEndpointManager.Add<hook_GetHashCode>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            HookEndpointManager.Add<hook_GetHashCode>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_GetHashCode>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            HookEndpointManager.Remove<hook_GetHashCode>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     }
     
@@ -103,10 +103,10 @@ namespace On.Rewired.Utils.Classes.Data {
     /// </summary>
     public static event hook_Equals_Float4x Equals_Float4x {
         add {
-            HookEndpointManager.Add<hook_Equals_Float4x>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Add<hook_Equals_Float4x>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_Equals_Float4x>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Remove<hook_Equals_Float4x>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
     }
     
@@ -120,10 +120,10 @@ namespace On.Rewired.Utils.Classes.Data {
     /// </summary>
     public static event hook_ToString ToString {
         add {
-            HookEndpointManager.Add<hook_ToString>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            HookEndpointManager.Add<hook_ToString>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_ToString>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            HookEndpointManager.Remove<hook_ToString>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     }
     
@@ -137,10 +137,10 @@ namespace On.Rewired.Utils.Classes.Data {
     /// </summary>
     public static event hook_Add Add {
         add {
-            HookEndpointManager.Add<hook_Add>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Add<hook_Add>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_Add>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Remove<hook_Add>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Add", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
     }
     
@@ -150,10 +150,10 @@ namespace On.Rewired.Utils.Classes.Data {
     public delegate global::Rewired.Utils.Classes.Data.Float4x hook_Subtract(orig_Subtract orig, global::Rewired.Utils.Classes.Data.Float4x value1, global::Rewired.Utils.Classes.Data.Float4x value2);
     public static event hook_Subtract Subtract {
         add {
-            HookEndpointManager.Add<hook_Subtract>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Subtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Add<hook_Subtract>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Subtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_Subtract>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Subtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Remove<hook_Subtract>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Subtract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
     }
     
@@ -163,10 +163,10 @@ namespace On.Rewired.Utils.Classes.Data {
     public delegate global::Rewired.Utils.Classes.Data.Float4x hook_Multiply(orig_Multiply orig, global::Rewired.Utils.Classes.Data.Float4x value1, global::Rewired.Utils.Classes.Data.Float4x value2);
     public static event hook_Multiply Multiply {
         add {
-            HookEndpointManager.Add<hook_Multiply>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Multiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Add<hook_Multiply>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Multiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_Multiply>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Multiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Remove<hook_Multiply>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Multiply", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
     }
     
@@ -176,10 +176,10 @@ namespace On.Rewired.Utils.Classes.Data {
     public delegate global::Rewired.Utils.Classes.Data.Float4x hook_Divide(orig_Divide orig, global::Rewired.Utils.Classes.Data.Float4x value1, global::Rewired.Utils.Classes.Data.Float4x value2);
     public static event hook_Divide Divide {
         add {
-            HookEndpointManager.Add<hook_Divide>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Divide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Add<hook_Divide>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Divide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_Divide>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Divide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
+            HookEndpointManager.Remove<hook_Divide>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("Divide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float4x), typeof(global::Rewired.Utils.Classes.Data.Float4x) }, null), value);
         }
     }
     
@@ -193,10 +193,10 @@ namespace On.Rewired.Utils.Classes.Data {
     /// </summary>
     public static event hook_GetAdditionDelegate GetAdditionDelegate {
         add {
-            HookEndpointManager.Add<hook_GetAdditionDelegate>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetAdditionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+            HookEndpointManager.Add<hook_GetAdditionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetAdditionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_GetAdditionDelegate>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetAdditionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+            HookEndpointManager.Remove<hook_GetAdditionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetAdditionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
         }
     }
     
@@ -206,10 +206,10 @@ namespace On.Rewired.Utils.Classes.Data {
     public delegate System.Func<global::Rewired.Utils.Classes.Data.Float4x, global::Rewired.Utils.Classes.Data.Float4x, global::Rewired.Utils.Classes.Data.Float4x> hook_GetSubtractionDelegate(orig_GetSubtractionDelegate orig);
     public static event hook_GetSubtractionDelegate GetSubtractionDelegate {
         add {
-            HookEndpointManager.Add<hook_GetSubtractionDelegate>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetSubtractionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+            HookEndpointManager.Add<hook_GetSubtractionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetSubtractionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_GetSubtractionDelegate>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetSubtractionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+            HookEndpointManager.Remove<hook_GetSubtractionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetSubtractionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
         }
     }
     
@@ -219,10 +219,10 @@ namespace On.Rewired.Utils.Classes.Data {
     public delegate System.Func<global::Rewired.Utils.Classes.Data.Float4x, global::Rewired.Utils.Classes.Data.Float4x, global::Rewired.Utils.Classes.Data.Float4x> hook_GetMultiplicationDelegate(orig_GetMultiplicationDelegate orig);
     public static event hook_GetMultiplicationDelegate GetMultiplicationDelegate {
         add {
-            HookEndpointManager.Add<hook_GetMultiplicationDelegate>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetMultiplicationDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+            HookEndpointManager.Add<hook_GetMultiplicationDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetMultiplicationDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_GetMultiplicationDelegate>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetMultiplicationDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+            HookEndpointManager.Remove<hook_GetMultiplicationDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetMultiplicationDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
         }
     }
     
@@ -232,10 +232,10 @@ namespace On.Rewired.Utils.Classes.Data {
     public delegate System.Func<global::Rewired.Utils.Classes.Data.Float4x, global::Rewired.Utils.Classes.Data.Float4x, global::Rewired.Utils.Classes.Data.Float4x> hook_GetDivisionDelegate(orig_GetDivisionDelegate orig);
     public static event hook_GetDivisionDelegate GetDivisionDelegate {
         add {
-            HookEndpointManager.Add<hook_GetDivisionDelegate>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetDivisionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+            HookEndpointManager.Add<hook_GetDivisionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetDivisionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
         }
         remove {
-            HookEndpointManager.Remove<hook_GetDivisionDelegate>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetDivisionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
+            HookEndpointManager.Remove<hook_GetDivisionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetMethod("GetDivisionDelegate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{}, null), value);
         }
     }
     
@@ -247,12 +247,12 @@ namespace On.Rewired.Utils.Classes.Data {
         add {
             // GetConstructor with four float parameter types binds only the (float, float, float,
             // float) constructor. A struct's implicit parameterless constructor is not matched.
-            HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+            HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
         }
         remove {
             // Removal resolves the same constructor again. The delegate passed must be the
             // instance given to add.
-            HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.Utils.Classes.Data.Float4x).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+            HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.Utils.Classes.Data.Float4x).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
         }
     }
     }

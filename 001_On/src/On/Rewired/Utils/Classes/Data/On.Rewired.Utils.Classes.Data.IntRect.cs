@@ -13,8 +13,8 @@ using Rewired.Utils.Classes.Data;
 
 namespace On.Rewired.Utils.Classes.Data {
     /// <summary>
-    /// Hook events for IntRect. Unlike the vector types, IntRect has two Clone methods: an instance
-    /// one and a static one that takes an IntRect.
+    /// Hook events for IntRect. Unlike IntVector3 and IntVector4, IntRect has two Clone methods: an
+    /// instance one and a static one that takes an IntRect.
     /// </summary>
     public static class IntRect { 
         // ctor()

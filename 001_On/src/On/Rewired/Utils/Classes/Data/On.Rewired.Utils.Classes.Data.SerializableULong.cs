@@ -134,7 +134,7 @@ namespace On.Rewired.Utils.Classes.Data
         /// </summary>
         /// <param name="orig">The original method.</param>
         /// <param name="self">The <see langword="this"/> instance.</param>
-        /// <returns>(RETURN IF DIFFERENT) See the original method for fitting return values.</returns>
+        /// <returns>See the original method for fitting return values.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Rewired.Utils.Classes.Data.SerializableULong hook_Clone(SerializableULong.orig_Clone orig, global::Rewired.Utils.Classes.Data.SerializableULong self);
     }
