@@ -26,7 +26,7 @@ namespace IL {
                                 HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_IsElementIdentifierMapped>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(int) }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                             remove {
                                 // Removal must resolve the same method with the same flags and
@@ -35,7 +35,7 @@ namespace IL {
                                 HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_IsElementIdentifierMapped>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(int) }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                         }
 
@@ -51,13 +51,13 @@ namespace IL {
                                 HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetGameElementIdentifierIdMappings>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                             remove {
                                 HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetGameElementIdentifierIdMappings>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                         }
 
@@ -70,13 +70,13 @@ namespace IL {
                                 HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetAxisCalibrationData>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         Type.EmptyTypes, null),
-                                    (Delegate)value);
+                                    value);
                             }
                             remove {
                                 HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetAxisCalibrationData>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         Type.EmptyTypes, null),
-                                    (Delegate)value);
+                                    value);
                             }
                         }
 
@@ -91,13 +91,13 @@ namespace IL {
                                 HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetAxisData>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetAxisData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType() }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                             remove {
                                 HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetAxisData>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetAxisData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType() }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                         }
 
@@ -110,13 +110,13 @@ namespace IL {
                                 HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetButtonData>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetButtonData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType() }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                             remove {
                                 HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetButtonData>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetButtonData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType() }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                         }
 
@@ -130,13 +130,13 @@ namespace IL {
                                 HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetEffectiveElementIdentifierType>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                             remove {
                                 HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetEffectiveElementIdentifierType>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                         }
 
@@ -147,13 +147,13 @@ namespace IL {
                                 HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetEffectiveAxisRange>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetEffectiveAxisRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(global::Rewired.AxisRange).MakeByRefType() }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                             remove {
                                 HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_GetEffectiveAxisRange>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("GetEffectiveAxisRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(global::Rewired.AxisRange).MakeByRefType() }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                         }
 
@@ -166,13 +166,13 @@ namespace IL {
                                 HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_DeepClone>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         Type.EmptyTypes, null),
-                                    (Delegate)value);
+                                    value);
                             }
                             remove {
                                 HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_DeepClone>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         Type.EmptyTypes, null),
-                                    (Delegate)value);
+                                    value);
                             }
                         }
 
@@ -184,13 +184,13 @@ namespace IL {
                                 HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_CopyVars>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform) }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                             remove {
                                 HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_CopyVars>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform) }, null),
-                                    (Delegate)value);
+                                    value);
                             }
                         }
 
@@ -204,13 +204,13 @@ namespace IL {
                                 HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_ctor>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         Type.EmptyTypes, null),
-                                    (Delegate)value);
+                                    value);
                             }
                             remove {
                                 HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.hook_ctor>(
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                         Type.EmptyTypes, null),
-                                    (Delegate)value);
+                                    value);
                             }
                         }
 
@@ -227,13 +227,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria.hook_Matches>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool) }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria.hook_Matches>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool) }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
 
@@ -246,13 +246,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria.hook_DeepClone>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria.hook_DeepClone>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
 
@@ -263,13 +263,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria.hook_CopyVars>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base) }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria.hook_CopyVars>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base) }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
 
@@ -281,13 +281,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria.hook_ctor>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria.hook_ctor>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.MatchingCriteria).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
                         }
@@ -302,13 +302,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements.hook_GetEffectiveElementIdentifierType>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements.hook_GetEffectiveElementIdentifierType>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
 
@@ -320,13 +320,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements.hook_GetEffectiveAxisRange>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements).GetMethod("GetEffectiveAxisRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(global::Rewired.AxisRange).MakeByRefType() }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements.hook_GetEffectiveAxisRange>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements).GetMethod("GetEffectiveAxisRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(global::Rewired.AxisRange).MakeByRefType() }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
 
@@ -338,13 +338,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements.hook_DeepClone>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements.hook_DeepClone>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
 
@@ -355,13 +355,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements.hook_CopyVars>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base) }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements.hook_CopyVars>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base) }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
 
@@ -373,13 +373,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements.hook_ctor>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements.hook_ctor>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Elements).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
                         }
@@ -396,13 +396,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button.hook_DeepClone>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button.hook_DeepClone>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
 
@@ -414,13 +414,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button.hook_CopyVars>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button.hook_CopyVars>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
 
@@ -432,13 +432,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button.hook_ctor>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button.hook_ctor>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Button).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
                         }
@@ -452,13 +452,13 @@ namespace IL {
                                     HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Axis.hook_DeepClone>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Axis).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                                 remove {
                                     HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Axis.hook_DeepClone>(
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_PS4_Base.Axis).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                                             Type.EmptyTypes, null),
-                                        (Delegate)value);
+                                        value);
                                 }
                             }
                         }

@@ -26,26 +26,26 @@ namespace IL.Rewired.Data.Mapping {
 					// GetMethod returns null when no method matches the name, flags and exact
 					// parameter types; that null is passed straight to HookEndpointManager, so a
 					// changed signature in Rewired shows up here and not at compile time.
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("ElementCountsMatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool).MakeByRefType() }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("ElementCountsMatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool).MakeByRefType() }, null), value);
 					// Unmodify has to receive the same delegate that was given to Modify; a new
 					// lambda with the same body is a different delegate and detaches nothing.
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("ElementCountsMatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool).MakeByRefType() }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("ElementCountsMatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool).MakeByRefType() }, null), value);
 				}
 				/// <summary>
 				/// The parameter is the MatchingCriteria_Base type, not this subclass, so the
 				/// lookup selects only the override that takes the base type.
 				/// </summary>
 				public static event ILContext.Manipulator CopyVars {
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base) }, null), value);
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base) }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base) }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base) }, null), value);
 				}
 				/// <summary>
 				/// An empty Type array with Instance flags selects the parameterless instance
 				/// constructor; static constructors are excluded by these flags.
 				/// </summary>
 				public static event ILContext.Manipulator ctor {
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 				}
 			}
 			/// <summary>
@@ -53,8 +53,8 @@ namespace IL.Rewired.Data.Mapping {
 			/// </summary>
 			public static class Elements {
 				public static event ILContext.Manipulator ctor {
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Elements).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Elements).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Elements).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Elements).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 				}
 			}
 			/// <summary>
@@ -67,12 +67,12 @@ namespace IL.Rewired.Data.Mapping {
 				/// is never selected.
 				/// </summary>
 				public static event ILContext.Manipulator DeepClone {
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.CustomCalculationSourceData).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.CustomCalculationSourceData).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.CustomCalculationSourceData).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.CustomCalculationSourceData).GetMethod("DeepClone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 				}
 				public static event ILContext.Manipulator ctor {
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.CustomCalculationSourceData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.CustomCalculationSourceData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.CustomCalculationSourceData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.CustomCalculationSourceData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 				}
 			}
 			/// <summary>
@@ -82,12 +82,12 @@ namespace IL.Rewired.Data.Mapping {
 			/// </summary>
 			public static class Element {
 				public static event ILContext.Manipulator CopyVars {
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
 				}
 				public static event ILContext.Manipulator ctor {
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 				}
 			}
 			/// <summary>
@@ -96,12 +96,12 @@ namespace IL.Rewired.Data.Mapping {
 			/// </summary>
 			public static class Button {
 				public static event ILContext.Manipulator CopyVars {
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
 				}
 				public static event ILContext.Manipulator ctor {
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 				}
 			}
 			/// <summary>
@@ -110,12 +110,12 @@ namespace IL.Rewired.Data.Mapping {
 			/// </summary>
 			public static class Axis {
 				public static event ILContext.Manipulator CopyVars {
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis).GetMethod("CopyVars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Element) }, null), value);
 				}
 				public static event ILContext.Manipulator ctor {
-					add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-					remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 				}
 			}
 		}
@@ -130,74 +130,74 @@ namespace IL.Rewired.Data.Mapping {
 			/// to succeed.
 			/// </summary>
 			public static event ILContext.Manipulator Matches {
-				add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
-				remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType() }, null), value);
 			}
 			/// <summary>
 			/// IterateAxes and IterateButtons are looked up with no parameters.
 			/// </summary>
 			public static event ILContext.Manipulator IterateAxes {
-				add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IterateAxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-				remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IterateAxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IterateAxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IterateAxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			public static event ILContext.Manipulator IterateButtons {
-				add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IterateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-				remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IterateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IterateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IterateButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			/// <summary>
 			/// GetAxisNames and GetEffectiveButtonNames both take a ControllerElementIdentifier
 			/// array passed by value, so neither Type uses MakeByRefType.
 			/// </summary>
 			public static event ILContext.Manipulator GetAxisNames {
-				add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
-				remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
 			}
 			public static event ILContext.Manipulator GetEffectiveButtonNames {
-				add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
-				remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier[]) }, null), value);
 			}
 			/// <summary>
 			/// IsElementIdentifierMapped is selected by a single int parameter.
 			/// </summary>
 			public static event ILContext.Manipulator IsElementIdentifierMapped {
-				add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
-				remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
 			}
 			/// <summary>
 			/// Both int array parameters are by ref; dropping MakeByRefType on either makes the
 			/// lookup return null.
 			/// </summary>
 			public static event ILContext.Manipulator GetGameElementIdentifierIdMappings {
-				add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null), value);
-				remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int[]).MakeByRefType(), typeof(int[]).MakeByRefType() }, null), value);
 			}
 			/// <summary>
 			/// GetAxisCalibrationData is looked up with no parameters.
 			/// </summary>
 			public static event ILContext.Manipulator GetAxisCalibrationData {
-				add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-				remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			/// <summary>
 			/// GetAxisData takes an AxisRange array and a HardwareAxisInfo array, both by ref.
 			/// </summary>
 			public static event ILContext.Manipulator GetAxisData {
-				add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType() }, null), value);
-				remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType() }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType() }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetAxisData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.AxisRange[]).MakeByRefType(), typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType() }, null), value);
 			}
 			/// <summary>
 			/// GetButtonData takes a single HardwareButtonInfo array by ref.
 			/// </summary>
 			public static event ILContext.Manipulator GetButtonData {
-				add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetButtonData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType() }, null), value);
-				remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetButtonData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType() }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetButtonData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType() }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetButtonData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType() }, null), value);
 			}
 			/// <summary>
 			/// GetEffectiveElementIdentifierType takes one ControllerElementIdentifier by value.
 			/// </summary>
 			public static event ILContext.Manipulator GetEffectiveElementIdentifierType {
-				add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
-				remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
+				add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
+				remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Ouya_Base).GetMethod("GetEffectiveElementIdentifierType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier) }, null), value);
 			}
 		}
 	}

@@ -12,13 +12,13 @@ namespace IL.Rewired.Data.Mapping {
           // Adding a handler registers value with HookEndpointManager.Modify on the member
           // reflection finds. The hook_CopyVars type argument must be the On-side delegate for
           // that same member, so both hook styles agree on the target.
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)}, null), value);
         }
         // Removing has to resolve the same MethodBase as adding, with identical name, flags and
         // parameter types. Unmodify is then given the same manipulator instance that was added, so
         // edit the add and remove lookups together.
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)}, null), value);
         }
       }
       /// <summary>
@@ -27,10 +27,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator ctor {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
       }
     }
@@ -45,23 +45,23 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator Matches {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_Matches>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_Matches>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool)}, null), value);
         }
       }
       /// <summary>
       /// The second parameter is given as typeof(bool).MakeByRefType(), so this lookup matches a
       /// ref or out bool. A plain bool in that position would not match, GetMethod would return
-      /// null, and the cast would pass that null on to Modify.
+      /// null, and that null would be passed on to Modify.
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator ElementCountsMatch {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_ElementCountsMatch>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("ElementCountsMatch", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool).MakeByRefType()}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_ElementCountsMatch>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("ElementCountsMatch", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool).MakeByRefType()}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_ElementCountsMatch>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("ElementCountsMatch", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool).MakeByRefType()}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_ElementCountsMatch>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("ElementCountsMatch", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool).MakeByRefType()}, null), value);
         }
       }
       /// <summary>
@@ -70,10 +70,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator CopyVars {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base)}, null), value);
         }
       }
       /// <summary>
@@ -82,10 +82,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator StringMatches {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_StringMatches>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("StringMatches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(string), typeof(string), typeof(bool)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_StringMatches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("StringMatches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(string), typeof(string), typeof(bool)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_StringMatches>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("StringMatches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(string), typeof(string), typeof(bool)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_StringMatches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetMethod("StringMatches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(string), typeof(string), typeof(bool)}, null), value);
         }
       }
       /// <summary>
@@ -93,10 +93,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator ctor {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
       }
       /// <summary>
@@ -107,10 +107,10 @@ namespace IL.Rewired.Data.Mapping {
       public static class ElementCount_Base {
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
           add {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
           }
           remove {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
           }
         }
         /// <summary>
@@ -119,10 +119,10 @@ namespace IL.Rewired.Data.Mapping {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DeepClone {
           add {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
           }
           remove {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
           }
         }
         /// <summary>
@@ -131,10 +131,10 @@ namespace IL.Rewired.Data.Mapping {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CopyVars {
           add {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base)}, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base)}, null), value);
           }
           remove {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base)}, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base)}, null), value);
           }
         }
         /// <summary>
@@ -143,10 +143,10 @@ namespace IL.Rewired.Data.Mapping {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Matches {
           add {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_Matches>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo)}, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo)}, null), value);
           }
           remove {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_Matches>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo)}, null), value);
+            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.BridgedControllerHWInfo)}, null), value);
           }
         }
       }
@@ -162,10 +162,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator ctor {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
       }
       /// <summary>
@@ -174,10 +174,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator ctor_CompoundElement {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ctor_CompoundElement>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ctor_CompoundElement>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ctor_CompoundElement>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ctor_CompoundElement>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
         }
       }
       /// <summary>
@@ -186,10 +186,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator GetComponentElementIdentifierId {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_GetComponentElementIdentifierId>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("GetComponentElementIdentifierId", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(int)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_GetComponentElementIdentifierId>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("GetComponentElementIdentifierId", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(int)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_GetComponentElementIdentifierId>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("GetComponentElementIdentifierId", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(int)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_GetComponentElementIdentifierId>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("GetComponentElementIdentifierId", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(int)}, null), value);
         }
       }
       /// <summary>
@@ -197,10 +197,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator DeepClone {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
       }
       /// <summary>
@@ -208,10 +208,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator ImportVars {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ImportVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("ImportVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ImportVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("ImportVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ImportVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("ImportVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_ImportVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("ImportVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
         }
       }
       /// <summary>
@@ -220,10 +220,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator SortHatElementsClockwise {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_SortHatElementsClockwise>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("SortHatElementsClockwise", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_SortHatElementsClockwise>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("SortHatElementsClockwise", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_SortHatElementsClockwise>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("SortHatElementsClockwise", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement.hook_SortHatElementsClockwise>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement).GetMethod("SortHatElementsClockwise", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.CompoundElement)}, null), value);
         }
       }
     }
@@ -233,10 +233,10 @@ namespace IL.Rewired.Data.Mapping {
     public static class VidPid {
       public static event MonoMod.Cil.ILContext.Manipulator ctor {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.VidPid.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.VidPid).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.VidPid.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.VidPid).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.VidPid.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.VidPid).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.VidPid.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.VidPid).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
       }
     }
@@ -251,10 +251,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator ctor {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry)}, null), value);
         }
       }
       /// <summary>
@@ -262,10 +262,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator DeepClone {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
         }
       }
       /// <summary>
@@ -273,10 +273,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator ImportVars {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ImportVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("ImportVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ImportVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("ImportVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ImportVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("ImportVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ImportVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("ImportVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry)}, null), value);
         }
       }
       /// <summary>
@@ -285,10 +285,10 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator ToDictionary {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ToDictionary>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("ToDictionary", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry[]), typeof(bool)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ToDictionary>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("ToDictionary", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry[]), typeof(bool)}, null), value);
         }
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ToDictionary>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("ToDictionary", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry[]), typeof(bool)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry.hook_ToDictionary>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry).GetMethod("ToDictionary", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.AxisCalibrationInfoEntry[]), typeof(bool)}, null), value);
         }
       }
     }
@@ -299,12 +299,12 @@ namespace IL.Rewired.Data.Mapping {
       /// </summary>
       public static event MonoMod.Cil.ILContext.Manipulator CopyVars {
         add {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)}, null), value);
         }
         // Must mirror the add lookup exactly, including the Platform parameter type, so Unmodify
         // detaches from the same method.
         remove {
-          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)}, null), value);
+          MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)}, null), value);
         }
       }
     }

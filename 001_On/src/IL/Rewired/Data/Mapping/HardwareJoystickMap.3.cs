@@ -27,11 +27,11 @@ public static partial class HardwareJoystickMap
             // The empty Type array selects only the parameterless instance constructor;
             // BindingFlags includes NonPublic so the hook still resolves if that constructor is
             // not public.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+            add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             // Removal repeats the same reflection lookup as add, so Unmodify receives the same
             // MethodBase; both accessors must stay in step or a manipulator added here cannot be
             // taken off.
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -46,29 +46,29 @@ public static partial class HardwareJoystickMap
                 // Matches is resolved by its exact parameter list (hardware info, then a plain
                 // bool), so only that overload is hooked; any other Matches overload on the type
                 // is left untouched.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
                     typeof(global::Rewired.BridgedControllerHWInfo),
                     typeof(bool)
-                }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
                     typeof(global::Rewired.BridgedControllerHWInfo),
                     typeof(bool)
-                }, null), (Delegate)value);
+                }, null), value);
             }
 
             public static event ILContext.Manipulator GetAlternateElementCount
             {
                 // Resolved by a single int parameter; the lookup requires exactly that signature.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("GetAlternateElementCount", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("GetAlternateElementCount", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
                     typeof(int)
-                }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("GetAlternateElementCount", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("GetAlternateElementCount", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
                     typeof(int)
-                }, null), (Delegate)value);
+                }, null), value);
             }
 
             public static event ILContext.Manipulator ElementCountsMatch
@@ -76,38 +76,38 @@ public static partial class HardwareJoystickMap
                 // The second parameter is looked up as a by-ref bool (ref or out), so the
                 // signature differs from Matches; passing typeof(bool) here would find no method
                 // and hand a null target to Modify.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("ElementCountsMatch", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("ElementCountsMatch", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
                     typeof(global::Rewired.BridgedControllerHWInfo),
                     typeof(bool).MakeByRefType()
-                }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("ElementCountsMatch", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
+                }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("ElementCountsMatch", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
                 {
                     typeof(global::Rewired.BridgedControllerHWInfo),
                     typeof(bool).MakeByRefType()
-                }, null), (Delegate)value);
+                }, null), value);
             }
 
             public static event ILContext.Manipulator DeepClone
             {
                 // Targets the parameterless DeepClone declared or inherited as an instance method
                 // on this criteria type.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
 
             public static event ILContext.Manipulator CopyVars
             {
                 // The parameter is the base criteria type, not this derived type, so the lookup
                 // must use MatchingCriteria_Base to match the declared signature.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base)
-                }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base)
-                }, null), (Delegate)value);
+                }, null), value);
             }
 
             /// <summary>
@@ -116,8 +116,8 @@ public static partial class HardwareJoystickMap
             /// </summary>
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
 
             /// <summary>
@@ -127,42 +127,42 @@ public static partial class HardwareJoystickMap
             {
                 public static event ILContext.Manipulator ctor
                 {
-                    add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
                 }
 
                 public static event ILContext.Manipulator DeepClone
                 {
-                    add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
                 }
 
                 public static event ILContext.Manipulator CopyVars
                 {
                     // As with the outer CopyVars, the parameter is the base ElementCount_Base
                     // type; the exact declared type is required for the lookup to succeed.
-                    add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                    add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                     {
                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base)
-                    }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                    }, null), value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                     {
                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base)
-                    }, null), (Delegate)value);
+                    }, null), value);
                 }
 
                 public static event ILContext.Manipulator Matches
                 {
                     // This Matches takes only the hardware info, unlike the outer criteria's
                     // two-argument Matches, so each needs its own parameter list.
-                    add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                    add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                     {
                         typeof(global::Rewired.BridgedControllerHWInfo)
-                    }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                    }, null), value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.MatchingCriteria.ElementCount).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                     {
                         typeof(global::Rewired.BridgedControllerHWInfo)
-                    }, null), (Delegate)value);
+                    }, null), value);
                 }
             }
         }
@@ -174,8 +174,8 @@ public static partial class HardwareJoystickMap
         {
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Elements_Platform_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Elements_Platform_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Elements_Platform_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Elements_Platform_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -186,14 +186,14 @@ public static partial class HardwareJoystickMap
         {
             public static event ILContext.Manipulator DeepClone
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.CustomCalculationSourceData).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.CustomCalculationSourceData).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.CustomCalculationSourceData).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.CustomCalculationSourceData).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
 
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.CustomCalculationSourceData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.CustomCalculationSourceData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.CustomCalculationSourceData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.CustomCalculationSourceData).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -205,20 +205,20 @@ public static partial class HardwareJoystickMap
         {
             public static event ILContext.Manipulator ImportVars
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Element).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Element).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Element)
-                }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Element).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Element).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Element)
-                }, null), (Delegate)value);
+                }, null), value);
             }
 
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Element).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Element).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Element).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Element).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
         }
 
@@ -226,22 +226,22 @@ public static partial class HardwareJoystickMap
         {
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
 
             public static event ILContext.Manipulator ImportVars
             {
                 // The argument type is Button_Base itself; a lookup with a different element type
                 // would not match this overload.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base)
-                }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
 
@@ -249,22 +249,22 @@ public static partial class HardwareJoystickMap
         {
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
             }
 
             public static event ILContext.Manipulator ImportVars
             {
                 // The argument type is Axis_Base itself, matching the pattern used for Element and
                 // Button_Base.
-                add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base)
-                }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+                }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base).GetMethod("ImportVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
                 {
                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base)
-                }, null), (Delegate)value);
+                }, null), value);
             }
         }
     }
@@ -280,34 +280,34 @@ public static partial class HardwareJoystickMap
             // The lookup names four parameter types exactly, the last two by reference; the array
             // order must match the target's declared parameter order, or GetMethod returns null
             // instead of this overload.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+            add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
             {
                 typeof(global::Rewired.BridgedControllerHWInfo),
                 typeof(bool),
                 typeof(int).MakeByRefType(),
                 typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType()
-            }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
+            }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
             {
                 typeof(global::Rewired.BridgedControllerHWInfo),
                 typeof(bool),
                 typeof(int).MakeByRefType(),
                 typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType()
-            }, null), (Delegate)value);
+            }, null), value);
         }
 
         public static event ILContext.Manipulator GetAxisNames
         {
             // Resolved by a single ControllerElementIdentifier array parameter; the array type
             // must be named exactly for the lookup to find the method.
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+            add => HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
             {
                 typeof(global::Rewired.ControllerElementIdentifier[])
-            }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+            }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_DirectInput_Base).GetMethod("GetAxisNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
             {
                 typeof(global::Rewired.ControllerElementIdentifier[])
-            }, null), (Delegate)value);
+            }, null), value);
         }
     }
 }

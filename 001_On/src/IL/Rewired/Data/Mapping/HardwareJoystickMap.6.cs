@@ -30,9 +30,9 @@ namespace IL.Rewired.Data.Mapping {
 						// An empty Type array selects only the parameterless constructor. If the
 						// type declares none, GetConstructor returns null and that null goes to
 						// Modify.
-						HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Elements).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Elements).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					} remove {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Elements).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Elements).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					}
 				}
 			}
@@ -42,11 +42,11 @@ namespace IL.Rewired.Data.Mapping {
 						// Instance together with Public and NonPublic lets the lookup find private
 						// and internal methods as well as public ones. Static methods are never
 						// matched.
-						HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+						HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 						typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element)
 					}, null), value);
 					} remove {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+						HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 						typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element)
 					}, null), value);
 					}
@@ -54,18 +54,18 @@ namespace IL.Rewired.Data.Mapping {
 
 				public static event ILContext.Manipulator ctor {
 					add {
-						HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					} remove {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					}
 				}
 			}
 			public static class Button {
 				public static event ILContext.Manipulator ctor {
 					add {
-						HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					} remove {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					}
 				}
 
@@ -73,9 +73,9 @@ namespace IL.Rewired.Data.Mapping {
 					add {
 						// DeepClone is matched with no parameters. An overload that takes
 						// arguments would not be selected.
-						HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					} remove {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					}
 				}
 
@@ -83,11 +83,11 @@ namespace IL.Rewired.Data.Mapping {
 					add {
 						// The parameter type here is Element, not Button, because the lookup must
 						// match the declared parameter type. Using Button would find no method.
-						HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+						HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 						typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element)
 					}, null), value);
 					} remove {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+						HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Button).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 						typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element)
 					}, null), value);
 					}
@@ -96,17 +96,17 @@ namespace IL.Rewired.Data.Mapping {
 			public static class Axis {
 				public static event ILContext.Manipulator ctor {
 					add {
-						HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					} remove {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					}
 				}
 
 				public static event ILContext.Manipulator DeepClone {
 					add {
-						HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					} remove {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+						HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 					}
 				}
 
@@ -114,11 +114,11 @@ namespace IL.Rewired.Data.Mapping {
 					add {
 						// Like Button.CopyVars, this overload is matched by an Element parameter,
 						// not Axis.
-						HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+						HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 						typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element)
 					}, null), value);
 					} remove {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+						HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Axis).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 						typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.Element)
 					}, null), value);
 					}
@@ -129,11 +129,11 @@ namespace IL.Rewired.Data.Mapping {
 					add {
 						// This constructor is matched by a single int parameter. The parameterless
 						// form used elsewhere would not select it.
-						HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.kkrDqdovRpGDoCDjBqsSJWveGYrH).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+						HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.kkrDqdovRpGDoCDjBqsSJWveGYrH).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 						typeof(int)
 					}, null), value);
 					} remove {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.kkrDqdovRpGDoCDjBqsSJWveGYrH).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+						HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.kkrDqdovRpGDoCDjBqsSJWveGYrH).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 						typeof(int)
 					}, null), value);
 					}
@@ -142,11 +142,11 @@ namespace IL.Rewired.Data.Mapping {
 			public static class JhqBasjpNoiajdLIGGkyCnZgpNfZ {
 				public static event ILContext.Manipulator ctor {
 					add {
-						HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.JhqBasjpNoiajdLIGGkyCnZgpNfZ).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+						HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.JhqBasjpNoiajdLIGGkyCnZgpNfZ).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 						typeof(int)
 					}, null), value);
 					} remove {
-						HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.JhqBasjpNoiajdLIGGkyCnZgpNfZ).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+						HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput_Base.JhqBasjpNoiajdLIGGkyCnZgpNfZ).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 						typeof(int)
 					}, null), value);
 					}
@@ -159,7 +159,7 @@ namespace IL.Rewired.Data.Mapping {
 					// Matches takes its third and fourth parameters by reference, so the lookup
 					// must use MakeByRefType for them. With plain int and Platform types GetMethod
 					// finds no overload and returns null.
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(global::Rewired.BridgedControllerHWInfo),
 					typeof(bool),
 					typeof(int).MakeByRefType(),
@@ -169,7 +169,7 @@ namespace IL.Rewired.Data.Mapping {
 					// Removal has to rebuild exactly the same signature as the add accessor,
 					// including both by-ref types. Otherwise Unmodify targets a different method,
 					// or null, and the manipulator stays attached.
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(global::Rewired.BridgedControllerHWInfo),
 					typeof(bool),
 					typeof(int).MakeByRefType(),
@@ -180,9 +180,9 @@ namespace IL.Rewired.Data.Mapping {
 
 			public static event ILContext.Manipulator DeepClone {
 				add {
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 				} remove {
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("DeepClone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 				}
 			}
 
@@ -190,11 +190,11 @@ namespace IL.Rewired.Data.Mapping {
 				add {
 					// This CopyVars is matched by a parameter of type Platform, not
 					// Platform_XInput.
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)
 				}, null), value);
 				} remove {
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetMethod("CopyVars", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)
 				}, null), value);
 				}
@@ -202,9 +202,9 @@ namespace IL.Rewired.Data.Mapping {
 
 			public static event ILContext.Manipulator ctor {
 				add {
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 				} remove {
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_XInput).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 				}
 			}
 		}
@@ -213,14 +213,14 @@ namespace IL.Rewired.Data.Mapping {
 				add {
 					// This event edits Platform_OSX_Base.Matches only. Because the lookup is on
 					// that exact type, Matches on other platform classes is unaffected.
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(global::Rewired.BridgedControllerHWInfo),
 					typeof(bool),
 					typeof(int).MakeByRefType(),
 					typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform).MakeByRefType()
 				}, null), value);
 				} remove {
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("Matches", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(global::Rewired.BridgedControllerHWInfo),
 					typeof(bool),
 					typeof(int).MakeByRefType(),
@@ -234,17 +234,17 @@ namespace IL.Rewired.Data.Mapping {
 			/// </summary>
 			public static event ILContext.Manipulator IterateAxes {
 				add {
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IterateAxes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IterateAxes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 				} remove {
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IterateAxes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IterateAxes", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 				}
 			}
 
 			public static event ILContext.Manipulator IterateButtons {
 				add {
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IterateButtons", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IterateButtons", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 				} remove {
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IterateButtons", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IterateButtons", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 				}
 			}
 
@@ -252,11 +252,11 @@ namespace IL.Rewired.Data.Mapping {
 				add {
 					// GetAxisNames is matched by a single ControllerElementIdentifier array
 					// parameter.
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(global::Rewired.ControllerElementIdentifier[])
 				}, null), value);
 				} remove {
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(global::Rewired.ControllerElementIdentifier[])
 				}, null), value);
 				}
@@ -264,11 +264,11 @@ namespace IL.Rewired.Data.Mapping {
 
 			public static event ILContext.Manipulator GetEffectiveButtonNames {
 				add {
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(global::Rewired.ControllerElementIdentifier[])
 				}, null), value);
 				} remove {
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveButtonNames", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(global::Rewired.ControllerElementIdentifier[])
 				}, null), value);
 				}
@@ -277,11 +277,11 @@ namespace IL.Rewired.Data.Mapping {
 			public static event ILContext.Manipulator IsElementIdentifierMapped {
 				add {
 					// IsElementIdentifierMapped is matched by a single int parameter.
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(int)
 				}, null), value);
 				} remove {
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("IsElementIdentifierMapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(int)
 				}, null), value);
 				}
@@ -291,12 +291,12 @@ namespace IL.Rewired.Data.Mapping {
 				add {
 					// Both array parameters are passed by reference, so each is written as
 					// typeof(int[]).MakeByRefType(). A plain int[] would resolve no method.
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(int[]).MakeByRefType(),
 					typeof(int[]).MakeByRefType()
 				}, null), value);
 				} remove {
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetGameElementIdentifierIdMappings", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {
 					typeof(int[]).MakeByRefType(),
 					typeof(int[]).MakeByRefType()
 				}, null), value);
@@ -306,9 +306,9 @@ namespace IL.Rewired.Data.Mapping {
 			public static event ILContext.Manipulator GetAxisCalibrationData {
 				add {
 					// GetAxisCalibrationData is matched with no parameters.
-					HookEndpointManager.Modify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+					HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 				} remove {
-					HookEndpointManager.Unmodify((MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisCalibrationData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {  }, null), value);
 				}
 			}
 		}

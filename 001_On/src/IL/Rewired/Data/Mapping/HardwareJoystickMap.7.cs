@@ -24,8 +24,8 @@ namespace IL.Rewired.Data.Mapping
                     // markers. GetMethod without them would miss an overload taking ref or out
                     // arrays and return null, and nothing here checks for null before the call to
                     // Modify.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisData", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisData", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                 typeof(global::Rewired.AxisRange[]).MakeByRefType(),
                                 typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType()}, null), value);
                 }
@@ -33,8 +33,8 @@ namespace IL.Rewired.Data.Mapping
                 // stay identical to the one in add. If the two drift apart, the manipulator is
                 // never detached.
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisData", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetAxisData", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                 typeof(global::Rewired.AxisRange[]).MakeByRefType(),
                                 typeof(global::Rewired.Data.Mapping.HardwareAxisInfo[]).MakeByRefType()}, null), value);
                 }
@@ -47,13 +47,13 @@ namespace IL.Rewired.Data.Mapping
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator GetButtonData {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetButtonData", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetButtonData", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                 typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType()}, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetButtonData", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetButtonData", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                 typeof(global::Rewired.Data.Mapping.HardwareButtonInfo[]).MakeByRefType()}, null), value);
                 }
             }
@@ -65,15 +65,15 @@ namespace IL.Rewired.Data.Mapping
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator GetEffectiveElementIdentifierType {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveElementIdentifierType", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveElementIdentifierType", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                 typeof(global::Rewired.ControllerElementIdentifier)}, null), value);
                 }
                 // The remove accessor has to name the same parameter type,
                 // ControllerElementIdentifier passed by value, as the add accessor.
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveElementIdentifierType", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveElementIdentifierType", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                 typeof(global::Rewired.ControllerElementIdentifier)}, null), value);
                 }
             }
@@ -84,16 +84,16 @@ namespace IL.Rewired.Data.Mapping
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator GetEffectiveAxisRange {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveAxisRange", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveAxisRange", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                 typeof(global::Rewired.ControllerElementIdentifier),
                                 typeof(global::Rewired.AxisRange).MakeByRefType()}, null), value);
                 }
                 // This must stay in step with the add accessor above, with the by-ref AxisRange in
                 // second position.
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveAxisRange", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("GetEffectiveAxisRange", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                 typeof(global::Rewired.ControllerElementIdentifier),
                                 typeof(global::Rewired.AxisRange).MakeByRefType()}, null), value);
                 }
@@ -105,14 +105,14 @@ namespace IL.Rewired.Data.Mapping
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator DeepClone {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("DeepClone", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("DeepClone", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                 }
                 // The removal lookup must also use an empty Type array to reach the same
                 // parameterless method.
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("DeepClone", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("DeepClone", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                 }
             }
             
@@ -122,14 +122,14 @@ namespace IL.Rewired.Data.Mapping
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator CopyVars {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("CopyVars", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("CopyVars", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                 typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)}, null), value);
                 }
                 // The same base-typed parameter is required for removal.
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("CopyVars", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetMethod("CopyVars", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                 typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)}, null), value);
                 }
             }
@@ -141,13 +141,13 @@ namespace IL.Rewired.Data.Mapping
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetConstructor(((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetConstructor(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                 }
                 // Detaches from the same parameterless instance constructor.
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetConstructor(((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                    | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base).GetConstructor(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                    | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                 }
             }
             
@@ -163,15 +163,15 @@ namespace IL.Rewired.Data.Mapping
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator Matches {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("Matches", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("Matches", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(global::Rewired.BridgedControllerHWInfo),
                                     typeof(bool)}, null), value);
                     }
                     // Removal must repeat the by-value bool, or it resolves to nothing.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("Matches", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("Matches", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(global::Rewired.BridgedControllerHWInfo),
                                     typeof(bool)}, null), value);
                     }
@@ -183,14 +183,14 @@ namespace IL.Rewired.Data.Mapping
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator GetAlternateElementCount {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("GetAlternateElementCount", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("GetAlternateElementCount", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(int)}, null), value);
                     }
                     // Detaches from the same single-int overload.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("GetAlternateElementCount", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("GetAlternateElementCount", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(int)}, null), value);
                     }
                 }
@@ -201,15 +201,15 @@ namespace IL.Rewired.Data.Mapping
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator ElementCountsMatch {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("ElementCountsMatch", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("ElementCountsMatch", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(global::Rewired.BridgedControllerHWInfo),
                                     typeof(bool).MakeByRefType()}, null), value);
                     }
                     // The by-ref bool is required on removal as well.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("ElementCountsMatch", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("ElementCountsMatch", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(global::Rewired.BridgedControllerHWInfo),
                                     typeof(bool).MakeByRefType()}, null), value);
                     }
@@ -222,13 +222,13 @@ namespace IL.Rewired.Data.Mapping
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator DeepClone {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("DeepClone", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("DeepClone", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                     }
                     // Detaches from the parameterless DeepClone of the criteria type.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("DeepClone", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("DeepClone", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                     }
                 }
                 
@@ -238,14 +238,14 @@ namespace IL.Rewired.Data.Mapping
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator CopyVars {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("CopyVars", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("CopyVars", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base)}, null), value);
                     }
                     // Removal must use the same base-typed parameter.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("CopyVars", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetMethod("CopyVars", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base)}, null), value);
                     }
                 }
@@ -255,13 +255,13 @@ namespace IL.Rewired.Data.Mapping
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetConstructor(((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetConstructor(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                     }
                     // Detaches from the same constructor.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetConstructor(((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria).GetConstructor(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                     }
                 }
                 
@@ -276,13 +276,13 @@ namespace IL.Rewired.Data.Mapping
                     /// </summary>
                     public static event MonoMod.Cil.ILContext.Manipulator ctor {
                         add {
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetConstructor(((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                            | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetConstructor(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                            | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                         }
                         // Detaches from the same constructor.
                         remove {
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetConstructor(((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                            | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetConstructor(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                            | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                         }
                     }
                     
@@ -291,13 +291,13 @@ namespace IL.Rewired.Data.Mapping
                     /// </summary>
                     public static event MonoMod.Cil.ILContext.Manipulator DeepClone {
                         add {
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("DeepClone", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                            | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("DeepClone", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                            | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                         }
                         // The removal lookup is identical to the add lookup.
                         remove {
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("DeepClone", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                            | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("DeepClone", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                            | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                         }
                     }
                     
@@ -307,14 +307,14 @@ namespace IL.Rewired.Data.Mapping
                     /// </summary>
                     public static event MonoMod.Cil.ILContext.Manipulator CopyVars {
                         add {
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("CopyVars", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                            | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("CopyVars", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                            | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base)}, null), value);
                         }
                         // Removal uses the same nested base parameter type.
                         remove {
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("CopyVars", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                            | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("CopyVars", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                            | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                         typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.MatchingCriteria_Base.ElementCount_Base)}, null), value);
                         }
                     }
@@ -325,14 +325,14 @@ namespace IL.Rewired.Data.Mapping
                     /// </summary>
                     public static event MonoMod.Cil.ILContext.Manipulator Matches {
                         add {
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("Matches", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                            | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("Matches", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                            | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                         typeof(global::Rewired.BridgedControllerHWInfo)}, null), value);
                         }
                         // Detaches from the single-parameter Matches.
                         remove {
-                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("Matches", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                            | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.MatchingCriteria.ElementCount).GetMethod("Matches", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                            | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                         typeof(global::Rewired.BridgedControllerHWInfo)}, null), value);
                         }
                     }
@@ -350,13 +350,13 @@ namespace IL.Rewired.Data.Mapping
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator IterateAxes {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("IterateAxes", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("IterateAxes", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                     }
                     // Detaches from the same parameterless IterateAxes.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("IterateAxes", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("IterateAxes", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                     }
                 }
                 
@@ -365,13 +365,13 @@ namespace IL.Rewired.Data.Mapping
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator IterateButtons {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("IterateButtons", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("IterateButtons", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                     }
                     // Detaches from the same parameterless IterateButtons.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("IterateButtons", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("IterateButtons", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                     }
                 }
                 
@@ -381,13 +381,13 @@ namespace IL.Rewired.Data.Mapping
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator DeepClone {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("DeepClone", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("DeepClone", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                     }
                     // Detaches from the parameterless DeepClone of Elements.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("DeepClone", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[0], null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("DeepClone", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[0], null), value);
                     }
                 }
                 
@@ -396,14 +396,14 @@ namespace IL.Rewired.Data.Mapping
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator CopyVars {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("CopyVars", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("CopyVars", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)}, null), value);
                     }
                     // Removal must repeat the Elements_Base parameter.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("CopyVars", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("CopyVars", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)}, null), value);
                     }
                 }
@@ -414,15 +414,15 @@ namespace IL.Rewired.Data.Mapping
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator GetEffectiveElementIdentifierType {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("GetEffectiveElementIdentifierType", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("GetEffectiveElementIdentifierType", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(global::Rewired.ControllerElementIdentifier)}, null), value);
                     }
                     // The same by-value ControllerElementIdentifier parameter is required for
                     // removal.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("GetEffectiveElementIdentifierType", ((System.Reflection.BindingFlags)(((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
-                                        | System.Reflection.BindingFlags.Instance))), null, new System.Type[] {
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_OSX_Base.Elements).GetMethod("GetEffectiveElementIdentifierType", ((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) 
+                                        | System.Reflection.BindingFlags.Instance), null, new System.Type[] {
                                     typeof(global::Rewired.ControllerElementIdentifier)}, null), value);
                     }
                 }

@@ -56,11 +56,10 @@ namespace IL.Rewired.Data.Mapping
 				/// </summary>
 				private static MethodBase GetEffectiveAxisRangeMethod()
 				{
-					Type[] parameters = new Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(global::Rewired.AxisRange).MakeByRefType() };
 					// The by-ref AxisRange must match the target's ref or out parameter exactly. A
 					// plain AxisRange would select a different overload, or none, and the lookup
 					// would return null.
-					return typeof(JoystickMap.Platform_OSX_Base.Elements).GetMethod("GetEffectiveAxisRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, parameters, null);
+					return typeof(JoystickMap.Platform_OSX_Base.Elements).GetMethod("GetEffectiveAxisRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.ControllerElementIdentifier), typeof(global::Rewired.AxisRange).MakeByRefType() }, null);
 				}
 
 				private static MethodBase DefaultConstructor()
@@ -320,8 +319,7 @@ namespace IL.Rewired.Data.Mapping
 				// The order and by-ref-ness of all four types must match the declared signature.
 				// The int and Platform parameters are ref or out, so MakeByRefType is required on
 				// both.
-				Type[] parameters = new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(JoystickMap.Platform).MakeByRefType() };
-				return typeof(JoystickMap.Platform_OSX).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, parameters, null);
+				return typeof(JoystickMap.Platform_OSX).GetMethod("Matches", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool), typeof(int).MakeByRefType(), typeof(JoystickMap.Platform).MakeByRefType() }, null);
 			}
 
 			private static MethodBase DeepCloneMethod()
@@ -448,10 +446,10 @@ namespace IL.Rewired.Data.Mapping
 			}
 
 			/// <summary>
-			/// Every Linux hook resolves its target through this single lookup. Calling it with no
-			/// types passes an empty array, which selects the parameterless overload;
-			/// GetAxisCalibrationData relies on that. Instance methods only: a static method with
-			/// the same name and parameters is never found.
+			/// Every Linux hook in this file resolves its target through this single lookup.
+			/// Calling it with no types passes an empty array, which selects the parameterless
+			/// overload; GetAxisCalibrationData relies on that. Instance methods only: a static
+			/// method with the same name and parameters is never found.
 			/// </summary>
 			private static MethodBase LinuxMethod(string name, params Type[] parameters)
 			{

@@ -13,10 +13,10 @@ namespace IL.Rewired.Data.Mapping{
                 add{
                     // Public and NonPublic are both set so that the lookup works whether or not
                     // the target is public.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)}, null), value);
                 }
                 remove{
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform)}, null), value);
                 }
             }
 
@@ -26,10 +26,10 @@ namespace IL.Rewired.Data.Mapping{
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator ctor{
                 add{
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                 }
                 remove{
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                 }
             }
 
@@ -43,10 +43,10 @@ namespace IL.Rewired.Data.Mapping{
                     add{
                         // An IL edit here changes the method body for every MatchingCriteria
                         // instance, not for one object only.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria.hook_Matches>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool)}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria.hook_Matches>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria.hook_Matches>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.BridgedControllerHWInfo), typeof(bool)}, null), value);
                     }
                 }
 
@@ -57,10 +57,10 @@ namespace IL.Rewired.Data.Mapping{
                     add{
                         // Each add registers its own manipulator with the shared hook manager, so
                         // every one must be paired with a remove that passes the same delegate.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria.hook_GetAlternateElementCount>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("GetAlternateElementCount", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria.hook_GetAlternateElementCount>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("GetAlternateElementCount", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria.hook_GetAlternateElementCount>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("GetAlternateElementCount", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria.hook_GetAlternateElementCount>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.MatchingCriteria).GetMethod("GetAlternateElementCount", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
                     }
                 }
             }

@@ -17,13 +17,13 @@ namespace IL.Rewired.Data.Mapping{
                         // The empty Type array selects only the overload with no parameters.
                         // Public and NonPublic are both set so that the lookup does not depend on
                         // the target's access level.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                     // Removal must look the method up with the same name, flags and parameter list
                     // as the add, or it targets a different MethodBase and the manipulator stays
                     // applied.
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                 }
 
@@ -34,10 +34,10 @@ namespace IL.Rewired.Data.Mapping{
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator CopyVars{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Elements_Base)}, null), value);
                     }
                 }
 
@@ -47,12 +47,12 @@ namespace IL.Rewired.Data.Mapping{
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator ctor{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                     // This must mirror the add lookup exactly so the same constructor is
                     // unmodified.
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Elements).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                 }
             }
@@ -68,10 +68,10 @@ namespace IL.Rewired.Data.Mapping{
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator DeepClone{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                 }
 
@@ -82,10 +82,10 @@ namespace IL.Rewired.Data.Mapping{
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator ctor{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.CustomCalculationSourceData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                 }
             }
@@ -101,10 +101,10 @@ namespace IL.Rewired.Data.Mapping{
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator CopyVars{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
                     }
                 }
 
@@ -115,10 +115,10 @@ namespace IL.Rewired.Data.Mapping{
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator ctor{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                 }
             }
@@ -130,10 +130,10 @@ namespace IL.Rewired.Data.Mapping{
             public static class Button{ 
                 public static event MonoMod.Cil.ILContext.Manipulator DeepClone{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                 }
 
@@ -143,10 +143,10 @@ namespace IL.Rewired.Data.Mapping{
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator CopyVars{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
                     }
                 }
 
@@ -155,10 +155,10 @@ namespace IL.Rewired.Data.Mapping{
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator ctor{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Button).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                 }
             }
@@ -169,10 +169,10 @@ namespace IL.Rewired.Data.Mapping{
             public static class Axis{ 
                 public static event MonoMod.Cil.ILContext.Manipulator DeepClone{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_DeepClone>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_DeepClone>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                 }
 
@@ -181,10 +181,10 @@ namespace IL.Rewired.Data.Mapping{
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator CopyVars{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_CopyVars>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_CopyVars>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetMethod("CopyVars", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Element)}, null), value);
                     }
                 }
 
@@ -193,10 +193,10 @@ namespace IL.Rewired.Data.Mapping{
                 /// </summary>
                 public static event MonoMod.Cil.ILContext.Manipulator ctor{
                     add{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.Axis).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                     }
                 }
             }
@@ -210,10 +210,10 @@ namespace IL.Rewired.Data.Mapping{
                     add{
                         // typeof(int) in the Type array makes the match exact. An overload taking
                         // long or another type would not be selected.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.AxooQpGsDlNPYZlLRuxgEyRChuv.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.AxooQpGsDlNPYZlLRuxgEyRChuv).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.AxooQpGsDlNPYZlLRuxgEyRChuv.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.AxooQpGsDlNPYZlLRuxgEyRChuv).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.AxooQpGsDlNPYZlLRuxgEyRChuv.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.AxooQpGsDlNPYZlLRuxgEyRChuv).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.AxooQpGsDlNPYZlLRuxgEyRChuv.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.AxooQpGsDlNPYZlLRuxgEyRChuv).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
                     }
                 }
             }
@@ -226,10 +226,10 @@ namespace IL.Rewired.Data.Mapping{
                     add{
                         // The same rule applies here: only the constructor whose sole parameter is
                         // int is rewritten.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.VIuVlvyWmUXMFdgUOUmFZTMKDGB.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.VIuVlvyWmUXMFdgUOUmFZTMKDGB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.VIuVlvyWmUXMFdgUOUmFZTMKDGB.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.VIuVlvyWmUXMFdgUOUmFZTMKDGB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
                     }
                     remove{
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.VIuVlvyWmUXMFdgUOUmFZTMKDGB.hook_ctor>((System.Reflection.MethodBase)typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.VIuVlvyWmUXMFdgUOUmFZTMKDGB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.VIuVlvyWmUXMFdgUOUmFZTMKDGB.hook_ctor>(typeof(global::Rewired.Data.Mapping.HardwareJoystickMap.Platform_Fallback_Base.VIuVlvyWmUXMFdgUOUmFZTMKDGB).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null), value);
                     }
                 }
             }

@@ -20,12 +20,12 @@ namespace IL.Rewired.Data.Mapping {
                 // The lookup asks for an instance method named Process with an empty parameter
                 // list; if the target gains parameters or only overloads with arguments exist,
                 // GetMethod returns null and no hook can attach.
-                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_CompareElementValues.hook_Process>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_CompareElementValues).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_CompareElementValues.hook_Process>(typeof(global::Rewired.Data.Mapping.CustomCalculation_CompareElementValues).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
                 // Unmodify must receive the same manipulator delegate instance that was added; a
                 // new lambda with identical body does not match and leaves the edit in place.
-                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_CompareElementValues.hook_Process>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_CompareElementValues).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_CompareElementValues.hook_Process>(typeof(global::Rewired.Data.Mapping.CustomCalculation_CompareElementValues).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         
@@ -37,10 +37,10 @@ namespace IL.Rewired.Data.Mapping {
             add {
                 // Only a parameterless constructor matches the empty type array; constructors
                 // taking arguments stay unhooked.
-                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_CompareElementValues.hook_ctor>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_CompareElementValues).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_CompareElementValues.hook_ctor>(typeof(global::Rewired.Data.Mapping.CustomCalculation_CompareElementValues).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_CompareElementValues.hook_ctor>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_CompareElementValues).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_CompareElementValues.hook_ctor>(typeof(global::Rewired.Data.Mapping.CustomCalculation_CompareElementValues).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
     }
@@ -66,10 +66,10 @@ namespace On.Rewired.Data.Mapping {
             add {
                 // Add and Remove for the same delegate instance must pair up; subscribing twice
                 // attaches the handler twice.
-                HookEndpointManager.Add<CustomCalculation_FirstNonZero.hook_Process>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<CustomCalculation_FirstNonZero.hook_Process>(typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<CustomCalculation_FirstNonZero.hook_Process>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<CustomCalculation_FirstNonZero.hook_Process>(typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         
@@ -81,10 +81,10 @@ namespace On.Rewired.Data.Mapping {
         
         public static event CustomCalculation_FirstNonZero.hook_ctor ctor {
             add {
-                HookEndpointManager.Add<CustomCalculation_FirstNonZero.hook_ctor>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<CustomCalculation_FirstNonZero.hook_ctor>(typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<CustomCalculation_FirstNonZero.hook_ctor>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<CustomCalculation_FirstNonZero.hook_ctor>(typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }
@@ -100,19 +100,19 @@ namespace IL.Rewired.Data.Mapping {
             add {
                 // The delegate type argument comes from the On namespace so both hook styles share
                 // one endpoint per target method.
-                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_FirstNonZero.hook_Process>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_FirstNonZero.hook_Process>(typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_FirstNonZero.hook_Process>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_FirstNonZero.hook_Process>(typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_FirstNonZero.hook_ctor>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_FirstNonZero.hook_ctor>(typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_FirstNonZero.hook_ctor>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_FirstNonZero.hook_ctor>(typeof(global::Rewired.Data.Mapping.CustomCalculation_FirstNonZero).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
     }
@@ -134,10 +134,10 @@ namespace On.Rewired.Data.Mapping {
             add {
                 // The method is looked up by name with public and non-public instance flags, so a
                 // private Process also resolves.
-                HookEndpointManager.Add<CustomCalculation_LogitechGRacingWheelPedals.hook_Process>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<CustomCalculation_LogitechGRacingWheelPedals.hook_Process>(typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<CustomCalculation_LogitechGRacingWheelPedals.hook_Process>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<CustomCalculation_LogitechGRacingWheelPedals.hook_Process>(typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
         
@@ -151,10 +151,10 @@ namespace On.Rewired.Data.Mapping {
             add {
                 // Hooks here run on every construction of the target type after subscription;
                 // instances built earlier are unaffected.
-                HookEndpointManager.Add<CustomCalculation_LogitechGRacingWheelPedals.hook_ctor>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Add<CustomCalculation_LogitechGRacingWheelPedals.hook_ctor>(typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<CustomCalculation_LogitechGRacingWheelPedals.hook_ctor>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Remove<CustomCalculation_LogitechGRacingWheelPedals.hook_ctor>(typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }
@@ -170,19 +170,19 @@ namespace IL.Rewired.Data.Mapping {
             add {
                 // Adding a manipulator regenerates the method, so every earlier IL edit and On
                 // hook on it is reapplied in subscription order.
-                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals.hook_Process>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals.hook_Process>(typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals.hook_Process>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals.hook_Process>(typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetMethod("Process", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
         
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals.hook_ctor>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Modify<On.Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals.hook_ctor>(typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals.hook_ctor>((System.Reflection.MethodBase) typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
+                HookEndpointManager.Unmodify<On.Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals.hook_ctor>(typeof(global::Rewired.Data.Mapping.CustomCalculation_LogitechGRacingWheelPedals).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
     }
