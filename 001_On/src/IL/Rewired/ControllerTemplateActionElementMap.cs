@@ -22,8 +22,7 @@ public static class ControllerTemplateActionElementMap
         // visibility. Static is left out because instance constructors are never static. The type
         // array must match the parameter list exactly and in order.
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -35,8 +34,7 @@ public static class ControllerTemplateActionElementMap
         // get the same resolved constructor, which is why this lookup repeats the one in add
         // argument for argument.
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -53,8 +51,7 @@ public static class ControllerTemplateActionElementMap
     public static event ILContext.Manipulator ctor_ControllerTemplateElementType_int_ActionElementMap
     {
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -67,8 +64,7 @@ public static class ControllerTemplateActionElementMap
             value
         );
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -89,8 +85,7 @@ public static class ControllerTemplateActionElementMap
     public static event ILContext.Manipulator ctor_ControllerTemplateElementType_int_int_bool
     {
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -104,8 +99,7 @@ public static class ControllerTemplateActionElementMap
             value
         );
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -127,8 +121,7 @@ public static class ControllerTemplateActionElementMap
     public static event ILContext.Manipulator ctor_ActionElementMap
     {
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -137,8 +130,7 @@ public static class ControllerTemplateActionElementMap
             value
         );
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetConstructor(
                     System.Reflection.BindingFlags.Public
                     | System.Reflection.BindingFlags.NonPublic
@@ -156,8 +148,7 @@ public static class ControllerTemplateActionElementMap
     public static event ILContext.Manipulator gSHoILjJfDHXYcMYVmDcGYcZZeW
     {
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "gSHoILjJfDHXYcMYVmDcGYcZZeW",
                     System.Reflection.BindingFlags.Public
@@ -171,8 +162,7 @@ public static class ControllerTemplateActionElementMap
             value
         );
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "gSHoILjJfDHXYcMYVmDcGYcZZeW",
                     System.Reflection.BindingFlags.Public
@@ -194,8 +184,7 @@ public static class ControllerTemplateActionElementMap
     public static event ILContext.Manipulator klklTxuudCUNESsIoBUEpeIVmbi
     {
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "klklTxuudCUNESsIoBUEpeIVmbi",
                     System.Reflection.BindingFlags.Public
@@ -205,8 +194,7 @@ public static class ControllerTemplateActionElementMap
             value
         );
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "klklTxuudCUNESsIoBUEpeIVmbi",
                     System.Reflection.BindingFlags.Public
@@ -224,8 +212,7 @@ public static class ControllerTemplateActionElementMap
     public static event ILContext.Manipulator Export
     {
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "Export",
                     System.Reflection.BindingFlags.Public
@@ -235,8 +222,7 @@ public static class ControllerTemplateActionElementMap
             value
         );
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "Export",
                     System.Reflection.BindingFlags.Public
@@ -250,8 +236,7 @@ public static class ControllerTemplateActionElementMap
     public static event ILContext.Manipulator Import
     {
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "Import",
                     System.Reflection.BindingFlags.Public
@@ -261,8 +246,7 @@ public static class ControllerTemplateActionElementMap
             value
         );
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "Import",
                     System.Reflection.BindingFlags.Public
@@ -280,8 +264,7 @@ public static class ControllerTemplateActionElementMap
     public static event ILContext.Manipulator Clear
     {
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "Clear",
                     System.Reflection.BindingFlags.Public
@@ -291,8 +274,7 @@ public static class ControllerTemplateActionElementMap
             value
         );
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "Clear",
                     System.Reflection.BindingFlags.Public
@@ -312,8 +294,7 @@ public static class ControllerTemplateActionElementMap
         // The binding flags include Static and not Instance, so only static overloads are
         // searched. Changing this to Instance would match nothing for these targets.
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "KzpEpmzLxIrDQkCCtNEnkOIyqye",
                     System.Reflection.BindingFlags.Public
@@ -323,8 +304,7 @@ public static class ControllerTemplateActionElementMap
             value
         );
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "KzpEpmzLxIrDQkCCtNEnkOIyqye",
                     System.Reflection.BindingFlags.Public
@@ -343,8 +323,7 @@ public static class ControllerTemplateActionElementMap
     public static event ILContext.Manipulator KzpEpmzLxIrDQkCCtNEnkOIyqye_ControllerTemplateElementTarget_ActionElementMap
     {
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "KzpEpmzLxIrDQkCCtNEnkOIyqye",
                     System.Reflection.BindingFlags.Public
@@ -357,8 +336,7 @@ public static class ControllerTemplateActionElementMap
             value
         );
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "KzpEpmzLxIrDQkCCtNEnkOIyqye",
                     System.Reflection.BindingFlags.Public
@@ -379,8 +357,7 @@ public static class ControllerTemplateActionElementMap
     public static event ILContext.Manipulator KzpEpmzLxIrDQkCCtNEnkOIyqye_ActionElementMap
     {
         add => HookEndpointManager.Modify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "KzpEpmzLxIrDQkCCtNEnkOIyqye",
                     System.Reflection.BindingFlags.Public
@@ -390,8 +367,7 @@ public static class ControllerTemplateActionElementMap
             value
         );
         remove => HookEndpointManager.Unmodify(
-            // ReSharper disable once RedundantCast
-            (System.Reflection.MethodBase)typeof(global::Rewired.ControllerTemplateActionElementMap)
+            typeof(global::Rewired.ControllerTemplateActionElementMap)
                 .GetMethod(
                     "KzpEpmzLxIrDQkCCtNEnkOIyqye",
                     System.Reflection.BindingFlags.Public

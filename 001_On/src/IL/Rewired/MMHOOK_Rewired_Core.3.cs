@@ -27,7 +27,7 @@ namespace IL.Rewired
                     // The exact parameter list picks the overload: a Joystick and the generic
                     // helper closed over JoystickMap. If the target's signature changes, GetMethod
                     // returns null, because reflection only matches exact parameter types.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_dfCGzTCURlSJmIeDGhlIqVNzLEf_Joystick_MzFhijDaVMNBIWQWFzYzvhPhLNs>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("dfCGzTCURlSJmIeDGhlIqVNzLEf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Joystick), typeof(global::Rewired.Player.ControllerHelper.MzFhijDaVMNBIWQWFzYzvhPhLNs<global::Rewired.JoystickMap>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_dfCGzTCURlSJmIeDGhlIqVNzLEf_Joystick_MzFhijDaVMNBIWQWFzYzvhPhLNs>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("dfCGzTCURlSJmIeDGhlIqVNzLEf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Joystick), typeof(global::Rewired.Player.ControllerHelper.MzFhijDaVMNBIWQWFzYzvhPhLNs<global::Rewired.JoystickMap>) }, null), value);
                 }
                 // Removal must repeat the same lookup and pass the same delegate instance as the
                 // add. Otherwise Unmodify is aimed at a different method or handler than the one
@@ -36,7 +36,7 @@ namespace IL.Rewired
                 {
                     // This lookup is kept identical to the one in add so both resolve to the same
                     // MethodBase. Change both together or neither.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_dfCGzTCURlSJmIeDGhlIqVNzLEf_Joystick_MzFhijDaVMNBIWQWFzYzvhPhLNs>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("dfCGzTCURlSJmIeDGhlIqVNzLEf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Joystick), typeof(global::Rewired.Player.ControllerHelper.MzFhijDaVMNBIWQWFzYzvhPhLNs<global::Rewired.JoystickMap>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_dfCGzTCURlSJmIeDGhlIqVNzLEf_Joystick_MzFhijDaVMNBIWQWFzYzvhPhLNs>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("dfCGzTCURlSJmIeDGhlIqVNzLEf", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Joystick), typeof(global::Rewired.Player.ControllerHelper.MzFhijDaVMNBIWQWFzYzvhPhLNs<global::Rewired.JoystickMap>) }, null), value);
                 }
             }
 
@@ -50,13 +50,13 @@ namespace IL.Rewired
                 {
                     // Only Instance is in the binding flags, so a static method of this name would
                     // not be found even if it had the right parameters.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_KMfSOjvjlvXYiOUrwvrEjHvnFuI>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("KMfSOjvjlvXYiOUrwvrEjHvnFuI", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_KMfSOjvjlvXYiOUrwvrEjHvnFuI>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("KMfSOjvjlvXYiOUrwvrEjHvnFuI", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
                 }
                 remove
                 {
                     // This lookup mirrors the add accessor, with the same name, flags and int
                     // parameter.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_KMfSOjvjlvXYiOUrwvrEjHvnFuI>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("KMfSOjvjlvXYiOUrwvrEjHvnFuI", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_KMfSOjvjlvXYiOUrwvrEjHvnFuI>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("KMfSOjvjlvXYiOUrwvrEjHvnFuI", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
                 }
             }
 
@@ -70,13 +70,13 @@ namespace IL.Rewired
                 {
                     // The lookup covers public and non-public instance methods, so the internal
                     // access level of the target does not matter.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_GJXyLWpwNfrcBEIJgcORNusqOAw>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("GJXyLWpwNfrcBEIJgcORNusqOAw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_GJXyLWpwNfrcBEIJgcORNusqOAw>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("GJXyLWpwNfrcBEIJgcORNusqOAw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
                 }
                 remove
                 {
                     // The same lookup as in add, so the handler is removed from the method it was
                     // attached to.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_GJXyLWpwNfrcBEIJgcORNusqOAw>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("GJXyLWpwNfrcBEIJgcORNusqOAw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_GJXyLWpwNfrcBEIJgcORNusqOAw>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("GJXyLWpwNfrcBEIJgcORNusqOAw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
                 }
             }
 
@@ -89,12 +89,12 @@ namespace IL.Rewired
                 add
                 {
                     // The lookup takes non-public instance methods, with one int parameter.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_IcEMKpnbVBZYcAOvSnARJLFvLJX>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("IcEMKpnbVBZYcAOvSnARJLFvLJX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_IcEMKpnbVBZYcAOvSnARJLFvLJX>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("IcEMKpnbVBZYcAOvSnARJLFvLJX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
                 }
                 remove
                 {
                     // This mirrors the add accessor's lookup exactly.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_IcEMKpnbVBZYcAOvSnARJLFvLJX>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("IcEMKpnbVBZYcAOvSnARJLFvLJX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_IcEMKpnbVBZYcAOvSnARJLFvLJX>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("IcEMKpnbVBZYcAOvSnARJLFvLJX", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
                 }
             }
 
@@ -107,13 +107,13 @@ namespace IL.Rewired
                 {
                     // The empty Type array selects the parameterless overload. Passing null
                     // instead of an empty array would not mean "no parameters" to GetMethod.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_dcClOSKiMkeJhVbfxzETpmvURAS>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_dcClOSKiMkeJhVbfxzETpmvURAS>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
                 }
                 remove
                 {
                     // The empty parameter array matches the add accessor, so both resolve to the
                     // same parameterless method.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_dcClOSKiMkeJhVbfxzETpmvURAS>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.hook_dcClOSKiMkeJhVbfxzETpmvURAS>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK).GetMethod("dcClOSKiMkeJhVbfxzETpmvURAS", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
                 }
             }
 
@@ -136,14 +136,14 @@ namespace IL.Rewired
                     {
                         // The constructor overload is picked by an int, the JoystickMap-closed
                         // helper and a float. Any other constructor of this type is unaffected.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.TWbQbtoNCfFoybgkxYsfaQOWNMw.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.TWbQbtoNCfFoybgkxYsfaQOWNMw).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Rewired.Player.ControllerHelper.MzFhijDaVMNBIWQWFzYzvhPhLNs<global::Rewired.JoystickMap>), typeof(float) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.TWbQbtoNCfFoybgkxYsfaQOWNMw.hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.TWbQbtoNCfFoybgkxYsfaQOWNMw).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Rewired.Player.ControllerHelper.MzFhijDaVMNBIWQWFzYzvhPhLNs<global::Rewired.JoystickMap>), typeof(float) }, null), value);
                     }
                     // Removal repeats the constructor lookup so Unmodify sees the same
                     // ConstructorInfo.
                     remove
                     {
                         // The lookup is identical to the add accessor and must stay so.
-                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.TWbQbtoNCfFoybgkxYsfaQOWNMw.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.TWbQbtoNCfFoybgkxYsfaQOWNMw).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Rewired.Player.ControllerHelper.MzFhijDaVMNBIWQWFzYzvhPhLNs<global::Rewired.JoystickMap>), typeof(float) }, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.TWbQbtoNCfFoybgkxYsfaQOWNMw.hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.vSJfgsbKYhwjJDdmtUBwSkgDwMK.TWbQbtoNCfFoybgkxYsfaQOWNMw).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Rewired.Player.ControllerHelper.MzFhijDaVMNBIWQWFzYzvhPhLNs<global::Rewired.JoystickMap>), typeof(float) }, null), value);
                     }
                 }
 
@@ -165,13 +165,13 @@ namespace IL.Rewired
                     // The constructor is matched by a Player, its ControllerHelper and four arrays
                     // of the same element type. All four arrays must be listed for the
                     // six-parameter overload to match.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Player), typeof(global::Rewired.Player.ControllerHelper), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Player), typeof(global::Rewired.Player.ControllerHelper), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]) }, null), value);
                 }
                 // Removal uses the same six-parameter constructor lookup.
                 remove
                 {
                     // This mirrors the add accessor, including all four array parameters.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Player), typeof(global::Rewired.Player.ControllerHelper), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_ctor>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.Player), typeof(global::Rewired.Player.ControllerHelper), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]), typeof(global::JwGSnaHHoVhdkFwuaUpfSYCQblnb[]) }, null), value);
                 }
             }
 
@@ -185,13 +185,13 @@ namespace IL.Rewired
                 {
                     // The parameter types are listed in declaration order. Reordering them would
                     // select a different overload or none.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_int_int>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_int_int>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int) }, null), value);
                 }
                 // Removal must resolve the same three-int overload.
                 remove
                 {
                     // The same lookup as add.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_int_int>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_int_int>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int) }, null), value);
                 }
             }
 
@@ -204,13 +204,13 @@ namespace IL.Rewired
                 add
                 {
                     // The lookup selects the string/string overload of LoadMap.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_string_string>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(string), typeof(string) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_string_string>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(string), typeof(string) }, null), value);
                 }
                 // Removal resolves the same string overload.
                 remove
                 {
                     // This mirrors the add accessor.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_string_string>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(string), typeof(string) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_string_string>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(string), typeof(string) }, null), value);
                 }
             }
 
@@ -224,13 +224,13 @@ namespace IL.Rewired
                 {
                     // The trailing bool is part of the match. Without it, the lookup would return
                     // the four-parameter overload instead.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_int_int_bool>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_int_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
                 }
                 // Removal uses the same five-parameter lookup.
                 remove
                 {
                     // The same lookup as add.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_int_int_bool>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_int_int_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
                 }
             }
 
@@ -243,13 +243,13 @@ namespace IL.Rewired
                 {
                     // The lookup matches the ControllerType, int, two strings and a bool, in that
                     // order.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_string_string_bool>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(string), typeof(string), typeof(bool) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_string_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(string), typeof(string), typeof(bool) }, null), value);
                 }
                 // Removal resolves the same overload.
                 remove
                 {
                     // This mirrors the add accessor.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_string_string_bool>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(string), typeof(string), typeof(bool) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_LoadMap_ControllerType_int_string_string_bool>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("LoadMap", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(int), typeof(string), typeof(string), typeof(bool) }, null), value);
                 }
             }
 
@@ -263,12 +263,12 @@ namespace IL.Rewired
                 {
                     // The empty parameter array limits the match to the overload with no
                     // arguments.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
                 }
                 // Removal resolves the same parameterless overload.
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null), value);
                 }
             }
 
@@ -282,12 +282,12 @@ namespace IL.Rewired
                 {
                     // The closed generic type List of ControllerMap must match exactly. A list of
                     // a derived map type would not match.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_List1>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
                 }
                 // Removal uses the same List-typed lookup.
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_List1>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
                 }
             }
 
@@ -299,12 +299,12 @@ namespace IL.Rewired
                 add
                 {
                     // The lookup matches a single ControllerType parameter.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_ControllerType>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_ControllerType>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType) }, null), value);
                 }
                 // This mirrors the add accessor.
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_ControllerType>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_ControllerType>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType) }, null), value);
                 }
             }
 
@@ -317,12 +317,12 @@ namespace IL.Rewired
                 {
                     // Parameter order is ControllerType then List, and the lookup depends on that
                     // order.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_ControllerType_List1>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_ControllerType_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
                 }
                 // Removal resolves the same two-parameter overload.
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_ControllerType_List1>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMaps_ControllerType_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMaps", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Rewired.ControllerType), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
                 }
             }
 
@@ -334,12 +334,12 @@ namespace IL.Rewired
                 add
                 {
                     // The lookup matches a single string parameter.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string) }, null), value);
                 }
                 // This mirrors the add accessor.
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string) }, null), value);
                 }
             }
 
@@ -352,12 +352,12 @@ namespace IL.Rewired
                 add
                 {
                     // The lookup matches a single int parameter.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
                 }
                 // This mirrors the add accessor.
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
                 }
             }
 
@@ -369,12 +369,12 @@ namespace IL.Rewired
                 add
                 {
                     // Parameter order is string then ControllerType.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string_ControllerType>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(global::Rewired.ControllerType) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string_ControllerType>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(global::Rewired.ControllerType) }, null), value);
                 }
                 // This mirrors the add accessor.
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string_ControllerType>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(global::Rewired.ControllerType) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string_ControllerType>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(global::Rewired.ControllerType) }, null), value);
                 }
             }
 
@@ -386,12 +386,12 @@ namespace IL.Rewired
                 add
                 {
                     // Parameter order is int then ControllerType.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int_ControllerType>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Rewired.ControllerType) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int_ControllerType>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Rewired.ControllerType) }, null), value);
                 }
                 // This mirrors the add accessor.
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int_ControllerType>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Rewired.ControllerType) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int_ControllerType>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Rewired.ControllerType) }, null), value);
                 }
             }
 
@@ -403,12 +403,12 @@ namespace IL.Rewired
                 add
                 {
                     // The lookup matches a string followed by the closed List type.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string_List1>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
                 }
                 // This mirrors the add accessor.
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string_List1>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_string_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
                 }
             }
 
@@ -420,12 +420,12 @@ namespace IL.Rewired
                 add
                 {
                     // The lookup matches an int followed by the closed List type.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int_List1>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
                 }
                 // This mirrors the add accessor.
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int_List1>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Player.ControllerHelper.MapHelper.hook_GetAllMapsInCategory_int_List1>(typeof(global::Rewired.Player.ControllerHelper.MapHelper).GetMethod("GetAllMapsInCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::System.Collections.Generic.List<global::Rewired.ControllerMap>) }, null), value);
                 }
             }
 		}

@@ -26,8 +26,8 @@ namespace IL.Rewired.ComponentControls
             // Both accessors repeat the same lookup, so subscribing and unsubscribing resolve to
             // the same MethodBase; changing the binding flags or parameter list in only one of
             // them would make remove target a different method from add.
-            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_ctor>(typeof(global::Rewired.ComponentControls.TiltControl).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_ctor>(typeof(global::Rewired.ComponentControls.TiltControl).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace IL.Rewired.ComponentControls
         {
             // Passing the explicit type array avoids the ambiguity error GetMethod raises by name
             // alone when more than one overload exists.
-            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_SetAccelerationSourceCallback>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("SetAccelerationSourceCallback", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(Func<UnityEngine.Vector3>) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_SetAccelerationSourceCallback>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("SetAccelerationSourceCallback", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(Func<UnityEngine.Vector3>) }, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_SetAccelerationSourceCallback>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("SetAccelerationSourceCallback", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(Func<UnityEngine.Vector3>) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_SetAccelerationSourceCallback>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("SetAccelerationSourceCallback", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(Func<UnityEngine.Vector3>) }, null), value);
         }
 
         /// <summary>
@@ -47,8 +47,8 @@ namespace IL.Rewired.ComponentControls
         /// </summary>
         public static event ILContext.Manipulator SetRestOrientation
         {
-            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_SetRestOrientation>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("SetRestOrientation", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_SetRestOrientation>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("SetRestOrientation", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_SetRestOrientation>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("SetRestOrientation", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_SetRestOrientation>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("SetRestOrientation", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -57,8 +57,8 @@ namespace IL.Rewired.ComponentControls
         /// </summary>
         public static event ILContext.Manipulator OnValidate
         {
-            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_OnValidate>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnValidate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_OnValidate>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnValidate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_OnValidate>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnValidate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_OnValidate>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnValidate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -67,8 +67,8 @@ namespace IL.Rewired.ComponentControls
         /// </summary>
         public static event ILContext.Manipulator OnInitialize
         {
-            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_OnInitialize>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnInitialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_OnInitialize>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnInitialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_OnInitialize>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnInitialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_OnInitialize>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnInitialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace IL.Rewired.ComponentControls
         /// </summary>
         public static event ILContext.Manipulator OnUpdate
         {
-            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_OnUpdate>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_OnUpdate>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_OnUpdate>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_OnUpdate>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -86,8 +86,8 @@ namespace IL.Rewired.ComponentControls
         /// </summary>
         public static event ILContext.Manipulator OnCustomControllerUpdate
         {
-            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_OnCustomControllerUpdate>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnCustomControllerUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_OnCustomControllerUpdate>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnCustomControllerUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_OnCustomControllerUpdate>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnCustomControllerUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_OnCustomControllerUpdate>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("OnCustomControllerUpdate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
 
         /// <summary>
@@ -96,8 +96,8 @@ namespace IL.Rewired.ComponentControls
         /// </summary>
         public static event ILContext.Manipulator ClearValue
         {
-            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_ClearValue>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("ClearValue", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_ClearValue>((MethodBase)typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("ClearValue", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.TiltControl.hook_ClearValue>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("ClearValue", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.TiltControl.hook_ClearValue>(typeof(global::Rewired.ComponentControls.TiltControl).GetMethod("ClearValue", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
     }
 }

@@ -35,14 +35,14 @@ namespace IL.Rewired.ComponentControls
 			    // The empty Type array limits the lookup to the parameterless overload. If no such
 			    // method exists, GetMethod returns null, and the null target goes straight on to
 			    // Modify.
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_Awake>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("Awake", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_Awake>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 		    remove
 		    {
 			    // Unmodify has to get the same delegate instance that was passed to add. A newly
 			    // built lambda with the same body is a different instance and does not undo the
 			    // earlier rewrite.
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_Awake>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("Awake", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_Awake>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("Awake", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
         }
 
@@ -57,11 +57,11 @@ namespace IL.Rewired.ComponentControls
 		    {
 			    // The generic argument names the matching On hook delegate type. It must match
 			    // this member's signature, or the endpoint cannot be tied to the method.
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnValidate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnValidate", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnValidate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnValidate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 		    remove
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnValidate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnValidate", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnValidate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnValidate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 	    }
 
@@ -74,11 +74,11 @@ namespace IL.Rewired.ComponentControls
         {
 		    add
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnInitialize>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnInitialize", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnInitialize>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnInitialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 		    remove
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnInitialize>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnInitialize", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnInitialize>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnInitialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 	    }
 
@@ -91,11 +91,11 @@ namespace IL.Rewired.ComponentControls
         {
 		    add
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnUpdate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnUpdate", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnUpdate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 		    remove
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnUpdate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnUpdate", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnUpdate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 	    }
 
@@ -108,11 +108,11 @@ namespace IL.Rewired.ComponentControls
         {
 		    add
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnCustomControllerUpdate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnCustomControllerUpdate", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnCustomControllerUpdate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnCustomControllerUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 		    remove
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnCustomControllerUpdate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnCustomControllerUpdate", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnCustomControllerUpdate>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnCustomControllerUpdate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 	    }
 
@@ -125,11 +125,11 @@ namespace IL.Rewired.ComponentControls
         {
 		    add
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnSetProperty>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnSetProperty", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnSetProperty>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnSetProperty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 		    remove
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnSetProperty>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnSetProperty", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnSetProperty>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnSetProperty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 	    }
 
@@ -141,11 +141,11 @@ namespace IL.Rewired.ComponentControls
         {
 		    add
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnClear>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnClear", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnClear>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnClear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 		    remove
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnClear>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnClear", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnClear>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnClear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 	    }
 
@@ -158,11 +158,11 @@ namespace IL.Rewired.ComponentControls
         {
 		    add
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_ClearValue>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("ClearValue", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_ClearValue>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("ClearValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 		    remove
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_ClearValue>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("ClearValue", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_ClearValue>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("ClearValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 		    }
 	    }
 
@@ -177,11 +177,11 @@ namespace IL.Rewired.ComponentControls
 		    {
 			    // When a Type array is given, GetMethod matches parameter types exactly. A method
 			    // taking a base type of PointerEventData would not be found here.
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerUp>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerUp", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerUp>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
 		    }
 		    remove
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerUp>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerUp", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerUp>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
 		    }
 	    }
 
@@ -194,11 +194,11 @@ namespace IL.Rewired.ComponentControls
         {
 		    add
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerDown>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerDown", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerDown>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
 		    }
 		    remove
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerDown>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerDown", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerDown>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
 		    }
 	    }
 
@@ -211,11 +211,11 @@ namespace IL.Rewired.ComponentControls
         {
 		    add
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerEnter>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerEnter", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerEnter>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
 		    }
 		    remove
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerEnter>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerEnter", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerEnter>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerEnter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
 		    }
 	    }
 
@@ -228,11 +228,11 @@ namespace IL.Rewired.ComponentControls
         {
 		    add
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerExit>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerExit", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerExit>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
 		    }
 		    remove
 		    {
-			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerExit>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerExit", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
+			    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.hook_OnPointerExit>(typeof(global::Rewired.ComponentControls.TouchPad).GetMethod("OnPointerExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::UnityEngine.EventSystems.PointerEventData)}, null), value);
 		    }
 	    }
 
@@ -253,11 +253,11 @@ namespace IL.Rewired.ComponentControls
                 {
                     // GetConstructor with Instance flags skips the static type initializer, so
                     // only the instance constructor taking an int is rewritten.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(int)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int)}, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(int)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(int)}, null), value);
                 }
             }
 
@@ -273,11 +273,11 @@ namespace IL.Rewired.ComponentControls
                     // This rewrite lives in the On hook nested under the inner type, not in the
                     // outer control's hook, so the generic argument spells out the full nested
                     // path.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_SKbNPVSMHiAIvsvDkSYWhhbpwjU>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetMethod("SKbNPVSMHiAIvsvDkSYWhhbpwjU", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(float), typeof(float)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_SKbNPVSMHiAIvsvDkSYWhhbpwjU>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetMethod("SKbNPVSMHiAIvsvDkSYWhhbpwjU", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(float), typeof(float)}, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_SKbNPVSMHiAIvsvDkSYWhhbpwjU>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetMethod("SKbNPVSMHiAIvsvDkSYWhhbpwjU", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {typeof(float), typeof(float)}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_SKbNPVSMHiAIvsvDkSYWhhbpwjU>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetMethod("SKbNPVSMHiAIvsvDkSYWhhbpwjU", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(float), typeof(float)}, null), value);
                 }
             }
 
@@ -289,11 +289,11 @@ namespace IL.Rewired.ComponentControls
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_AiOHCFGYgxBXojsTOupGIFjTALt>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetMethod("AiOHCFGYgxBXojsTOupGIFjTALt", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_AiOHCFGYgxBXojsTOupGIFjTALt>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetMethod("AiOHCFGYgxBXojsTOupGIFjTALt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_AiOHCFGYgxBXojsTOupGIFjTALt>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetMethod("AiOHCFGYgxBXojsTOupGIFjTALt", (global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.hook_AiOHCFGYgxBXojsTOupGIFjTALt>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW).GetMethod("AiOHCFGYgxBXojsTOupGIFjTALt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
 
@@ -313,11 +313,11 @@ namespace IL.Rewired.ComponentControls
                     {
                         // Binding flags include NonPublic, so a private constructor is still found
                         // here.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.GcTROinvARfLUlbEpWduRFUWXJk.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.GcTROinvARfLUlbEpWduRFUWXJk).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.GcTROinvARfLUlbEpWduRFUWXJk.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.GcTROinvARfLUlbEpWduRFUWXJk).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                     }
                     remove
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.GcTROinvARfLUlbEpWduRFUWXJk.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.GcTROinvARfLUlbEpWduRFUWXJk).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.GcTROinvARfLUlbEpWduRFUWXJk.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.lOdkUeGjRqyHKHUiwBvOGtFpqUW.GcTROinvARfLUlbEpWduRFUWXJk).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                     }
                 }
             }
@@ -337,11 +337,11 @@ namespace IL.Rewired.ComponentControls
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.ValueChangedEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.ValueChangedEventHandler).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.ValueChangedEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.ValueChangedEventHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.ValueChangedEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.ValueChangedEventHandler).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.ValueChangedEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.ValueChangedEventHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
         }
@@ -359,11 +359,11 @@ namespace IL.Rewired.ComponentControls
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.TapEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.TapEventHandler).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.TapEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.TapEventHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.TapEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.TapEventHandler).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.TapEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.TapEventHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
         }
@@ -381,11 +381,11 @@ namespace IL.Rewired.ComponentControls
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.PressDownEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.PressDownEventHandler).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.PressDownEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.PressDownEventHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.PressDownEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.PressDownEventHandler).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.PressDownEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.PressDownEventHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
         }
@@ -404,11 +404,11 @@ namespace IL.Rewired.ComponentControls
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.PressUpEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.PressUpEventHandler).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.ComponentControls.TouchPad.PressUpEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.PressUpEventHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.PressUpEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.PressUpEventHandler).GetConstructor((global::System.Reflection.BindingFlags)(((int)global::System.Reflection.BindingFlags.Public | (int)global::System.Reflection.BindingFlags.NonPublic) | (int)global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[]{}, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.TouchPad.PressUpEventHandler.hook_ctor>(typeof(global::Rewired.ComponentControls.TouchPad.PressUpEventHandler).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 }
             }
         }

@@ -17,12 +17,12 @@ namespace IL.Rewired.Components {
         add{
             // The manipulator runs when the body is rebuilt. The method is resolved again on every
             // add, so a missing target gives a null MethodBase here as well.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_OnValidated>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnValidated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_OnValidated>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnValidated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
         remove{
             // Unmodify takes the same manipulator instance that was added. Passing a different
             // delegate does not remove the rewrite.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_OnValidated>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnValidated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_OnValidated>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnValidated", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
     }
 
@@ -31,10 +31,10 @@ namespace IL.Rewired.Components {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator OnReset {
         add{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_OnReset>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnReset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_OnReset>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnReset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
         remove{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_OnReset>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnReset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_OnReset>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"OnReset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
     }
 
@@ -45,10 +45,10 @@ namespace IL.Rewired.Components {
         // Uses the same single object parameter as the On lookup. Both lookups must be changed
         // together.
         add{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_CreateSource>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateSource", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_CreateSource>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateSource", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
         }
         remove{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_CreateSource>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateSource", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_CreateSource>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateSource", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object) }, null), value);
         }
     }
 
@@ -59,10 +59,10 @@ namespace IL.Rewired.Components {
         add{
             // A rewrite of Deinitialize changes the original teardown body itself, not only the
             // call around it.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_Deinitialize>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Deinitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_Deinitialize>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Deinitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
         remove{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_Deinitialize>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Deinitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_Deinitialize>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Deinitialize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
     }
 
@@ -71,10 +71,10 @@ namespace IL.Rewired.Components {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Subscribe {
         add{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_Subscribe>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Subscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_Subscribe>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Subscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
         remove{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_Subscribe>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Subscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_Subscribe>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Subscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
     }
 
@@ -83,10 +83,10 @@ namespace IL.Rewired.Components {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator Unsubscribe {
         add{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_Unsubscribe>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Unsubscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_Unsubscribe>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Unsubscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
         remove{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_Unsubscribe>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Unsubscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_Unsubscribe>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"Unsubscribe", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
     }
 
@@ -95,10 +95,10 @@ namespace IL.Rewired.Components {
     /// </summary>
     public static event global::MonoMod.Cil.ILContext.Manipulator CreateDefaultElementInfos {
         add{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_CreateDefaultElementInfos>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateDefaultElementInfos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_CreateDefaultElementInfos>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateDefaultElementInfos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
         remove{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_CreateDefaultElementInfos>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateDefaultElementInfos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_CreateDefaultElementInfos>(typeof(global::Rewired.Components.PlayerMouse).GetMethod(@"CreateDefaultElementInfos", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
     }
 
@@ -109,10 +109,10 @@ namespace IL.Rewired.Components {
         // Rewrites the body of the parameterless constructor. It applies to objects built after
         // registration.
         add{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.hook_ctor>(typeof(global::Rewired.Components.PlayerMouse).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
         remove{
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.hook_ctor>(typeof(global::Rewired.Components.PlayerMouse).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
     }
 
@@ -128,11 +128,11 @@ namespace IL.Rewired.Components {
           // Edits the nested type's parameterless constructor by way of the hook_ctor key of that
           // nested class.
           add{
-              global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.ScreenPositionChangedHandler.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse.ScreenPositionChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+              global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.Components.PlayerMouse.ScreenPositionChangedHandler.hook_ctor>(typeof(global::Rewired.Components.PlayerMouse.ScreenPositionChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
           }
           // Removal goes through the same nested key and the same manipulator instance.
           remove{
-              global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.ScreenPositionChangedHandler.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Rewired.Components.PlayerMouse.ScreenPositionChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+              global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.Components.PlayerMouse.ScreenPositionChangedHandler.hook_ctor>(typeof(global::Rewired.Components.PlayerMouse.ScreenPositionChangedHandler).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
           }
       }
 

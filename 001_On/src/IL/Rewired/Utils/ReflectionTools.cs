@@ -2,8 +2,6 @@ using System;
 using System.Reflection;
 
 namespace IL.Rewired.Utils {
-    using System = global::System;
-    using Rewired = global::Rewired;
     
     /// <summary>
     /// Each event here lets a mod rewrite the IL body of one static helper on the Rewired
@@ -24,10 +22,10 @@ namespace IL.Rewired.Utils {
                 // parameter list. If the signature of the target changes, the lookup returns null
                 // rather than picking a near overload. Keep the Type array in step with the real
                 // parameters.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsValueType>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsValueType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsValueType>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsValueType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsValueType>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsValueType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsValueType>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsValueType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
         }
         
@@ -37,10 +35,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator IsEnum {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsEnum>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsEnum", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsEnum>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsEnum", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsEnum>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsEnum", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsEnum>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsEnum", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
         }
         
@@ -50,10 +48,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetUnderlyingEnumType {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetUnderlyingEnumType>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetUnderlyingEnumType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetUnderlyingEnumType>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetUnderlyingEnumType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetUnderlyingEnumType>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetUnderlyingEnumType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetUnderlyingEnumType>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetUnderlyingEnumType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
         }
         
@@ -62,10 +60,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator IsClass {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsClass>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsClass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsClass>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsClass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsClass>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsClass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsClass>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsClass", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
         }
         
@@ -74,10 +72,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator IsPrimitive {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsPrimitive>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsPrimitive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsPrimitive>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsPrimitive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsPrimitive>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsPrimitive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsPrimitive>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsPrimitive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
         }
         
@@ -86,10 +84,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator IsArray {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsArray>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsArray>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsArray>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsArray>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsArray", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
         }
         
@@ -99,10 +97,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DoesTypeImplement {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_DoesTypeImplement>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("DoesTypeImplement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type)), ((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_DoesTypeImplement>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("DoesTypeImplement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type), typeof(global::System.Type)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_DoesTypeImplement>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("DoesTypeImplement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type)), ((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_DoesTypeImplement>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("DoesTypeImplement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type), typeof(global::System.Type)}, null), value);
             }
         }
         
@@ -111,10 +109,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator IsGenericType {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsGenericType>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsGenericType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsGenericType>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsGenericType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsGenericType>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsGenericType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsGenericType>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsGenericType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
         }
         
@@ -124,10 +122,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetGenericArguments {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetGenericArguments>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetGenericArguments", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetGenericArguments>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetGenericArguments", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetGenericArguments>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetGenericArguments", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetGenericArguments>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetGenericArguments", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
         }
         
@@ -137,10 +135,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetFields_Type {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetFields_Type>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetFields", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetFields_Type>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetFields", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetFields_Type>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetFields", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetFields_Type>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetFields", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
         }
         
@@ -154,10 +152,10 @@ namespace IL.Rewired.Utils {
                 // The System.Reflection.BindingFlags in the lookup controls how GetMethod
                 // searches. The Rewired BindingFlags in the Type array describes the target's
                 // parameter. The two must not be confused.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetFields_Type_BindingFlags>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetFields", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type)), ((System.Type)typeof(global::Rewired.Utils.ReflectionTools.BindingFlags))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetFields_Type_BindingFlags>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetFields", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type), typeof(global::Rewired.Utils.ReflectionTools.BindingFlags)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetFields_Type_BindingFlags>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetFields", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type)), ((System.Type)typeof(global::Rewired.Utils.ReflectionTools.BindingFlags))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetFields_Type_BindingFlags>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetFields", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type), typeof(global::Rewired.Utils.ReflectionTools.BindingFlags)}, null), value);
             }
         }
         
@@ -167,10 +165,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetProperties_Type {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetProperties_Type>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetProperties_Type>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetProperties_Type>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetProperties_Type>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type)}, null), value);
             }
         }
         
@@ -180,10 +178,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetProperties_Type_BindingFlags {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetProperties_Type_BindingFlags>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type)), ((System.Type)typeof(global::Rewired.Utils.ReflectionTools.BindingFlags))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetProperties_Type_BindingFlags>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type), typeof(global::Rewired.Utils.ReflectionTools.BindingFlags)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetProperties_Type_BindingFlags>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Type)), ((System.Type)typeof(global::Rewired.Utils.ReflectionTools.BindingFlags))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetProperties_Type_BindingFlags>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetProperties", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Type), typeof(global::Rewired.Utils.ReflectionTools.BindingFlags)}, null), value);
             }
         }
         
@@ -193,10 +191,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator IsAssemblyLoaded {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsAssemblyLoaded>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsAssemblyLoaded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(string)), ((System.Type)typeof(bool)), ((System.Type)typeof(bool))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_IsAssemblyLoaded>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsAssemblyLoaded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(bool), typeof(bool)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsAssemblyLoaded>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("IsAssemblyLoaded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(string)), ((System.Type)typeof(bool)), ((System.Type)typeof(bool))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_IsAssemblyLoaded>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("IsAssemblyLoaded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(bool), typeof(bool)}, null), value);
             }
         }
 
@@ -206,10 +204,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetTypeInUnityEditorAssembly {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInUnityEditorAssembly>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetTypeInUnityEditorAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(string)), ((System.Type)typeof(bool))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInUnityEditorAssembly>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetTypeInUnityEditorAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(bool)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInUnityEditorAssembly>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetTypeInUnityEditorAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(string)), ((System.Type)typeof(bool))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInUnityEditorAssembly>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetTypeInUnityEditorAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(bool)}, null), value);
             }
         }
         
@@ -219,10 +217,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetTypeInUnityBuildAssembly {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInUnityBuildAssembly>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetTypeInUnityBuildAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(string)), ((System.Type)typeof(bool))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInUnityBuildAssembly>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetTypeInUnityBuildAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(bool)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInUnityBuildAssembly>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetTypeInUnityBuildAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(string)), ((System.Type)typeof(bool))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInUnityBuildAssembly>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetTypeInUnityBuildAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(bool)}, null), value);
             }
         }
         
@@ -232,10 +230,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetTypeInAssembly {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInAssembly>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetTypeInAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(string)), ((System.Type)typeof(string)), ((System.Type)typeof(bool))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInAssembly>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetTypeInAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(string), typeof(bool)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInAssembly>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetTypeInAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(string)), ((System.Type)typeof(string)), ((System.Type)typeof(bool))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetTypeInAssembly>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetTypeInAssembly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(string), typeof(bool)}, null), value);
             }
         }
         
@@ -245,10 +243,10 @@ namespace IL.Rewired.Utils {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetMethodInfo {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetMethodInfo>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetMethodInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Delegate))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.Utils.ReflectionTools.hook_GetMethodInfo>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetMethodInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Delegate)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetMethodInfo>((((System.Type)typeof(global::Rewired.Utils.ReflectionTools)).GetMethod("GetMethodInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{((System.Type)typeof(global::System.Delegate))}, null)), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.Utils.ReflectionTools.hook_GetMethodInfo>(typeof(global::Rewired.Utils.ReflectionTools).GetMethod("GetMethodInfo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Delegate)}, null), value);
             }
         }
     }

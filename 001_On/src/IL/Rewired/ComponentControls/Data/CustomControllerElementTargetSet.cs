@@ -10,8 +10,8 @@ namespace IL.Rewired.ComponentControls.Data {
         /// identifies the hook family, and removal needs the same manipulator instance.
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<global::On.Rewired.ComponentControls.Data.CustomControllerElementTargetSet.hook_ctor>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.Data.CustomControllerElementTargetSet.hook_ctor>((MethodBase) typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify<global::On.Rewired.ComponentControls.Data.CustomControllerElementTargetSet.hook_ctor>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Rewired.ComponentControls.Data.CustomControllerElementTargetSet.hook_ctor>(typeof(global::Rewired.ComponentControls.Data.CustomControllerElementTargetSet).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
         }
     }
 }

@@ -22,8 +22,8 @@ namespace IL.Rewired.ComponentControls.Effects
         /// </summary>
         public static event ILContext.Manipulator SetSpeed_Speed
         {
-            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_SetSpeed_Speed>((MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis.Speed) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_SetSpeed_Speed>((MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis.Speed) }, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_SetSpeed_Speed>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis.Speed) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_SetSpeed_Speed>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis.Speed) }, null), value);
         }
 
         /// <summary>
@@ -32,8 +32,8 @@ namespace IL.Rewired.ComponentControls.Effects
         /// </summary>
         public static event ILContext.Manipulator SetSpeed_int
         {
-            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_SetSpeed_int>((MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_SetSpeed_int>((MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(int) }, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_SetSpeed_int>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_SetSpeed_int>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetMethod("SetSpeed", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace IL.Rewired.ComponentControls.Effects
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_ctor>((MethodBase)typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            add => HookEndpointManager.Modify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_ctor>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+            remove => HookEndpointManager.Unmodify<On.Rewired.ComponentControls.Effects.RotateAroundAxis.hook_ctor>(typeof(global::Rewired.ComponentControls.Effects.RotateAroundAxis).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
     }
 }

@@ -20,8 +20,8 @@ namespace IL.Rewired.Utils.Classes.Data {
 		/// the endpoint manager uses for this member.
 		/// </summary>
 		public static event ILContext.Manipulator ctor {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_ctor>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(float), typeof(float), typeof(float) }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_ctor>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(float), typeof(float), typeof(float) }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_ctor>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(float), typeof(float), typeof(float) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_ctor>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(float), typeof(float), typeof(float) }, null), value);
 		}
 
 		/// <summary>
@@ -29,8 +29,8 @@ namespace IL.Rewired.Utils.Classes.Data {
 		/// parameterless overload, keeping this apart from the static Clone below.
 		/// </summary>
 		public static event ILContext.Manipulator Clone {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Clone>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Clone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Clone>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Clone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Clone>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Clone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Clone>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Clone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
 		}
 
 		/// <summary>
@@ -39,8 +39,8 @@ namespace IL.Rewired.Utils.Classes.Data {
 		/// out; the event name carries a suffix so the two events do not collide.
 		/// </summary>
 		public static event ILContext.Manipulator Clone_Float3x {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Clone_Float3x>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Clone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Clone_Float3x>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Clone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Clone_Float3x>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Clone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Clone_Float3x>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Clone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
 		}
 
 		/// <summary>
@@ -48,8 +48,8 @@ namespace IL.Rewired.Utils.Classes.Data {
 		/// itself, so the parameter type is what separates them.
 		/// </summary>
 		public static event ILContext.Manipulator Equals_object {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Equals_object>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Equals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(object) }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Equals_object>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Equals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(object) }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Equals_object>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Equals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(object) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Equals_object>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Equals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(object) }, null), value);
 		}
 
 		/// <summary>
@@ -59,8 +59,8 @@ namespace IL.Rewired.Utils.Classes.Data {
 		/// values still hash the same.
 		/// </summary>
 		public static event ILContext.Manipulator GetHashCode {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetHashCode>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetHashCode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetHashCode>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetHashCode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetHashCode>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetHashCode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetHashCode>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetHashCode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
 		}
 
 		/// <summary>
@@ -68,8 +68,8 @@ namespace IL.Rewired.Utils.Classes.Data {
 		/// here and the add would fail at subscription time rather than at build time.
 		/// </summary>
 		public static event ILContext.Manipulator Equals_Float3x {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Equals_Float3x>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Equals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Equals_Float3x>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Equals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Equals_Float3x>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Equals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Equals_Float3x>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Equals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
 		}
 
 		/// <summary>
@@ -77,8 +77,8 @@ namespace IL.Rewired.Utils.Classes.Data {
 		/// member only at the name level of this static class.
 		/// </summary>
 		public static event ILContext.Manipulator ToString {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_ToString>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_ToString>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_ToString>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_ToString>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("ToString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
 		}
 
 		/// <summary>
@@ -86,23 +86,23 @@ namespace IL.Rewired.Utils.Classes.Data {
 		/// the type itself. Changing either parameter type in the lookup would bind nothing.
 		/// </summary>
 		public static event ILContext.Manipulator Add {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Add>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Add", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Add>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Add", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Add>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Add", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Add>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Add", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Subtract {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Subtract>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Subtract", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Subtract>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Subtract", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Subtract>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Subtract", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Subtract>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Subtract", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Multiply {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Multiply>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Multiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Multiply>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Multiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Multiply>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Multiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Multiply>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Multiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Divide {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Divide>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Divide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Divide>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Divide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_Divide>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Divide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_Divide>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("Divide", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{ typeof(global::Rewired.Utils.Classes.Data.Float3x), typeof(global::Rewired.Utils.Classes.Data.Float3x) }, null), value);
 		}
 
 		/// <summary>
@@ -111,23 +111,23 @@ namespace IL.Rewired.Utils.Classes.Data {
 		/// may need its own manipulator to change arithmetic everywhere.
 		/// </summary>
 		public static event ILContext.Manipulator GetAdditionDelegate {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetAdditionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetAdditionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetAdditionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetAdditionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetAdditionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetAdditionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetAdditionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetAdditionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
 		}
 
 		public static event ILContext.Manipulator GetSubtractionDelegate {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetSubtractionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetSubtractionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetSubtractionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetSubtractionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetSubtractionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetSubtractionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetSubtractionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetSubtractionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
 		}
 
 		public static event ILContext.Manipulator GetMultiplicationDelegate {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetMultiplicationDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetMultiplicationDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetMultiplicationDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetMultiplicationDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetMultiplicationDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetMultiplicationDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetMultiplicationDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetMultiplicationDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
 		}
 
 		public static event ILContext.Manipulator GetDivisionDelegate {
-			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetDivisionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetDivisionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
-			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetDivisionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetDivisionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), (Delegate) value);
+			add => HookEndpointManager.Modify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetDivisionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetDivisionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Rewired.Utils.Classes.Data.Float3x.hook_GetDivisionDelegate>(typeof(global::Rewired.Utils.Classes.Data.Float3x).GetMethod("GetDivisionDelegate", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{  }, null), value);
 		}
 	}
 }
