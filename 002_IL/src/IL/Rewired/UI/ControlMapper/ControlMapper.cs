@@ -12,7 +12,7 @@ namespace IL.Rewired.UI.ControlMapper {
 				// The explicit Type array picks the overload taking a ButtonInfo. GetMethod
 				// returns null when no member matches that exact signature.
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_OnButtonActivated>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnButtonActivated", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ButtonInfo) }, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnButtonActivated", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ButtonInfo) }, null),
 						value);
 			}
 			// Unmodify must get the same MethodBase and the same delegate instance that was passed
@@ -20,7 +20,7 @@ namespace IL.Rewired.UI.ControlMapper {
 			// in name, flags or parameter types leaves the manipulator applied.
 			remove {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_OnButtonActivated>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnButtonActivated", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ButtonInfo) }, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnButtonActivated", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ButtonInfo) }, null),
 						value);
 			}
 		}
@@ -28,12 +28,12 @@ namespace IL.Rewired.UI.ControlMapper {
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnInputFieldActivated {
 			add {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_OnInputFieldActivated>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnInputFieldActivated", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.InputFieldInfo) }, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnInputFieldActivated", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.InputFieldInfo) }, null),
 						value);
 			}
 			remove {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_OnInputFieldActivated>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnInputFieldActivated", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.InputFieldInfo) }, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnInputFieldActivated", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.InputFieldInfo) }, null),
 						value);
 			}
 		}
@@ -44,12 +44,12 @@ namespace IL.Rewired.UI.ControlMapper {
 		public static event global::MonoMod.Cil.ILContext.Manipulator OnInputFieldInvertToggleStateChanged {
 			add {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_OnInputFieldInvertToggleStateChanged>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnInputFieldInvertToggleStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ToggleInfo), typeof(bool) }, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnInputFieldInvertToggleStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ToggleInfo), typeof(bool) }, null),
 						value);
 			}
 			remove {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_OnInputFieldInvertToggleStateChanged>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnInputFieldInvertToggleStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ToggleInfo), typeof(bool) }, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"OnInputFieldInvertToggleStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ToggleInfo), typeof(bool) }, null),
 						value);
 			}
 		}
@@ -61,12 +61,12 @@ namespace IL.Rewired.UI.ControlMapper {
 		public static event global::MonoMod.Cil.ILContext.Manipulator Toggle {
 			add {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_Toggle>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Toggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Toggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 						value);
 			}
 			remove {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_Toggle>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Toggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Toggle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 						value);
 			}
 		}
@@ -74,12 +74,12 @@ namespace IL.Rewired.UI.ControlMapper {
 		public static event global::MonoMod.Cil.ILContext.Manipulator Open {
 			add {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_Open>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Open", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Open", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 						value);
 			}
 			remove {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_Open>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Open", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Open", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 						value);
 			}
 		}
@@ -90,12 +90,12 @@ namespace IL.Rewired.UI.ControlMapper {
 		public static event global::MonoMod.Cil.ILContext.Manipulator Close {
 			add {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_Close>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Close", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Close", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null),
 						value);
 			}
 			remove {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_Close>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Close", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Close", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null),
 						value);
 			}
 		}
@@ -103,12 +103,12 @@ namespace IL.Rewired.UI.ControlMapper {
 		public static event global::MonoMod.Cil.ILContext.Manipulator Reset {
 			add {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_Reset>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 						value);
 			}
 			remove {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_Reset>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 						value);
 			}
 		}
@@ -120,12 +120,12 @@ namespace IL.Rewired.UI.ControlMapper {
 		public static event global::MonoMod.Cil.ILContext.Manipulator ApplyTheme {
 			add {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_ApplyTheme>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"ApplyTheme", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo[]) }, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"ApplyTheme", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo[]) }, null),
 						value);
 			}
 			remove {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_ApplyTheme>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"ApplyTheme", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo[]) }, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"ApplyTheme", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo[]) }, null),
 						value);
 			}
 		}
@@ -137,12 +137,12 @@ namespace IL.Rewired.UI.ControlMapper {
 		public static event global::MonoMod.Cil.ILContext.Manipulator GetLanguage {
 			add {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_GetLanguage>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"GetLanguage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, global::System.Type.EmptyTypes, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"GetLanguage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, global::System.Type.EmptyTypes, null),
 						value);
 			}
 			remove {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_GetLanguage>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"GetLanguage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, global::System.Type.EmptyTypes, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetMethod(@"GetLanguage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, global::System.Type.EmptyTypes, null),
 						value);
 			}
 		}
@@ -153,15 +153,15 @@ namespace IL.Rewired.UI.ControlMapper {
 		/// </summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 			add {
-				// The cast to MethodBase lets constructors and methods go through the same Modify
-				// call.
+				// Modify takes a MethodBase, so the ConstructorInfo goes through the same call as
+				// the methods above.
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_ctor>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 						value);
 			}
 			remove {
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.hook_ctor>(
-						((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+						typeof(global::Rewired.UI.ControlMapper.ControlMapper).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 						value);
 			}
 		}
@@ -176,12 +176,12 @@ namespace IL.Rewired.UI.ControlMapper {
 				add {
 					// This matches only the constructor that takes a single GameObject.
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_ctor_GameObject>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_ctor_GameObject>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null),
 							value);
 				}
 			}
@@ -191,12 +191,12 @@ namespace IL.Rewired.UI.ControlMapper {
 					// This matches only the constructor taking a Selectable followed by a Text, in
 					// that order. Reordering the Type array would select nothing.
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_ctor_Selectable_Text>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.UI.Selectable), typeof(global::UnityEngine.UI.Text) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.UI.Selectable), typeof(global::UnityEngine.UI.Text) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_ctor_Selectable_Text>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.UI.Selectable), typeof(global::UnityEngine.UI.Text) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.UI.Selectable), typeof(global::UnityEngine.UI.Text) }, null),
 							value);
 				}
 			}
@@ -209,12 +209,12 @@ namespace IL.Rewired.UI.ControlMapper {
 			public static event global::MonoMod.Cil.ILContext.Manipulator SetInteractible_bool_bool {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetInteractible_bool_bool>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetInteractible", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetInteractible", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetInteractible_bool_bool>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetInteractible", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetInteractible", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool) }, null),
 							value);
 				}
 			}
@@ -226,12 +226,12 @@ namespace IL.Rewired.UI.ControlMapper {
 			public static event global::MonoMod.Cil.ILContext.Manipulator SetInteractible_bool_bool_bool {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetInteractible_bool_bool_bool>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetInteractible", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool), typeof(bool) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetInteractible", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool), typeof(bool) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetInteractible_bool_bool_bool>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetInteractible", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool), typeof(bool) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetInteractible", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(bool), typeof(bool) }, null),
 							value);
 				}
 			}
@@ -239,12 +239,12 @@ namespace IL.Rewired.UI.ControlMapper {
 			public static event global::MonoMod.Cil.ILContext.Manipulator SetTextWidth {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetTextWidth>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetTextWidth", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetTextWidth", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetTextWidth>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetTextWidth", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetTextWidth", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null),
 							value);
 				}
 			}
@@ -254,12 +254,12 @@ namespace IL.Rewired.UI.ControlMapper {
 					// The first parameter is the nested LayoutElementSizeType enum, and the second
 					// is an int width.
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetFirstChildObjectWidth>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetFirstChildObjectWidth", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ControlMapper.LayoutElementSizeType), typeof(int) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetFirstChildObjectWidth", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ControlMapper.LayoutElementSizeType), typeof(int) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetFirstChildObjectWidth>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetFirstChildObjectWidth", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ControlMapper.LayoutElementSizeType), typeof(int) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetFirstChildObjectWidth", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ControlMapper.LayoutElementSizeType), typeof(int) }, null),
 							value);
 				}
 			}
@@ -267,12 +267,12 @@ namespace IL.Rewired.UI.ControlMapper {
 			public static event global::MonoMod.Cil.ILContext.Manipulator SetLabel {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetLabel>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetLabel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetLabel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetLabel>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetLabel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetLabel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null),
 							value);
 				}
 			}
@@ -280,12 +280,12 @@ namespace IL.Rewired.UI.ControlMapper {
 			public static event global::MonoMod.Cil.ILContext.Manipulator GetLabel {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_GetLabel>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"GetLabel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"GetLabel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_GetLabel>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"GetLabel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"GetLabel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 							value);
 				}
 			}
@@ -293,12 +293,12 @@ namespace IL.Rewired.UI.ControlMapper {
 			public static event global::MonoMod.Cil.ILContext.Manipulator AddChild {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_AddChild>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"AddChild", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"AddChild", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_AddChild>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"AddChild", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"AddChild", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement) }, null),
 							value);
 				}
 			}
@@ -310,12 +310,12 @@ namespace IL.Rewired.UI.ControlMapper {
 			public static event global::MonoMod.Cil.ILContext.Manipulator SetElementInfoData {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetElementInfoData>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetElementInfoData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetElementInfoData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetElementInfoData>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetElementInfoData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetElementInfoData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null),
 							value);
 				}
 			}
@@ -323,12 +323,12 @@ namespace IL.Rewired.UI.ControlMapper {
 			public static event global::MonoMod.Cil.ILContext.Manipulator SetActive {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetActive>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetActive", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetActive", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_SetActive>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetActive", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"SetActive", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null),
 							value);
 				}
 			}
@@ -336,12 +336,12 @@ namespace IL.Rewired.UI.ControlMapper {
 			public static event global::MonoMod.Cil.ILContext.Manipulator Init {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_Init>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"Init", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"Init", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIElement.hook_Init>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"Init", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIElement).GetMethod(@"Init", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
 							value);
 				}
 			}
@@ -355,12 +355,12 @@ namespace IL.Rewired.UI.ControlMapper {
 			public static event global::MonoMod.Cil.ILContext.Manipulator ctor_GameObject {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIButton.hook_ctor_GameObject>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIButton.hook_ctor_GameObject>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.GameObject) }, null),
 							value);
 				}
 			}
@@ -371,12 +371,12 @@ namespace IL.Rewired.UI.ControlMapper {
 					// from GUIElement's Selectable/Text constructor because the lookup runs on the
 					// GUIButton type.
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIButton.hook_ctor_Button_Text>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.UI.Button), typeof(global::UnityEngine.UI.Text) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.UI.Button), typeof(global::UnityEngine.UI.Text) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIButton.hook_ctor_Button_Text>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.UI.Button), typeof(global::UnityEngine.UI.Text) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.UI.Button), typeof(global::UnityEngine.UI.Text) }, null),
 							value);
 				}
 			}
@@ -389,12 +389,12 @@ namespace IL.Rewired.UI.ControlMapper {
 			public static event global::MonoMod.Cil.ILContext.Manipulator SetButtonInfoData {
 				add {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIButton.hook_SetButtonInfoData>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetMethod(@"SetButtonInfoData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetMethod(@"SetButtonInfoData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null),
 							value);
 				}
 				remove {
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Rewired.UI.ControlMapper.ControlMapper.GUIButton.hook_SetButtonInfoData>(
-							((global::System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetMethod(@"SetButtonInfoData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null)),
+							typeof(global::Rewired.UI.ControlMapper.ControlMapper.GUIButton).GetMethod(@"SetButtonInfoData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null),
 							value);
 				}
 			}

@@ -9,9 +9,9 @@ namespace IL.Rewired.UI.ControlMapper {
             // Modify is keyed on the On hook delegate type, so both kinds of hook address the same
             // constructor. A manipulator added here changes the body that orig runs in any On
             // hook.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemedElement.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemedElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemedElement.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemedElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
             // Unmodify needs the same manipulator instance that was passed to Modify.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemedElement.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemedElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemedElement.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemedElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
         }
         // Nested types
         public static class ElementInfo {
@@ -19,9 +19,9 @@ namespace IL.Rewired.UI.ControlMapper {
             public static event MonoMod.Cil.ILContext.Manipulator ctor {
                 // This targets the ElementInfo constructor, not the outer ThemedElement one, even
                 // though the event name is the same.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemedElement.ElementInfo.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemedElement.ElementInfo.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
                 // Detaching needs the identical manipulator delegate.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemedElement.ElementInfo.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemedElement.ElementInfo.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
             }
         }
     }

@@ -14,14 +14,12 @@ namespace IL.Rewired.UI.ControlMapper {
             add {
                 // The constructor is looked up again on each add and remove, so the two calls
                 // always name the same MethodBase when the signature is unchanged.
-                MethodBase constructor1Il = typeof(global::Rewired.UI.ControlMapper.InputFieldInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    }, null);
-                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputFieldInfo.hook_ctor>(constructor1Il, value);
+                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputFieldInfo.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.InputFieldInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    }, null), value);
             }
             remove {
-                MethodBase constructor1Il = typeof(global::Rewired.UI.ControlMapper.InputFieldInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    }, null);
-                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputFieldInfo.hook_ctor>(constructor1Il, value);
+                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputFieldInfo.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.InputFieldInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    }, null), value);
             }
         }
     }

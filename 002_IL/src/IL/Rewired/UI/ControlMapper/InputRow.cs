@@ -13,14 +13,12 @@ namespace IL.Rewired.UI.ControlMapper {
 
         public static event ILContext.Manipulator ctor {
             add {
-                MethodBase constructor1Il = typeof(global::Rewired.UI.ControlMapper.InputRow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    }, null);
-                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputRow.hook_ctor>(constructor1Il, value);
+                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputRow.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.InputRow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    }, null), value);
             }
             remove {
-                MethodBase constructor1Il = typeof(global::Rewired.UI.ControlMapper.InputRow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                    }, null);
-                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputRow.hook_ctor>(constructor1Il, value);
+                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputRow.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.InputRow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                    }, null), value);
             }
         }
 
@@ -28,27 +26,23 @@ namespace IL.Rewired.UI.ControlMapper {
             add {
                 // The lookup must stay in step with the On Initialize event; if the two Type lists
                 // diverge, they target different overloads or none at all.
-                MethodBase method_InitializeIl = typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                        typeof(int), typeof(string), typeof(Action<int, global::Rewired.UI.ControlMapper.ButtonInfo>) }, null);
-                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputRow.hook_Initialize>(method_InitializeIl, value);
+                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputRow.hook_Initialize>(typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                        typeof(int), typeof(string), typeof(Action<int, global::Rewired.UI.ControlMapper.ButtonInfo>) }, null), value);
             }
             remove {
-                MethodBase method_InitializeIl = typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                        typeof(int), typeof(string), typeof(Action<int, global::Rewired.UI.ControlMapper.ButtonInfo>) }, null);
-                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputRow.hook_Initialize>(method_InitializeIl, value);
+                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputRow.hook_Initialize>(typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                        typeof(int), typeof(string), typeof(Action<int, global::Rewired.UI.ControlMapper.ButtonInfo>) }, null), value);
             }
         }
 
         public static event ILContext.Manipulator OnButtonActivated {
             add {
-                MethodBase method_OnButtonActivatedIl = typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("OnButtonActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                        typeof(global::Rewired.UI.ControlMapper.ButtonInfo) }, null);
-                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputRow.hook_OnButtonActivated>(method_OnButtonActivatedIl, value);
+                HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.InputRow.hook_OnButtonActivated>(typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("OnButtonActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                        typeof(global::Rewired.UI.ControlMapper.ButtonInfo) }, null), value);
             }
             remove {
-                MethodBase method_OnButtonActivatedIl = typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("OnButtonActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                        typeof(global::Rewired.UI.ControlMapper.ButtonInfo) }, null);
-                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputRow.hook_OnButtonActivated>(method_OnButtonActivatedIl, value);
+                HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.InputRow.hook_OnButtonActivated>(typeof(global::Rewired.UI.ControlMapper.InputRow).GetMethod("OnButtonActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
+                        typeof(global::Rewired.UI.ControlMapper.ButtonInfo) }, null), value);
             }
         }
     }

@@ -23,7 +23,7 @@ namespace IL.Rewired.UI.ControlMapper
                 // that takes no arguments, so an overload with parameters is never picked. The
                 // flags include NonPublic and Instance so a protected or private instance override
                 // is still found, and static methods are excluded.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnLeft>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnLeft", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnLeft>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnLeft", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
@@ -31,7 +31,7 @@ namespace IL.Rewired.UI.ControlMapper
                 // the same delegate instance. Any change to the name, the flags or the type array
                 // here has to be mirrored in the add accessor above. Otherwise the manipulator
                 // stays in place while the caller believes it was removed.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnLeft>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnLeft", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnLeft>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnLeft", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -44,13 +44,13 @@ namespace IL.Rewired.UI.ControlMapper
             {
                 // Same lookup as the left-navigation event, but for FindSelectableOnRight. The
                 // empty type array again pins the parameterless overload.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnRight>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnRight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnRight>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnRight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Must stay in step with the add accessor above so the removal targets the method
                 // that was rewritten.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnRight>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnRight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnRight>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnRight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -63,11 +63,11 @@ namespace IL.Rewired.UI.ControlMapper
             {
                 // Targets the parameterless FindSelectableOnUp, looked up with the same flags as
                 // the other navigation events.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnUp>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnUp", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnUp>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnUp", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnUp>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnUp", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnUp>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnUp", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -81,11 +81,11 @@ namespace IL.Rewired.UI.ControlMapper
                 // Targets the parameterless FindSelectableOnDown. The four navigation events
                 // differ only in the method name string, so a typo in that string silently points
                 // the manipulator at a different lookup.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnDown>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnDown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnDown>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnDown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnDown>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnDown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_FindSelectableOnDown>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnDown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -99,11 +99,11 @@ namespace IL.Rewired.UI.ControlMapper
                 // OnCanvasGroupChanged takes no arguments, so the empty type array is what selects
                 // it. The NonPublic flag is what lets this lookup reach it when it is declared
                 // protected.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnCanvasGroupChanged>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnCanvasGroupChanged>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnCanvasGroupChanged>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnCanvasGroupChanged>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -118,7 +118,7 @@ namespace IL.Rewired.UI.ControlMapper
                 // Selectable.SelectionState followed by a bool. Both the types and their order
                 // matter. If the order were reversed or a type changed, the lookup would match no
                 // method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_DoStateTransition>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("DoStateTransition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_DoStateTransition>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("DoStateTransition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.UI.Selectable.SelectionState),
             typeof(bool)
         }, null), value);
@@ -127,7 +127,7 @@ namespace IL.Rewired.UI.ControlMapper
             {
                 // The parameter list here has to repeat the one in the add accessor type for type
                 // and in the same order, or removal resolves a different method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_DoStateTransition>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("DoStateTransition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_DoStateTransition>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("DoStateTransition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.UI.Selectable.SelectionState),
             typeof(bool)
         }, null), value);
@@ -144,13 +144,13 @@ namespace IL.Rewired.UI.ControlMapper
                 // OnSelect, OnDeselect and OnCancel are each looked up by a single BaseEventData
                 // parameter. That is what separates them from any same-named overload with a
                 // different signature.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnSelect>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnSelect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnSelect>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnSelect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnSelect>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnSelect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnSelect>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnSelect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
@@ -164,13 +164,13 @@ namespace IL.Rewired.UI.ControlMapper
             add
             {
                 // Same single-parameter lookup as OnSelect, applied to OnDeselect.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnDeselect>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnDeselect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnDeselect>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnDeselect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnDeselect>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnDeselect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnDeselect>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnDeselect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
@@ -184,13 +184,13 @@ namespace IL.Rewired.UI.ControlMapper
             add
             {
                 // Same single-parameter lookup as OnSelect, applied to OnCancel.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnCancel>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCancel", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnCancel>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCancel", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnCancel>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCancel", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_OnCancel>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCancel", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
@@ -208,13 +208,13 @@ namespace IL.Rewired.UI.ControlMapper
                 // A manipulator attached here rewrites code that runs every time a slider object
                 // is created, including any field initializers the compiler placed in that
                 // constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.CustomSlider.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Must resolve the same constructor as the add accessor so the constructor rewrite
                 // is undone.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.CustomSlider.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }
@@ -321,13 +321,13 @@ namespace On.Rewired.UI.ControlMapper
                 // Attaches a wrapping hook to the toggle's parameterless FindSelectableOnLeft. The
                 // flags and the empty type array mirror the slider lookups, so the same
                 // overload-selection rules apply.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindSelectableOnLeft>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnLeft", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindSelectableOnLeft>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnLeft", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Removal must use the same delegate instance that was added. A new lambda with
                 // identical code is a different delegate and leaves the first hook active.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindSelectableOnLeft>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnLeft", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindSelectableOnLeft>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnLeft", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -339,11 +339,11 @@ namespace On.Rewired.UI.ControlMapper
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindSelectableOnRight>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnRight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindSelectableOnRight>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnRight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindSelectableOnRight>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnRight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindSelectableOnRight>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnRight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -355,11 +355,11 @@ namespace On.Rewired.UI.ControlMapper
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindSelectableOnUp>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnUp", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindSelectableOnUp>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnUp", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindSelectableOnUp>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnUp", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindSelectableOnUp>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnUp", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -371,11 +371,11 @@ namespace On.Rewired.UI.ControlMapper
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindSelectableOnDown>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnDown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindSelectableOnDown>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnDown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindSelectableOnDown>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnDown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindSelectableOnDown>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("FindSelectableOnDown", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -390,11 +390,11 @@ namespace On.Rewired.UI.ControlMapper
                 // OnCanvasGroupChanged is found with NonPublic included, so a protected override
                 // is hookable. The handler signature carries only self because the method takes no
                 // arguments.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnCanvasGroupChanged>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnCanvasGroupChanged>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnCanvasGroupChanged>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnCanvasGroupChanged>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnCanvasGroupChanged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
 
@@ -409,7 +409,7 @@ namespace On.Rewired.UI.ControlMapper
                 // The lookup uses SelectionState then bool, in that order. This must line up with
                 // the int and bool order of hook_DoStateTransition so the wrapped arguments map
                 // one to one.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoStateTransition>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("DoStateTransition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoStateTransition>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("DoStateTransition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.UI.Selectable.SelectionState),
             typeof(bool)
         }, null), value);
@@ -418,7 +418,7 @@ namespace On.Rewired.UI.ControlMapper
             {
                 // Removal repeats the same two-type parameter list as the add accessor. A mismatch
                 // would target no method, or a different one, and leave the hook attached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoStateTransition>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("DoStateTransition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoStateTransition>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("DoStateTransition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.UI.Selectable.SelectionState),
             typeof(bool)
         }, null), value);
@@ -435,13 +435,13 @@ namespace On.Rewired.UI.ControlMapper
             {
                 // Hooks OnSelect by its single BaseEventData parameter. The handler's eventData is
                 // that argument.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSelect>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnSelect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnSelect>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnSelect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSelect>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnSelect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnSelect>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnSelect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
@@ -455,13 +455,13 @@ namespace On.Rewired.UI.ControlMapper
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDeselect>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnDeselect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnDeselect>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnDeselect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDeselect>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnDeselect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnDeselect>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnDeselect", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
@@ -475,13 +475,13 @@ namespace On.Rewired.UI.ControlMapper
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnCancel>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnCancel", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnCancel>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnCancel", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnCancel>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnCancel", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnCancel>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetMethod("OnCancel", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
             typeof(UnityEngine.EventSystems.BaseEventData)
         }, null), value);
             }
@@ -498,14 +498,14 @@ namespace On.Rewired.UI.ControlMapper
                 // Wraps the parameterless instance constructor only. The hook therefore runs for
                 // each new toggle created through that constructor, and never for the static
                 // initializer.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
             remove
             {
                 // Must resolve the same constructor, and be given the same delegate instance, as
                 // the add accessor. Otherwise every later toggle construction still goes through
                 // the hook.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.CustomToggle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
             }
         }
     }

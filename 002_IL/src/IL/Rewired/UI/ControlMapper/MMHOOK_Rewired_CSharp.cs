@@ -29,9 +29,9 @@ namespace IL.Rewired.UI.ControlMapper
                     // is the matching On hook delegate and is only used as a key, so it must name
                     // the same method as the lookup that follows.
                     HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ControlMapper.WindowManager.hook_Focus_Window>(
-                        ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.ControlMapper.WindowManager)).GetMethod("Focus", BindingFlags.Public | 
+                        typeof(global::Rewired.UI.ControlMapper.ControlMapper.WindowManager).GetMethod("Focus", BindingFlags.Public | 
                                     BindingFlags.NonPublic | 
-                                    BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.UI.ControlMapper.Window) }, null)), value);
+                                    BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.UI.ControlMapper.Window) }, null), value);
                 }
                 // Removal builds the same MethodBase from the same name, flags and parameter list
                 // as add. If the two lookups ever differed, the manipulator would stay attached to
@@ -40,9 +40,9 @@ namespace IL.Rewired.UI.ControlMapper
                 {
                     // Pass the same delegate instance that was added, because a new lambda with
                     // identical code is a different delegate and removes nothing.
-                    HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ControlMapper.WindowManager.hook_Focus_Window>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.ControlMapper.WindowManager)).GetMethod("Focus", BindingFlags.Public |
+                    HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ControlMapper.WindowManager.hook_Focus_Window>(typeof(global::Rewired.UI.ControlMapper.ControlMapper.WindowManager).GetMethod("Focus", BindingFlags.Public |
                                     BindingFlags.NonPublic |
-                                    BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.UI.ControlMapper.Window) }, null)), value);
+                                    BindingFlags.Instance, null, new Type[] { typeof(global::Rewired.UI.ControlMapper.Window) }, null), value);
                 }
             }
             /// <summary>
@@ -57,9 +57,9 @@ namespace IL.Rewired.UI.ControlMapper
                     // Any manipulator added here changes every WindowManager instance, because the
                     // target is the shared method body, not one object.
                     HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ControlMapper.WindowManager.hook_ClearCompletely>(
-                        ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.ControlMapper.WindowManager)).GetMethod("ClearCompletely", BindingFlags.Public | 
+                        typeof(global::Rewired.UI.ControlMapper.ControlMapper.WindowManager).GetMethod("ClearCompletely", BindingFlags.Public | 
                                     BindingFlags.NonPublic | 
-                                    BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                    BindingFlags.Instance, null, new Type[] {  }, null), value);
                 }
                 // Keep the flags and parameter list identical to add so both resolve to the same
                 // method.
@@ -67,9 +67,9 @@ namespace IL.Rewired.UI.ControlMapper
                 {
                     // Unmodify takes the same generic key type as Modify, so changing one without
                     // the other leaves a stale manipulator.
-                    HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ControlMapper.WindowManager.hook_ClearCompletely>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.ControlMapper.WindowManager)).GetMethod("ClearCompletely", BindingFlags.Public |
+                    HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ControlMapper.WindowManager.hook_ClearCompletely>(typeof(global::Rewired.UI.ControlMapper.ControlMapper.WindowManager).GetMethod("ClearCompletely", BindingFlags.Public |
                                     BindingFlags.NonPublic |
-                                    BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                    BindingFlags.Instance, null, new Type[] {  }, null), value);
                 }
             }
         }
@@ -112,17 +112,17 @@ namespace On.Rewired.UI.ControlMapper
                 // Add installs a detour. When several hooks are attached, each one's orig leads to
                 // the next, and the last one reaches the real method.
                 HookEndpointManager.Add<hook_FindSelectableOnLeft>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("FindSelectableOnLeft", BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("FindSelectableOnLeft", BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             // Remove must get the delegate instance that was passed to add. Unsubscribing a
             // different instance leaves the detour in place.
             remove
             {
-                HookEndpointManager.Remove<hook_FindSelectableOnLeft>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("FindSelectableOnLeft", BindingFlags.Public |
+                HookEndpointManager.Remove<hook_FindSelectableOnLeft>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("FindSelectableOnLeft", BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -144,15 +144,15 @@ namespace On.Rewired.UI.ControlMapper
             add
             {
                 HookEndpointManager.Add<hook_FindSelectableOnRight>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("FindSelectableOnRight", BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("FindSelectableOnRight", BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_FindSelectableOnRight>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("FindSelectableOnRight", BindingFlags.Public |
+                HookEndpointManager.Remove<hook_FindSelectableOnRight>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("FindSelectableOnRight", BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -171,15 +171,15 @@ namespace On.Rewired.UI.ControlMapper
             add
             {
                 HookEndpointManager.Add<hook_FindSelectableOnUp>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("FindSelectableOnUp", BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("FindSelectableOnUp", BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_FindSelectableOnUp>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("FindSelectableOnUp", BindingFlags.Public |
+                HookEndpointManager.Remove<hook_FindSelectableOnUp>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("FindSelectableOnUp", BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -198,15 +198,15 @@ namespace On.Rewired.UI.ControlMapper
             add
             {
                 HookEndpointManager.Add<hook_FindSelectableOnDown>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("FindSelectableOnDown", BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("FindSelectableOnDown", BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_FindSelectableOnDown>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("FindSelectableOnDown", BindingFlags.Public |
+                HookEndpointManager.Remove<hook_FindSelectableOnDown>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("FindSelectableOnDown", BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -228,15 +228,15 @@ namespace On.Rewired.UI.ControlMapper
             add
             {
                 HookEndpointManager.Add<hook_OnCanvasGroupChanged>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnCanvasGroupChanged", BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnCanvasGroupChanged", BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnCanvasGroupChanged>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnCanvasGroupChanged", BindingFlags.Public |
+                HookEndpointManager.Remove<hook_OnCanvasGroupChanged>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnCanvasGroupChanged", BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
         /// <summary>
@@ -263,16 +263,16 @@ namespace On.Rewired.UI.ControlMapper
             add
             {
                 HookEndpointManager.Add<hook_DoStateTransition>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("DoStateTransition", BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("DoStateTransition", BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Selectable.SelectionState), typeof(bool) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Selectable.SelectionState), typeof(bool) }, null), value);
             }
             // Keep SelectionState in the remove lookup as well, mirroring add.
             remove
             {
-                HookEndpointManager.Remove<hook_DoStateTransition>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("DoStateTransition", BindingFlags.Public |
+                HookEndpointManager.Remove<hook_DoStateTransition>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("DoStateTransition", BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Selectable.SelectionState), typeof(bool) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Selectable.SelectionState), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -294,15 +294,15 @@ namespace On.Rewired.UI.ControlMapper
             add
             {
                 HookEndpointManager.Add<hook_OnSelect>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnSelect", BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnSelect", BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnSelect>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnSelect", BindingFlags.Public |
+                HookEndpointManager.Remove<hook_OnSelect>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnSelect", BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
         }
         /// <summary>
@@ -322,15 +322,15 @@ namespace On.Rewired.UI.ControlMapper
             add
             {
                 HookEndpointManager.Add<hook_OnDeselect>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnDeselect", BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnDeselect", BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnDeselect>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnDeselect", BindingFlags.Public |
+                HookEndpointManager.Remove<hook_OnDeselect>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnDeselect", BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
         }
         /// <summary>
@@ -350,15 +350,15 @@ namespace On.Rewired.UI.ControlMapper
             add
             {
                 HookEndpointManager.Add<hook_OnPointerClick>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnPointerClick", BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnPointerClick", BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.PointerEventData) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.PointerEventData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnPointerClick>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnPointerClick", BindingFlags.Public |
+                HookEndpointManager.Remove<hook_OnPointerClick>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnPointerClick", BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.PointerEventData) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.PointerEventData) }, null), value);
             }
         }
         /// <summary>
@@ -378,15 +378,15 @@ namespace On.Rewired.UI.ControlMapper
             add
             {
                 HookEndpointManager.Add<hook_OnSubmit>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnSubmit", BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnSubmit", BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnSubmit>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnSubmit", BindingFlags.Public |
+                HookEndpointManager.Remove<hook_OnSubmit>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnSubmit", BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
         }
         /// <summary>
@@ -405,15 +405,15 @@ namespace On.Rewired.UI.ControlMapper
             add
             {
                 HookEndpointManager.Add<hook_OnCancel>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnCancel", BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnCancel", BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnCancel>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetMethod("OnCancel", BindingFlags.Public |
+                HookEndpointManager.Remove<hook_OnCancel>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetMethod("OnCancel", BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null)), value);
+                                BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
             }
         }
         /// <summary>
@@ -435,16 +435,16 @@ namespace On.Rewired.UI.ControlMapper
             add
             {
                 HookEndpointManager.Add<hook_ctor>(
-                    ((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetConstructor(BindingFlags.Public | 
+                    typeof(global::Rewired.UI.ControlMapper.CustomButton).GetConstructor(BindingFlags.Public | 
                                 BindingFlags.NonPublic | 
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
             // The lookup mirrors add, so removal resolves to the same constructor.
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>(((MethodBase)(typeof(global::Rewired.UI.ControlMapper.CustomButton)).GetConstructor(BindingFlags.Public |
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.CustomButton).GetConstructor(BindingFlags.Public |
                                 BindingFlags.NonPublic |
-                                BindingFlags.Instance, null, new Type[] {  }, null)), value);
+                                BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
     }

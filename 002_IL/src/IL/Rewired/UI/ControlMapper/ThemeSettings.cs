@@ -23,23 +23,21 @@ namespace IL.Rewired.UI.ControlMapper
 			{
 				// Instance, Public and NonPublic together let the lookup find the method whatever
 				// its access level; static methods are never matched.
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
-				{
-					typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo[])
-				}, null);
 				// The On hook delegate type is passed so the IL manipulator is registered against
 				// the same method signature the On events use.
-				HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.hook_Apply_ElementInfoArray>(info, value);
+				HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.hook_Apply_ElementInfoArray>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				{
+					typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo[])
+				}, null), value);
 			}
 			// Removal must pass the same delegate instance that was added, since Unmodify matches
 			// on the delegate, not on the method.
 			remove
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.hook_Apply_ElementInfoArray>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo[])
-				}, null);
-				HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.hook_Apply_ElementInfoArray>(info, value);
+				}, null), value);
 			}
 		}
 		/// <summary>
@@ -52,13 +50,11 @@ namespace IL.Rewired.UI.ControlMapper
 			{
 				// The lookup is repeated in remove rather than cached, so add and remove each pay
 				// the reflection cost.
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-				HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.hook_ctor>(info, value);
+				HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-				HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.hook_ctor>(info, value);
+				HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 		/// <summary>
@@ -76,32 +72,28 @@ namespace IL.Rewired.UI.ControlMapper
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base.hook_Apply>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(UnityEngine.UI.Selectable)
-					}, null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base.hook_Apply>(info, value);
+					}, null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base.hook_Apply>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(UnityEngine.UI.Selectable)
-					}, null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base.hook_Apply>(info, value);
+					}, null), value);
 				}
 			}
 			public static event ILContext.Manipulator ctor
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base.hook_ctor>(info, value);
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base.hook_ctor>(info, value);
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 		}
@@ -115,32 +107,28 @@ namespace IL.Rewired.UI.ControlMapper
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings.hook_Apply>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(UnityEngine.UI.Selectable)
-					}, null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings.hook_Apply>(info, value);
+					}, null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings.hook_Apply>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(UnityEngine.UI.Selectable)
-					}, null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings.hook_Apply>(info, value);
+					}, null), value);
 				}
 			}
 			public static event ILContext.Manipulator ctor
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings.hook_ctor>(info, value);
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings.hook_ctor>(info, value);
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 		}
@@ -154,32 +142,28 @@ namespace IL.Rewired.UI.ControlMapper
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SliderSettings.hook_Apply_Selectable>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(UnityEngine.UI.Selectable)
-					}, null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SliderSettings.hook_Apply_Selectable>(info, value);
+					}, null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SliderSettings.hook_Apply_Selectable>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(UnityEngine.UI.Selectable)
-					}, null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SliderSettings.hook_Apply_Selectable>(info, value);
+					}, null), value);
 				}
 			}
 			public static event ILContext.Manipulator ctor
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SliderSettings.hook_ctor>(info, value);
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.SliderSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SliderSettings.hook_ctor>(info, value);
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.SliderSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 		}
@@ -193,32 +177,28 @@ namespace IL.Rewired.UI.ControlMapper
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings.hook_Apply_Selectable>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(UnityEngine.UI.Selectable)
-					}, null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings.hook_Apply_Selectable>(info, value);
+					}, null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings.hook_Apply_Selectable>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetMethod("Apply", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(UnityEngine.UI.Selectable)
-					}, null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings.hook_Apply_Selectable>(info, value);
+					}, null), value);
 				}
 			}
 			public static event ILContext.Manipulator ctor
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings.hook_ctor>(info, value);
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings.hook_ctor>(info, value);
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 		}
@@ -232,32 +212,28 @@ namespace IL.Rewired.UI.ControlMapper
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetMethod("CopyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.ImageSettings.hook_CopyTo>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetMethod("CopyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(UnityEngine.UI.Image)
-					}, null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.ImageSettings.hook_CopyTo>(info, value);
+					}, null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetMethod("CopyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.ImageSettings.hook_CopyTo>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetMethod("CopyTo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(UnityEngine.UI.Image)
-					}, null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.ImageSettings.hook_CopyTo>(info, value);
+					}, null), value);
 				}
 			}
 			public static event ILContext.Manipulator ctor
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.ImageSettings.hook_ctor>(info, value);
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.ImageSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.ImageSettings.hook_ctor>(info, value);
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.ImageSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 		}
@@ -270,13 +246,11 @@ namespace IL.Rewired.UI.ControlMapper
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers.hook_ctor>(info, value);
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers.hook_ctor>(info, value);
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 		}
@@ -286,13 +260,11 @@ namespace IL.Rewired.UI.ControlMapper
 			{
 				add
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.TextSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.TextSettings.hook_ctor>(info, value);
+					HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ThemeSettings.TextSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.TextSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove
 				{
-					MethodBase info = typeof(global::Rewired.UI.ControlMapper.ThemeSettings.TextSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.TextSettings.hook_ctor>(info, value);
+					HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ThemeSettings.TextSettings.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.TextSettings).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 		}

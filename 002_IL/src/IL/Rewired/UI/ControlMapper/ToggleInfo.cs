@@ -16,15 +16,13 @@ namespace IL.Rewired.UI.ControlMapper
 		{
 			add
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.ToggleInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
 				// Modify rewrites the constructor body itself, so a manipulator runs when the
 				// method is patched, not on each construction.
-				HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ToggleInfo.hook_ctor>(info, value);
+				HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.ToggleInfo.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ToggleInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.ToggleInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-				HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ToggleInfo.hook_ctor>(info, value);
+				HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.ToggleInfo.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ToggleInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -18,33 +18,29 @@ namespace IL.Rewired.UI.ControlMapper
 			{
 				// The exact Action parameter type is given so the lookup picks only
 				// SetCancelCallback(Action), not an overload with a generic Action.
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControl).GetMethod("SetCancelCallback", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.UIControl.hook_SetCancelCallback>(typeof(global::Rewired.UI.ControlMapper.UIControl).GetMethod("SetCancelCallback", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(Action)
-				}, null);
-				HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.UIControl.hook_SetCancelCallback>(info, value);
+				}, null), value);
 			}
 			remove
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControl).GetMethod("SetCancelCallback", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				// Unmodify needs the same manipulator instance that was passed to Modify.
+				HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.UIControl.hook_SetCancelCallback>(typeof(global::Rewired.UI.ControlMapper.UIControl).GetMethod("SetCancelCallback", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(Action)
-				}, null);
-				// Unmodify needs the same manipulator instance that was passed to Modify.
-				HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.UIControl.hook_SetCancelCallback>(info, value);
+				}, null), value);
 			}
 		}
 		public static event ILContext.Manipulator ctor
 		{
 			add
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControl).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-				HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.UIControl.hook_ctor>(info, value);
+				HookEndpointManager.Modify<On.Rewired.UI.ControlMapper.UIControl.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.UIControl).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControl).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-				HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.UIControl.hook_ctor>(info, value);
+				HookEndpointManager.Unmodify<On.Rewired.UI.ControlMapper.UIControl.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.UIControl).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -13,9 +13,8 @@ namespace On.Rewired.UI.ControlMapper {
     public static partial class ControlMapper {
 		public static partial class GUILabel {
 			/// <summary>
-			/// No event is declared for the constructor that takes a GameObject. These delegate
-			/// types can only be used by handing them to HookEndpointManager yourself, together
-			/// with the matching ConstructorInfo.
+			/// Delegate types for the constructor that takes a GameObject. The ctor_GameObject event
+			/// that uses them is declared in the other part of GUILabel.
 			/// </summary>
 			[EditorBrowsableAttribute (EditorBrowsableState.Never)]
 			public delegate void orig_ctor_GameObject(object self, UnityEngine.GameObject gameObject);
@@ -23,8 +22,8 @@ namespace On.Rewired.UI.ControlMapper {
 			public delegate void hook_ctor_GameObject(orig_ctor_GameObject orig, object self, UnityEngine.GameObject gameObject);
 
 			/// <summary>
-			/// The Text constructor has delegate types but no event either, so hooking it also
-			/// means calling HookEndpointManager directly.
+			/// Delegate types for the Text constructor. Its ctor_Text event is declared in the
+			/// other part of GUILabel as well.
 			/// </summary>
 			[EditorBrowsableAttribute (EditorBrowsableState.Never)]
 			public delegate void orig_ctor_Text(object self, UnityEngine.UI.Text label);
@@ -32,8 +31,8 @@ namespace On.Rewired.UI.ControlMapper {
 			public delegate void hook_ctor_Text(orig_ctor_Text orig, object self, UnityEngine.UI.Text label);
 
 			/// <summary>
-			/// SetLabel has delegate types but no event, so a hook on it has to be registered by
-			/// hand.
+			/// Delegate types for SetLabel. The SetLabel event is declared in the other part of
+			/// GUILabel.
 			/// </summary>
 			[EditorBrowsableAttribute (EditorBrowsableState.Never)]
 			public delegate void orig_SetLabel(object self, System.String label);
@@ -75,7 +74,8 @@ namespace On.Rewired.UI.ControlMapper {
 			}
 
 			/// <summary>
-			/// SetHeight, SetWidth and SetSize have delegate types but no events in this class.
+			/// SetHeight, SetWidth and SetSize have their delegate types here; their events are
+			/// declared in the other part of GUILabel.
 			/// </summary>
 			[EditorBrowsableAttribute (EditorBrowsableState.Never)]
 			public delegate void orig_SetHeight(object self, System.Int32 height);

@@ -26,12 +26,12 @@ namespace On.Rewired.UI.ControlMapper {
 			add {
 				// The empty Type array selects the parameterless overload only, so an overload
 				// with arguments is never hooked by this event.
-				HookEndpointManager.Add<hook_Cancel>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Add<hook_Cancel>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 			remove {
 				// Removal must look up the same method and pass the same delegate instance that
 				// was added, or the hook stays in place.
-				HookEndpointManager.Remove<hook_Cancel>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Remove<hook_Cancel>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("Cancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 		}
 
@@ -43,10 +43,10 @@ namespace On.Rewired.UI.ControlMapper {
 			add {
 				// The lookup matches on (int, Func<int, bool>) exactly; if the target method's
 				// parameters change, GetMethod returns null and the add fails.
-				HookEndpointManager.Add<hook_Initialize>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(Func<int, bool>)}, null), value);
+				HookEndpointManager.Add<hook_Initialize>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(Func<int, bool>)}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_Initialize>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(Func<int, bool>)}, null), value);
+				HookEndpointManager.Remove<hook_Initialize>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(Func<int, bool>)}, null), value);
 			}
 		}
 
@@ -56,10 +56,10 @@ namespace On.Rewired.UI.ControlMapper {
 		public delegate void hook_OnCancel(orig_OnCancel orig, global::Rewired.UI.ControlMapper.InputBehaviorWindow self);
 		public static event hook_OnCancel OnCancel {
 			add {
-				HookEndpointManager.Add<hook_OnCancel>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnCancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Add<hook_OnCancel>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnCancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_OnCancel>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnCancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Remove<hook_OnCancel>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnCancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 		}
 
@@ -69,10 +69,10 @@ namespace On.Rewired.UI.ControlMapper {
 		public delegate void hook_OnRestoreDefault(orig_OnRestoreDefault orig, global::Rewired.UI.ControlMapper.InputBehaviorWindow self);
 		public static event hook_OnRestoreDefault OnRestoreDefault {
 			add {
-				HookEndpointManager.Add<hook_OnRestoreDefault>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnRestoreDefault", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Add<hook_OnRestoreDefault>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnRestoreDefault", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_OnRestoreDefault>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnRestoreDefault", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Remove<hook_OnRestoreDefault>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnRestoreDefault", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 		}
 
@@ -82,10 +82,10 @@ namespace On.Rewired.UI.ControlMapper {
 		public delegate void hook_OnDone(orig_OnDone orig, global::Rewired.UI.ControlMapper.InputBehaviorWindow self);
 		public static event hook_OnDone OnDone {
 			add {
-				HookEndpointManager.Add<hook_OnDone>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnDone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Add<hook_OnDone>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnDone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_OnDone>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnDone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Remove<hook_OnDone>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("OnDone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 		}
 
@@ -99,10 +99,10 @@ namespace On.Rewired.UI.ControlMapper {
 		public delegate void hook_SetButtonCallback(orig_SetButtonCallback orig, global::Rewired.UI.ControlMapper.InputBehaviorWindow self, global::Rewired.UI.ControlMapper.InputBehaviorWindow.ButtonIdentifier buttonIdentifier, Action<int> callback);
 		public static event hook_SetButtonCallback SetButtonCallback {
 			add {
-				HookEndpointManager.Add<hook_SetButtonCallback>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("SetButtonCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.ButtonIdentifier), typeof(Action<int>)}, null), value);
+				HookEndpointManager.Add<hook_SetButtonCallback>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("SetButtonCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.ButtonIdentifier), typeof(Action<int>)}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_SetButtonCallback>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("SetButtonCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.ButtonIdentifier), typeof(Action<int>)}, null), value);
+				HookEndpointManager.Remove<hook_SetButtonCallback>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("SetButtonCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.ButtonIdentifier), typeof(Action<int>)}, null), value);
 			}
 		}
 
@@ -118,10 +118,10 @@ namespace On.Rewired.UI.ControlMapper {
 			add {
 				// The array type InputBehaviorSettings[] is part of the overload match; a single
 				// element or a list would not resolve.
-				HookEndpointManager.Add<hook_SetData>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("SetData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(global::Rewired.UI.ControlMapper.ControlMapper.InputBehaviorSettings[])}, null), value);
+				HookEndpointManager.Add<hook_SetData>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("SetData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(global::Rewired.UI.ControlMapper.ControlMapper.InputBehaviorSettings[])}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_SetData>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("SetData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(global::Rewired.UI.ControlMapper.ControlMapper.InputBehaviorSettings[])}, null), value);
+				HookEndpointManager.Remove<hook_SetData>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("SetData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(int), typeof(global::Rewired.UI.ControlMapper.ControlMapper.InputBehaviorSettings[])}, null), value);
 			}
 		}
 
@@ -131,10 +131,10 @@ namespace On.Rewired.UI.ControlMapper {
 		public delegate void hook_TakeInputFocus(orig_TakeInputFocus orig, global::Rewired.UI.ControlMapper.InputBehaviorWindow self);
 		public static event hook_TakeInputFocus TakeInputFocus {
 			add {
-				HookEndpointManager.Add<hook_TakeInputFocus>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("TakeInputFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Add<hook_TakeInputFocus>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("TakeInputFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_TakeInputFocus>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("TakeInputFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Remove<hook_TakeInputFocus>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetMethod("TakeInputFocus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 		}
 
@@ -151,10 +151,10 @@ namespace On.Rewired.UI.ControlMapper {
 				add {
 					// GetConstructor is used instead of GetMethod because a constructor is being
 					// hooked; orig must be called for the instance to be initialized at all.
-					HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.InputBehavior), typeof(global::Rewired.UI.ControlMapper.UIControlSet), typeof(global::System.Collections.Generic.Dictionary<global::System.Int32, global::Rewired.UI.ControlMapper.InputBehaviorWindow.PropertyType>)}, null), value);
+					HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.InputBehavior), typeof(global::Rewired.UI.ControlMapper.UIControlSet), typeof(global::System.Collections.Generic.Dictionary<global::System.Int32, global::Rewired.UI.ControlMapper.InputBehaviorWindow.PropertyType>)}, null), value);
 				}
 				remove {
-					HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.InputBehavior), typeof(global::Rewired.UI.ControlMapper.UIControlSet), typeof(global::System.Collections.Generic.Dictionary<global::System.Int32, global::Rewired.UI.ControlMapper.InputBehaviorWindow.PropertyType>)}, null), value);
+					HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.InputBehavior), typeof(global::Rewired.UI.ControlMapper.UIControlSet), typeof(global::System.Collections.Generic.Dictionary<global::System.Int32, global::Rewired.UI.ControlMapper.InputBehaviorWindow.PropertyType>)}, null), value);
 				}
 			}
 
@@ -164,10 +164,10 @@ namespace On.Rewired.UI.ControlMapper {
 			public delegate void hook_RefreshControls(orig_RefreshControls orig, object self);
 			public static event hook_RefreshControls RefreshControls {
 				add {
-					HookEndpointManager.Add<hook_RefreshControls>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RefreshControls", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+					HookEndpointManager.Add<hook_RefreshControls>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RefreshControls", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 				}
 				remove {
-					HookEndpointManager.Remove<hook_RefreshControls>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RefreshControls", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+					HookEndpointManager.Remove<hook_RefreshControls>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RefreshControls", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 				}
 			}
 
@@ -179,10 +179,10 @@ namespace On.Rewired.UI.ControlMapper {
 				add {
 					// The lookup pairs PropertyType with int, matching the target signature and
 					// not the int, int shape of the delegate.
-					HookEndpointManager.Add<hook_RestoreData>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestoreData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.PropertyType), typeof(int)}, null), value);
+					HookEndpointManager.Add<hook_RestoreData>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestoreData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.PropertyType), typeof(int)}, null), value);
 				}
 				remove {
-					HookEndpointManager.Remove<hook_RestoreData>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestoreData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.PropertyType), typeof(int)}, null), value);
+					HookEndpointManager.Remove<hook_RestoreData>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestoreData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.PropertyType), typeof(int)}, null), value);
 				}
 			}
 
@@ -192,10 +192,10 @@ namespace On.Rewired.UI.ControlMapper {
 			public delegate void hook_RestoreDefaultData(orig_RestoreDefaultData orig, object self);
 			public static event hook_RestoreDefaultData RestoreDefaultData {
 				add {
-					HookEndpointManager.Add<hook_RestoreDefaultData>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestoreDefaultData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+					HookEndpointManager.Add<hook_RestoreDefaultData>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestoreDefaultData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 				}
 				remove {
-					HookEndpointManager.Remove<hook_RestoreDefaultData>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestoreDefaultData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+					HookEndpointManager.Remove<hook_RestoreDefaultData>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestoreDefaultData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 				}
 			}
 
@@ -205,10 +205,10 @@ namespace On.Rewired.UI.ControlMapper {
 			public delegate void hook_RestorePreviousData(orig_RestorePreviousData orig, object self);
 			public static event hook_RestorePreviousData RestorePreviousData {
 				add {
-					HookEndpointManager.Add<hook_RestorePreviousData>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestorePreviousData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+					HookEndpointManager.Add<hook_RestorePreviousData>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestorePreviousData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 				}
 				remove {
-					HookEndpointManager.Remove<hook_RestorePreviousData>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestorePreviousData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+					HookEndpointManager.Remove<hook_RestorePreviousData>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow.InputBehaviorInfo).GetMethod("RestorePreviousData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 				}
 			}
 		}
@@ -225,10 +225,10 @@ namespace On.Rewired.UI.ControlMapper {
 			add {
 				// Only a parameterless constructor is matched; any constructor with arguments is
 				// not affected by this event.
-				HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 			remove {
-				HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+				HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.InputBehaviorWindow).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			}
 		}
 	}

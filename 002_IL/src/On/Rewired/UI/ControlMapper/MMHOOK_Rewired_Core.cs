@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using ps = MonoMod.Utils.DynamicMethodDefinition;
+using DynamicMethodDefinition = MonoMod.Utils.DynamicMethodDefinition;
 using System.Reflection.Emit;
 
 using System.ComponentModel;

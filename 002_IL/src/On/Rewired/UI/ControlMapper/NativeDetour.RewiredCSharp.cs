@@ -20,8 +20,8 @@ namespace On.Rewired.UI.ControlMapper {
             public delegate void hook_ctor(orig_ctor orig, object self);
 
             /// <summary>
-            /// Only the orig shape is declared here. The hook event that takes it is exposed under
-            /// InputGridEntryList.
+            /// Only the orig shape is declared here. Its hook delegate and event are declared in
+            /// the other part of InputGrid.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_AddMapCategory(object self, int mapCategoryId);
@@ -55,7 +55,8 @@ namespace On.Rewired.UI.ControlMapper {
             public delegate void orig_AddGroup(object self, UnityEngine.GameObject group);
 
             /// <summary>
-            /// ClearAll is declared with an orig shape only.
+            /// Only the orig shape of ClearAll is declared here; hook_ClearAll and its event are in
+            /// the other part of InputGrid.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ClearAll(object self);
@@ -204,7 +205,8 @@ namespace On.Rewired.UI.ControlMapper {
 
             /// <summary>
             /// This is the five-argument Contains overload. The orig_Contains delegate in InputGrid
-            /// has the same shape, but its hook counterpart lives under this suffixed name.
+            /// has the same shape, but it pairs with InputGrid's own hook_Contains, not with this
+            /// one.
             /// </summary>
             public static event hook_Contains_int_int_AxisRange_ControllerType_int Contains_int_int_AxisRange_ControllerType_int {
                 add => HookEndpointManager.Add<hook_Contains_int_int_AxisRange_ControllerType_int>(typeof(global::Rewired.UI.ControlMapper.ControlMapper.InputGridEntryList).GetMethod("Contains", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(AxisRange), typeof(ControllerType), typeof(int) }, null), value);

@@ -22,8 +22,8 @@ namespace On.Rewired.UI.ControlMapper {
         /// its own.
         /// </summary>
         public static event hook_FindSelectableOnLeft FindSelectableOnLeft {
-            add => HookEndpointManager.Add<hook_FindSelectableOnLeft>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
-            remove => HookEndpointManager.Remove<hook_FindSelectableOnLeft>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            add => HookEndpointManager.Add<hook_FindSelectableOnLeft>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            remove => HookEndpointManager.Remove<hook_FindSelectableOnLeft>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -31,8 +31,8 @@ namespace On.Rewired.UI.ControlMapper {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate UnityEngine.UI.Selectable hook_FindSelectableOnRight(orig_FindSelectableOnRight orig, global::Rewired.UI.ControlMapper.CustomSlider self);
         public static event hook_FindSelectableOnRight FindSelectableOnRight {
-            add => HookEndpointManager.Add<hook_FindSelectableOnRight>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
-            remove => HookEndpointManager.Remove<hook_FindSelectableOnRight>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            add => HookEndpointManager.Add<hook_FindSelectableOnRight>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            remove => HookEndpointManager.Remove<hook_FindSelectableOnRight>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnRight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -40,8 +40,8 @@ namespace On.Rewired.UI.ControlMapper {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate UnityEngine.UI.Selectable hook_FindSelectableOnUp(orig_FindSelectableOnUp orig, global::Rewired.UI.ControlMapper.CustomSlider self);
         public static event hook_FindSelectableOnUp FindSelectableOnUp {
-            add => HookEndpointManager.Add<hook_FindSelectableOnUp>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
-            remove => HookEndpointManager.Remove<hook_FindSelectableOnUp>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            add => HookEndpointManager.Add<hook_FindSelectableOnUp>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            remove => HookEndpointManager.Remove<hook_FindSelectableOnUp>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -49,8 +49,8 @@ namespace On.Rewired.UI.ControlMapper {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate UnityEngine.UI.Selectable hook_FindSelectableOnDown(orig_FindSelectableOnDown orig, global::Rewired.UI.ControlMapper.CustomSlider self);
         public static event hook_FindSelectableOnDown FindSelectableOnDown {
-            add => HookEndpointManager.Add<hook_FindSelectableOnDown>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
-            remove => HookEndpointManager.Remove<hook_FindSelectableOnDown>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            add => HookEndpointManager.Add<hook_FindSelectableOnDown>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            remove => HookEndpointManager.Remove<hook_FindSelectableOnDown>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("FindSelectableOnDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -58,8 +58,8 @@ namespace On.Rewired.UI.ControlMapper {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnCanvasGroupChanged(orig_OnCanvasGroupChanged orig, global::Rewired.UI.ControlMapper.CustomSlider self);
         public static event hook_OnCanvasGroupChanged OnCanvasGroupChanged {
-            add => HookEndpointManager.Add<hook_OnCanvasGroupChanged>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCanvasGroupChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
-            remove => HookEndpointManager.Remove<hook_OnCanvasGroupChanged>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCanvasGroupChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            add => HookEndpointManager.Add<hook_OnCanvasGroupChanged>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCanvasGroupChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            remove => HookEndpointManager.Remove<hook_OnCanvasGroupChanged>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCanvasGroupChanged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
         
         /// <summary>
@@ -74,8 +74,8 @@ namespace On.Rewired.UI.ControlMapper {
         public static event hook_DoStateTransition DoStateTransition {
             // The lookup must still name the real enum type, or no method matches. Only the
             // delegate widens it to int.
-            add => HookEndpointManager.Add<hook_DoStateTransition>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("DoStateTransition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Selectable.SelectionState), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove<hook_DoStateTransition>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("DoStateTransition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Selectable.SelectionState), typeof(bool) }, null), value);
+            add => HookEndpointManager.Add<hook_DoStateTransition>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("DoStateTransition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Selectable.SelectionState), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_DoStateTransition>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("DoStateTransition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.UI.Selectable.SelectionState), typeof(bool) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -83,8 +83,8 @@ namespace On.Rewired.UI.ControlMapper {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnSelect(orig_OnSelect orig, global::Rewired.UI.ControlMapper.CustomSlider self, UnityEngine.EventSystems.BaseEventData eventData);
         public static event hook_OnSelect OnSelect {
-            add => HookEndpointManager.Add<hook_OnSelect>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnSelect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnSelect>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnSelect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
+            add => HookEndpointManager.Add<hook_OnSelect>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnSelect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnSelect>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnSelect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -92,21 +92,21 @@ namespace On.Rewired.UI.ControlMapper {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnDeselect(orig_OnDeselect orig, global::Rewired.UI.ControlMapper.CustomSlider self, UnityEngine.EventSystems.BaseEventData eventData);
         public static event hook_OnDeselect OnDeselect {
-            add => HookEndpointManager.Add<hook_OnDeselect>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnDeselect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnDeselect>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnDeselect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
+            add => HookEndpointManager.Add<hook_OnDeselect>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnDeselect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnDeselect>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnDeselect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
         }
         
         /// <summary>
         /// Unlike CustomButton, no OnSubmit or OnPointerClick hook is offered for the slider here.
-        /// Only OnCancel is covered among the input events.
+        /// Of the submit, click and cancel input events, only OnCancel is covered.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnCancel(global::Rewired.UI.ControlMapper.CustomSlider self, UnityEngine.EventSystems.BaseEventData eventData);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnCancel(orig_OnCancel orig, global::Rewired.UI.ControlMapper.CustomSlider self, UnityEngine.EventSystems.BaseEventData eventData);
         public static event hook_OnCancel OnCancel {
-            add => HookEndpointManager.Add<hook_OnCancel>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnCancel>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
+            add => HookEndpointManager.Add<hook_OnCancel>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnCancel>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetMethod("OnCancel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.EventSystems.BaseEventData) }, null), value);
         }
         
         /// <summary>
@@ -120,8 +120,8 @@ namespace On.Rewired.UI.ControlMapper {
         public static event hook_ctor ctor {
             // Add and Remove must resolve to the same MethodBase, so this flag set and empty type
             // list have to match between the two accessors.
-            add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.CustomSlider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
     }
 }

@@ -9,17 +9,17 @@ namespace On.Rewired.UI.ControlMapper {
             // Apply is resolved by its single ElementInfo[] parameter. The _ElementInfoArray
             // suffix in the event name records that signature, so any other Apply overload would
             // not be matched by this event.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply_ElementInfoArray>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo[]) }, null), (System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply_ElementInfoArray>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo[]) }, null), value);
             // Removal repeats the same lookup, so the handler must be the very delegate that was
             // added.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply_ElementInfoArray>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo[]) }, null), (System.Delegate)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply_ElementInfoArray>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(global::Rewired.UI.ControlMapper.ThemedElement.ElementInfo[]) }, null), value);
         }
         // Constructors
         public static event hook_ctor ctor {
             // This is only the parameterless ThemeSettings constructor. Hooking it sees each
             // settings object as it is created, before any Apply runs on it.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
         }
         // Hooks
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -53,15 +53,15 @@ namespace On.Rewired.UI.ControlMapper {
                 // Apply on SelectableSettings_Base is found by its UnityEngine.UI.Selectable
                 // parameter. This hooks the base type's own method body, not the derived types'
                 // versions, which have separate events below.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), value);
                 // Same lookup as add, with the same delegate instance required.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), (System.Delegate)value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), value);
             }
             // Constructors
             public static event hook_ctor ctor {
                 // Only the base type's parameterless constructor is covered here.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings_Base).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
             }
             // Hooks
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -96,15 +96,15 @@ namespace On.Rewired.UI.ControlMapper {
             public static event hook_Apply Apply {
                 // Resolved by a Selectable parameter on SelectableSettings itself. If the type has
                 // no Apply matching that signature, the lookup does not find one.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), value);
                 // Detaching uses an identical lookup and needs the same delegate.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), (System.Delegate)value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), value);
             }
             // Constructors
             public static event hook_ctor ctor {
                 // Parameterless constructor only.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SelectableSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
             }
             // Hooks
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -138,15 +138,15 @@ namespace On.Rewired.UI.ControlMapper {
                 // The event name carries a _Selectable suffix, unlike the base types' Apply. The
                 // parameter is still Selectable, not Slider, so a handler must check or cast item
                 // to reach slider-specific parts.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply_Selectable>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply_Selectable>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), value);
                 // Removal uses the same lookup, so the added delegate instance is required.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply_Selectable>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), (System.Delegate)value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply_Selectable>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), value);
             }
             // Constructors
             public static event hook_ctor ctor {
                 // Parameterless constructor only.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.SliderSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
             }
             // Hooks
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -180,15 +180,15 @@ namespace On.Rewired.UI.ControlMapper {
             public static event hook_Apply_Selectable Apply_Selectable {
                 // The parameter is typed Selectable rather than Scrollbar, so a handler may need
                 // to cast item before touching scrollbar-only members.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply_Selectable>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply_Selectable>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), value);
                 // Detaching needs the identical delegate.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply_Selectable>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), (System.Delegate)value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply_Selectable>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Selectable) }, null), value);
             }
             // Constructors
             public static event hook_ctor ctor {
                 // Parameterless constructor only.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ScrollbarSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
             }
             // Hooks
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -221,15 +221,15 @@ namespace On.Rewired.UI.ControlMapper {
             public static event hook_CopyTo CopyTo {
                 // CopyTo is resolved by its UnityEngine.UI.Image parameter, so it is the only
                 // target of this event.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CopyTo>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetMethod("CopyTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Image) }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CopyTo>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetMethod("CopyTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Image) }, null), value);
                 // Same lookup as add, with the same delegate instance required.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyTo>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetMethod("CopyTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Image) }, null), (System.Delegate)value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyTo>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetMethod("CopyTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(UnityEngine.UI.Image) }, null), value);
             }
             // Constructors
             public static event hook_ctor ctor {
                 // Parameterless constructor only.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.ImageSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
             }
             // Hooks
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -264,8 +264,8 @@ namespace On.Rewired.UI.ControlMapper {
             public static event hook_ctor ctor {
                 // This resolves the parameterless constructor, across public and non-public
                 // members.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.CustomAnimationTriggers).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
             }
             // Hooks
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -286,8 +286,8 @@ namespace On.Rewired.UI.ControlMapper {
             public static event hook_ctor ctor {
                 // This resolves the parameterless constructor, across public and non-public
                 // members.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.TextSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::Rewired.UI.ControlMapper.ThemeSettings.TextSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), (System.Delegate)value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.TextSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ThemeSettings.TextSettings).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{  }, null), value);
             }
             // Hooks
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -22,14 +22,12 @@ namespace On.Rewired.UI.ControlMapper
 		{
 			add
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.ToggleInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
 				// Add installs a detour that lasts until the same delegate is passed to Remove.
-				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.ToggleInfo.hook_ctor>(info, value);
+				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.ToggleInfo.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ToggleInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.ToggleInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.ToggleInfo.hook_ctor>(info, value);
+				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.ToggleInfo.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.ToggleInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}

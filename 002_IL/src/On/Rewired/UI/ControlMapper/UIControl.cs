@@ -30,19 +30,17 @@ namespace On.Rewired.UI.ControlMapper
 		{
 			add
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControl).GetMethod("SetCancelCallback", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.UIControl.hook_SetCancelCallback>(typeof(global::Rewired.UI.ControlMapper.UIControl).GetMethod("SetCancelCallback", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(Action)
-				}, null);
-				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.UIControl.hook_SetCancelCallback>(info, value);
+				}, null), value);
 			}
 			remove
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControl).GetMethod("SetCancelCallback", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.UIControl.hook_SetCancelCallback>(typeof(global::Rewired.UI.ControlMapper.UIControl).GetMethod("SetCancelCallback", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(Action)
-				}, null);
-				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.UIControl.hook_SetCancelCallback>(info, value);
+				}, null), value);
 			}
 		}
 		/// <summary>
@@ -53,13 +51,11 @@ namespace On.Rewired.UI.ControlMapper
 		{
 			add
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControl).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.UIControl.hook_ctor>(info, value);
+				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.UIControl.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.UIControl).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControl).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.UIControl.hook_ctor>(info, value);
+				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.UIControl.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.UIControl).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}

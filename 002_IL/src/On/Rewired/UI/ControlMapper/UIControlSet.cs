@@ -34,19 +34,17 @@ namespace On.Rewired.UI.ControlMapper
 		{
 			add
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetMethod("SetTitle", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.UIControlSet.hook_SetTitle>(typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetMethod("SetTitle", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(string)
-				}, null);
-				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.UIControlSet.hook_SetTitle>(info, value);
+				}, null), value);
 			}
 			remove
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetMethod("SetTitle", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.UIControlSet.hook_SetTitle>(typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetMethod("SetTitle", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(string)
-				}, null);
-				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.UIControlSet.hook_SetTitle>(info, value);
+				}, null), value);
 			}
 		}
 		/// <summary>
@@ -59,7 +57,7 @@ namespace On.Rewired.UI.ControlMapper
 			{
 				// The float pair is minValue then maxValue; both are float, so only their position
 				// tells them apart.
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetMethod("CreateSlider", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.UIControlSet.hook_CreateSlider>(typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetMethod("CreateSlider", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(GameObject),
 					typeof(Sprite),
@@ -67,14 +65,13 @@ namespace On.Rewired.UI.ControlMapper
 					typeof(float),
 					typeof(Action<int, float>),
 					typeof(Action<int>)
-				}, null);
-				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.UIControlSet.hook_CreateSlider>(info, value);
+				}, null), value);
 			}
 			// Remove repeats the same lookup, so a signature change breaks adding and removing
 			// alike.
 			remove
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetMethod("CreateSlider", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.UIControlSet.hook_CreateSlider>(typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetMethod("CreateSlider", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(GameObject),
 					typeof(Sprite),
@@ -82,8 +79,7 @@ namespace On.Rewired.UI.ControlMapper
 					typeof(float),
 					typeof(Action<int, float>),
 					typeof(Action<int>)
-				}, null);
-				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.UIControlSet.hook_CreateSlider>(info, value);
+				}, null), value);
 			}
 		}
 		/// <summary>
@@ -94,13 +90,11 @@ namespace On.Rewired.UI.ControlMapper
 		{
 			add
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.UIControlSet.hook_ctor>(info, value);
+				HookEndpointManager.Add<On.Rewired.UI.ControlMapper.UIControlSet.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MethodBase info = typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null);
-				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.UIControlSet.hook_ctor>(info, value);
+				HookEndpointManager.Remove<On.Rewired.UI.ControlMapper.UIControlSet.hook_ctor>(typeof(global::Rewired.UI.ControlMapper.UIControlSet).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 	}
